@@ -1,12 +1,7 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.SDKTypelib;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.ParameterInformation;
-using DeviceDriver.AttributeInformation;
-using DeviceDriver.AttributeConstraints;
-using DeviceDriver.ParameterValueAccess;
 
 namespace DeviceDriver.AttributeComputation
 {

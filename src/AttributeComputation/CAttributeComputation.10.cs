@@ -1,7 +1,5 @@
-using DebuggerLayer;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver.Exceptions;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,11 +1,8 @@
 using System.Xml.Serialization;
 
-using DeviceDriver.Comparer;
 using DeviceDriver.Types;
-using SDKTYPELIBLib;
 using System;
 using System.Xml.Schema;
-using Common;
 using Types;
 using DeviceDriver.DeviceInteraction;
 

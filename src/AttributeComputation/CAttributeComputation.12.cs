@@ -1,9 +1,5 @@
-using CW_SDKTYPELIBLib;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Globals;
-using DeviceDriver.DataStorage;
-using DeviceDriver.AttributeMethods;
 
 namespace DeviceDriver.AttributeComputation
 {

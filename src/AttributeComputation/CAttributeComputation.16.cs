@@ -1,9 +1,6 @@
 namespace DeviceDriver.AttributeComputation
 {
-  using DeviceDriver.DebugInformation;
-  using DeviceDriver.Exceptions;
   using DeviceDriver.Types;
-  using global::DeviceDriver.ParameterConstants;
   using global::Types;
 
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

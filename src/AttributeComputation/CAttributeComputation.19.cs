@@ -2,11 +2,6 @@ namespace DeviceDriver.AttributeComputation
 {
   using DeviceDriver.Types;
   using DeviceDriver.DeviceInteraction;
-  using CWBaseDefinitions.Logger;
-  using CWBaseDefinitions.Intf;
-  using DeviceDriverLayerIntf.DeviceDriver;
-  using DeviceDriver.Interfaces;
-using TraceDebug;
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
     /// <summary>

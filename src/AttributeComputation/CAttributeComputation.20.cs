@@ -10,6 +10,6 @@ namespace DeviceDriver.AttributeComputation {
 public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
     
     ///<summary>Device Interaction Object</summary>
-    private CProducerConsumer  m_DeviceInteraction         = null; 
+    private DeviceDriver.DeviceInteraction.CProducerConsumer  m_DeviceInteraction         = null; 
 }
 }

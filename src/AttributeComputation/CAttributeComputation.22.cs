@@ -1,13 +1,10 @@
 using DeviceDriver.Types; //AttributeIdx, attribute, ParameterIdx, parameter,CLocalCommObject...
 using Types; //OfflineIdx, OnceEachCommGroupIdx, FastCyclicCommGroupIdx, SlowCyclicCommGroupIdx, eCommSlotIdx,...
 using System.Collections; //Hashtable
-using SDKTYPELIBLib;      //class ParameterData
 using DeviceDriver.DeviceInteraction;
 using System.Xml.XPath;   //XPath...
 using System.Xml;         //XmlNode, XmlNodeList
-using DeviceDriver.MethodSupport;
 
-using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,7 +1,6 @@
 using System;
 
 using Types;
-using DeviceDriverAccess;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
@@ -388,6 +387,34 @@ namespace DeviceDriver.AttributeComputation
 			// Always clears the flag and notifies, even when the unit did not change.
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRDIRTY);
 			me.AttributeInformObservers(attr, idx);
+		}
+
+		/// <summary>
+		/// Resolves the block 1 output unit from the output scale unit index, as the block 0 output
+		/// unit does. It stores the unit in attr and returns the previous one.
+		/// </summary>
+		private static void StartCompute_attrIdx___analog_input_block_1_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref UInt16 newUnit, ref UInt16 oldUnit)
+		{
+			newUnit = 0;
+			UInt32 selectedUnits = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)).value;
+			// The list attribute of the block 1 output scale: block 0's item 983 plus one block.
+			eAttributeIdx UnitValueId = CAttributeIdTable.GetTLOAttributeId(1090, 8);
+			if (Attribute_const[(int)UnitValueId].StartCompute != null) Attribute_const[(int)UnitValueId].StartCompute(me, UnitValueId, idx);
+			CAttrValueEnumList avEnumList = (CAttrValueEnumList)me.AttributeGetValue(UnitValueId, idx);
+			int selectedId = avEnumList.GetItem_ItemNo(selectedUnits);
+			if (selectedId != -1)
+			{
+				eAttributeIdx eAttribute_Unit = (eAttributeIdx)avEnumList.GetItem_Label((UInt16)selectedId);
+				CAttrValueStringId av = (CAttrValueStringId)me.AttributeGetValue(eAttribute_Unit, idx);
+				newUnit = av.value;
+			}
+			oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
+			((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
+			if (informObserver)
+				{
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRDIRTY);
+				me.AttributeInformObservers(attr, idx);
+			}
 		}
 	
 		#endregion

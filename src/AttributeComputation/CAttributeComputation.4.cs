@@ -1,4 +1,3 @@
-using r_cmn;
 using Types;
 using DeviceDriver.Types;
 
@@ -8,11 +7,8 @@ namespace DeviceDriver.AttributeComputation
     /// Implementation of attribute computation for automatically generated device driver
     /// Deklaration of diverse compute methods
     /// </summary>
-    public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        //reference only
-        DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
-
         //**begin compute_head** (cil_handling_attr_impl)
         static private void StartCompute_attrIdx_display_transducer_0_PARAM3_STRATEGY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {

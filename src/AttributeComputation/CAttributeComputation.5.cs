@@ -1,7 +1,4 @@
-using DDServices;
 using Types;
-using DeviceDriver.CommonFunction;
-using CC2CodeDevCtrl;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation {

@@ -1,10 +1,6 @@
 using DeviceDriver;
 using DeviceDriver.Types;
-using DeviceDriver.DeviceDriverLayer;
-using SDKDDLibrary;
-using DEBUGCreateClasses;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.FF_Builtins;
 using DeviceDriver.AttributeComputation;
 
 //-a-section-namespace-end----section-file-1--do-not-edit-or-move-this-section

@@ -1,13 +1,5 @@
-using Common;
-using DDTypes1;
-using DDTypes2;
-using DDTypes3;
-using DeviceDriver.AttributeAccess;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Macros;
 using DeviceDriver.Types;
-using DeviceDriverAccess;
-using DebugOut;
 using Types;
 
 namespace DeviceDriver.AttributeComputation {

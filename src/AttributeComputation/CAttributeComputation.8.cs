@@ -2,7 +2,6 @@ namespace DeviceDriver.AttributeComputation
 {
     using DeviceDriver.DeviceInteraction;
     using DeviceDriver.Types;
-    using SDKTYPELIBLib;
     using global::Types;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

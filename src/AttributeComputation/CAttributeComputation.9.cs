@@ -1,4 +1,3 @@
-using DeviceDriverAccess;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

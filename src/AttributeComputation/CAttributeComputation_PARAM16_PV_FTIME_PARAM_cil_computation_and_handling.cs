@@ -1,6 +1,5 @@
 using DeviceDriver.Types;
 using Types;
-using DeviceDriver.DeviceMethods;
 
 namespace DeviceDriver.AttributeComputation
 {

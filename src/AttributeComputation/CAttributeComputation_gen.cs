@@ -1,6 +1,5 @@
 namespace DeviceDriver.AttributeComputation{
   using DeviceDriver.Types;
-  using DeviceDriver.BaseClasses;
 
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {

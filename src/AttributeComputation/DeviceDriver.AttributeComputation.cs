@@ -3,15 +3,7 @@ using System.Windows.Forms;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Common;
-using DeviceDriver.Alerts;
-using DeviceDriver.FGetSet;
-using CommonTools.Translator.Interfaces;
 
-using LOG = AmsLog.CAmsLogFile;
-using ErrTrap = DeviceDriver.ErrorTrapping.CErrorTrapping;
-using ExceptionIds = DeviceDriver.ErrorTrapping.eExceptionIds;
-using MT = MethodTools.CMethodTools;
 
 
 namespace DeviceDriver.AttributeComputation

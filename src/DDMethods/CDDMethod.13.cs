@@ -1,10 +1,7 @@
-using DeviceDriver.Grammar;
 using System;
 using System.Runtime;
 using System.Threading;
-using DeviceDriver.DeviceInterface;
 using DeviceDriver.Types;
-using DeviceDriver.Services;
 using DeviceDriver.AttributeComputation;
 
 namespace DeviceDriver.DDMethods {

@@ -5,8 +5,6 @@ using Types;
 
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
-using DeviceDriver.ValueHandling;
-using DeviceDriver.Device;
 using DeviceDriver.DDMethods;
 
 namespace DeviceDriver.DDMethods

@@ -5,9 +5,6 @@ using System.Threading;
 
 using DeviceDriver.AttributeComputation;
 using Types;
-using SDKFFPROTOCOLLib;
-using CWBaseDefinitions;
-using DeviceDriver.CommunicationService;
 using DeviceDriver.Types;
 
 #endregion

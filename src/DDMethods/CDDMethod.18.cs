@@ -1,15 +1,7 @@
 using System;
 using System.Threading;
 using Types;
-using Parameters;
-using DT_000000_0000_0002;
-using DT_4F5244_1002_0001;
-using VariableComputing;
-using Utilities;
-using  ParameterBase;
-using  ParameterContainer;
 using DeviceDriver.AttributeComputation;
-using FFMethods;
 
 namespace DeviceDriver.DDMethods
 {

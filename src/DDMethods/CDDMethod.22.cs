@@ -2,7 +2,6 @@ using System;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
 using Types;
-using Log;
 
 namespace DeviceDriver.DDMethods
 {

@@ -4,7 +4,6 @@ namespace DeviceDriver.DDMethods
 	#region Initial Usings
 	using System;
 	using DeviceDriver.AttributeComputation;
-	using DeviceDriver.DDDiagnostic;
 	using DeviceDriver.Types;
 	using global::Types;
 	#endregion

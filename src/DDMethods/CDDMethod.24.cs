@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using DeviceDriver.Dictionary;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
 using System.Windows.Forms;

@@ -1,16 +1,4 @@
 using System;
-using CommonTypes;
-using ComDTM;
-using ComDTM.PersistenceHelpers;
-using ComDTM.Exceptions;
-using ComDTM.Types;
-using ComDTM.Helpers;
-using ComDTM.ComEnum;
-using ComDTM.ComStructure;
-using SDKFFPROTOCOLLib;
-using AfxLogLib;
-using AfxLogLib.Enums;
-using AfxLogLib.Interfaces;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
 

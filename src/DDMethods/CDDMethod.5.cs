@@ -8,7 +8,6 @@ namespace DeviceDriver.DDMethods {
 	using DeviceDriver;
 	using Types;
 	using DeviceDriver.AttributeComputation;
-	using AST;
 
 	public partial class CDDMethod {
 

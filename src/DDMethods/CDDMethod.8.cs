@@ -1,9 +1,6 @@
 using System;
 using System.Threading;
 //
-using CWBaseDefinitions;
-using DeviceDriver.DevDescr;
-using DeviceDriver.Variables;
 using Types;
 
 namespace DeviceDriver.DDMethods

@@ -1,10 +1,8 @@
 using System;
 using System.Threading;
-using DeviceDriver.WorkFlow;
 using DeviceDriver.Types;
 using Types;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.DDInterActions;
 
 namespace DeviceDriver.DDMethods
 {

@@ -6,7 +6,6 @@ using System;
 using System.Threading;
 
 
-using DeviceDriver.Parsing;
 
 using DeviceDriver;
 

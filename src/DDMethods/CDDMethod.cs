@@ -2,14 +2,9 @@ using System;
 using System.Threading;
 using DeviceDriver;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.BA;
 using DeviceDriver.DDMethods;
-using DeviceDriver.DDServices;
 using DeviceDriver.Types;
-using Trace;
-using ErrorInfo;
 using Types;
-using SDKFFPROTOCOLLib;
 using System.Xml.XPath;
 
 namespace DeviceDriver.DDMethods

@@ -1,12 +1,10 @@
 using System;
 using Types;
-using Protocol;
 using System.Windows.Forms;
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;
 using System.Threading;
-using DeviceDriverAccess;
 namespace DeviceDriver.DDMethods
 {
     public partial class CDDMethod

@@ -8,7 +8,7 @@ namespace DeviceDriver.Types
     /// in the shared allEnumerators_const table, starting at FirstItem. Per-instance flags mark
     /// which entries of that run count as present in the list.
     /// </summary>
-    public class CAttrValueEnumList : CAttrValueListValueBase, IAttrValueEnumList
+    public partial class CAttrValueEnumList : CAttrValueListValueBase, IAttrValueEnumList
     {
         /// <summary>
         /// FirstItem is an entry index, not an array index; the array offset is FirstItem * 3. Size
