@@ -89,6 +89,7 @@ namespace DeviceDriver.AttributeIdTable
             { 757, eParamIdx.idxParam_sensor_transducer_2_0_PARAM47_POLY_COEFF_R0 },
             { 758, eParamIdx.idxParam_sensor_transducer_2_0_PARAM48_POLY_COEFF_MAX },
             { 759, eParamIdx.idxParam_sensor_transducer_2_0_PARAM49_POLY_COEFF_MIN },
+            { 763, eParamIdx.idxParam_sensor_transducer_2_0_PARAM52_DEVTEMP_UNIT },
             { 764, eParamIdx.idxParam_sensor_transducer_2_0_PARAM53_RJ_EXTERNAL_VALUE },
             { 767, eParamIdx.idxParam_sensor_transducer_2_0_PARAM56_SENSOR_TRANSDUCER_NUMBER },
             { 770, eParamIdx.idxParam_sensor_transducer_2_0_CHAR0_sens2_trans1_BLOCK_TAG },

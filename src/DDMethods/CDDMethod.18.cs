@@ -216,7 +216,7 @@ CAttributeComputation me, Types.eAttributeIdx attr, global::Types.eOnOfflineIdx 
 
             _ret = read_value( _l , __ddc__item_id(734), 0);
 
-            _ret = read_value( _l , __ddc__item_id(673), 0);
+            _ret = read_value( _l , __ddc__item_id(763), 0);
 
             _ret = read_value( _l , __ddc__item_id(742), 0);
 

@@ -206,7 +206,7 @@ namespace DeviceDriver.DDMethods
 					// The menu result is again stored in actual_mode. Each case maps a choice
 					// index to a channel count, and any index that matches no case leaves channels
 					// at 0 and m_abort at 0.
-					tmp_result = select_from_menu(ctx, "\r\n        How many values do you want to display?\r\n        ", method_handles, block_handles, 0, "1;2;3;Abort method\r\n        ", ref actual_mode);
+					tmp_result = select_from_menu(ctx, "\r\n        How many values do you want to display?\r\n        ", method_handles, block_handles, 0, "1;2;3;4;5;6;Abort method\r\n        ", ref actual_mode);
 					if (tmp_result != 0)
 					{
 						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");

@@ -351,13 +351,13 @@ namespace DeviceDriver.DDMethods
 						switch (sensor_type_val)
 						{
 							case 65531:
-								result = put_float_value(l, __ddc__item_id(662), 0, PostEditSensorType_RangeValue(range_low, default_units_code));
-								result = put_float_value(l, __ddc__item_id(663), 0, PostEditSensorType_RangeValue(range_high, default_units_code));
+								result = put_float_value(l, __ddc__item_id(662), 0, PostEditSensorType_RangeValue(range_high, default_units_code));
+								result = put_float_value(l, __ddc__item_id(663), 0, PostEditSensorType_RangeValue(range_low, default_units_code));
 								break;
 
 							case 65533:
-								result = put_float_value(l, __ddc__item_id(668), 0, PostEditSensorType_RangeValue(range_low, default_units_code));
-								result = put_float_value(l, __ddc__item_id(669), 0, PostEditSensorType_RangeValue(range_high, default_units_code));
+								result = put_float_value(l, __ddc__item_id(668), 0, PostEditSensorType_RangeValue(range_high, default_units_code));
+								result = put_float_value(l, __ddc__item_id(669), 0, PostEditSensorType_RangeValue(range_low, default_units_code));
 								result = put_float_value(l, __ddc__item_id(664), 0, 0.00428);
 								result = put_float_value(l, __ddc__item_id(665), 0, -6.2032e-07);
 								result = put_float_value(l, __ddc__item_id(666), 0, 8.5154e-10);
@@ -365,8 +365,8 @@ namespace DeviceDriver.DDMethods
 								break;
 
 							case 65532:
-								result = put_float_value(l, __ddc__item_id(668), 0, PostEditSensorType_RangeValue(range_low, default_units_code));
-								result = put_float_value(l, __ddc__item_id(669), 0, PostEditSensorType_RangeValue(range_high, default_units_code));
+								result = put_float_value(l, __ddc__item_id(668), 0, PostEditSensorType_RangeValue(range_high, default_units_code));
+								result = put_float_value(l, __ddc__item_id(669), 0, PostEditSensorType_RangeValue(range_low, default_units_code));
 								result = put_float_value(l, __ddc__item_id(664), 0, 0.0054963);
 								result = put_float_value(l, __ddc__item_id(665), 0, 6.7556e-06);
 								result = put_float_value(l, __ddc__item_id(666), 0, 0.0);

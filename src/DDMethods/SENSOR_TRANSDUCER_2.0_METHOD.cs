@@ -229,13 +229,13 @@ namespace DeviceDriver.DDMethods
 							lServRet = PutPostEditSensorLimits(producerContext, lOldUnitType, 0d, 100d);
 							// 65531 also copies the converted 0 and 100 limits into items 752 and
 							// 753.
-							lServRet = put_float_value(producerContext, __ddc__item_id(752), 0u, ConvertPostEditSensorLimit(0d, lOldUnitType));
-							lServRet = put_float_value(producerContext, __ddc__item_id(753), 0u, ConvertPostEditSensorLimit(100d, lOldUnitType));
+							lServRet = put_float_value(producerContext, __ddc__item_id(752), 0u, ConvertPostEditSensorLimit(100d, lOldUnitType));
+							lServRet = put_float_value(producerContext, __ddc__item_id(753), 0u, ConvertPostEditSensorLimit(0d, lOldUnitType));
 							break;
 						case 65533:
 							lServRet = PutPostEditSensorLimits(producerContext, lOldUnitType, 0d, 100d);
-							lServRet = put_float_value(producerContext, __ddc__item_id(758), 0u, ConvertPostEditSensorLimit(0d, lOldUnitType));
-							lServRet = put_float_value(producerContext, __ddc__item_id(759), 0u, ConvertPostEditSensorLimit(100d, lOldUnitType));
+							lServRet = put_float_value(producerContext, __ddc__item_id(758), 0u, ConvertPostEditSensorLimit(100d, lOldUnitType));
+							lServRet = put_float_value(producerContext, __ddc__item_id(759), 0u, ConvertPostEditSensorLimit(0d, lOldUnitType));
 							#region Local Setter functions for Variables.
 							// Fixed constants for 65533, and 65532 writes a different set to the
 							// same items 754 to 757.
@@ -247,8 +247,8 @@ namespace DeviceDriver.DDMethods
 							break;
 						case 65532:
 							lServRet = PutPostEditSensorLimits(producerContext, lOldUnitType, 0d, 100d);
-							lServRet = put_float_value(producerContext, __ddc__item_id(758), 0u, ConvertPostEditSensorLimit(0d, lOldUnitType));
-							lServRet = put_float_value(producerContext, __ddc__item_id(759), 0u, ConvertPostEditSensorLimit(100d, lOldUnitType));
+							lServRet = put_float_value(producerContext, __ddc__item_id(758), 0u, ConvertPostEditSensorLimit(100d, lOldUnitType));
+							lServRet = put_float_value(producerContext, __ddc__item_id(759), 0u, ConvertPostEditSensorLimit(0d, lOldUnitType));
 							#region Local Setter functions for Variables.
 							lServRet = put_float_value(producerContext, __ddc__item_id(754), 0u, 0.0054963);
 							lServRet = put_float_value(producerContext, __ddc__item_id(755), 0u, 6.7556e-06);

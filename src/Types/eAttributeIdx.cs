@@ -706,6 +706,7 @@ namespace DeviceDriver.Types
         attrIdx_sensor_transducer_2_0_PARAM47_POLY_COEFF_R0__ParamValueAttr,
         attrIdx_sensor_transducer_2_0_PARAM48_POLY_COEFF_MAX__ParamValueAttr,
         attrIdx_sensor_transducer_2_0_PARAM49_POLY_COEFF_MIN__ParamValueAttr,
+        attrIdx_sensor_transducer_2_0_PARAM52_DEVTEMP_UNIT__ParamValueAttr,
         attrIdx_sensor_transducer_2_0_PARAM53_RJ_EXTERNAL_VALUE__ParamValueAttr,
         attrIdx_sensor_transducer_2_0_PARAM56_SENSOR_TRANSDUCER_NUMBER__ParamValueAttr,
         attrIdx_sensor_transducer_2_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr,
