@@ -118,23 +118,12 @@ namespace DeviceDriver.AttributeComputation
             if (name.EndsWith("_cil_unit_relation_attr"))
                 return new CAttrValueStringId();
             if (name.EndsWith("_cil_menu_items_attr"))
-                return new CAttrValueListValueBase(MenuItemCount(name));
+                return new CAttrValueListValueBase(CAttrValueListValueBase.ItemCount(typeof(eMenuItemListIdx), (int)Enum.Parse(typeof(eMenuItemListIdx), name)));
             if (name.EndsWith(CAttrValueEnumList.EnumListSuffix))
                 return CAttrValueEnumList.Create(name.Substring("attrIdx_".Length));
             if (name.StartsWith(CStringTable.LabelPrefix))
                 return new CAttrValueStringId { value = UInt16.Parse(name.Substring(CStringTable.LabelPrefix.Length)) };
             return null;
-        }
-
-        /// <summary>The number of items of a menu: up to where the next menu's items start.</summary>
-        static ushort MenuItemCount(string name)
-        {
-            int first = (int)Enum.Parse(typeof(eMenuItemListIdx), name);
-            int next = int.MaxValue;
-            foreach (int start in Enum.GetValues(typeof(eMenuItemListIdx)))
-                if (start > first && start < next)
-                    next = start;
-            return (ushort)(next - first);
         }
 
         /// <summary>

@@ -129,7 +129,10 @@ namespace DeviceDriver.DDMethods
             }
         }
 
-        /// <summary>The operator edits a number or a text; an empty answer keeps the value.</summary>
+        /// <summary>
+        /// The operator edits a number or a text: the new value, the shown one for an empty answer,
+        /// null when the operator aborts. A number is asked again until it is one.
+        /// </summary>
         static object Edit(CDDMethodContext ctx, string prompt, string name, object value)
         {
             Show(ctx, prompt);
@@ -137,8 +140,10 @@ namespace DeviceDriver.DDMethods
             {
                 string answer = Ask(ctx, name + " [" + Convert.ToString(value, CultureInfo.InvariantCulture) + "]:");
                 double number;
-                if (answer == null || answer == "" || value is string)
-                    return answer == "" ? value : answer;
+                if (answer == "")
+                    return value;
+                if (answer == null || value is string)
+                    return answer;
                 if (double.TryParse(answer, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
                     return number;
             }

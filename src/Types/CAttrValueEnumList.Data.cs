@@ -59,12 +59,8 @@ namespace DeviceDriver.Types
         internal static CAttrValueEnumList Create(string listName)
         {
             eEnumeratorsFirstIdx first = (eEnumeratorsFirstIdx)Enum.Parse(typeof(eEnumeratorsFirstIdx), listName);
-            int next = (int)eEnumeratorsFirstIdx.lastplusone;
-            foreach (int start in Enum.GetValues(typeof(eEnumeratorsFirstIdx)))
-                if (start > (int)first && start < next)
-                    next = start;
-            CAttrValueEnumList list = new CAttrValueEnumList(first, (ushort)(next - (int)first));
-            for (ushort i = 0; i < next - (int)first; i++)
+            CAttrValueEnumList list = new CAttrValueEnumList(first, ItemCount(typeof(eEnumeratorsFirstIdx), (int)first));
+            for (ushort i = 0; i < list.GetItemCount(); i++)
                 if (allEnumerators_const[((int)first + i) * 3] != 0)
                     list.SetItem_Flags(i, i, global::Types.tListItemFlags.IsInList);
             return list;

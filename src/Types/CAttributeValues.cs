@@ -130,6 +130,19 @@ namespace DeviceDriver.Types
             myFlags = new global::Types.tListItemFlags[size];
         }
 
+        /// <summary>
+        /// The number of items of the list that starts at first in a table of lists whose index
+        /// map is firstIdx: up to the start of the next list (the map's last member is the end).
+        /// </summary>
+        internal static ushort ItemCount(Type firstIdx, int first)
+        {
+            int next = int.MaxValue;
+            foreach (int start in Enum.GetValues(firstIdx))
+                if (start > first && start < next)
+                    next = start;
+            return (ushort)(next - first);
+        }
+
         public UInt16 GetItemCount()
         {
             return (UInt16)myFlags.Length;
