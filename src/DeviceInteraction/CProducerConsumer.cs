@@ -53,8 +53,7 @@ namespace DeviceDriver.DeviceInteraction
 
         public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx idx)
         {
-            bool local = IsLocal(param);
-            if (local)
+            if (IsLocal(param))
                 idx = eOnOfflineIdx.Offline;
             IParamValue value;
             if (!m_Values[(int)idx].TryGetValue(param, out value))
