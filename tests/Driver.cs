@@ -23,7 +23,7 @@ sealed class Driver
     {
         Parameters = new CProducerConsumer(Device);
         Parameters.Error += Errors.Add;
-        Attributes = new CAttributeComputation(Parameters, new StringReader(string.Join("\n", answers)), Output);
+        Attributes = new CAttributeComputation(Parameters, new StringReader(string.Concat(Array.ConvertAll(answers, answer => answer + "\n"))), Output);
     }
 
     public static eParamIdx Param(string name)
@@ -48,6 +48,13 @@ sealed class Driver
     public void Set(string param, object value, eOnOfflineIdx idx = eOnOfflineIdx.Online)
     {
         Parameters.SetValue(Param(param), idx, value, null);
+    }
+
+    /// <summary>The device changed on its own; the driver reads the value anew.</summary>
+    public void DeviceHolds(string param, object value)
+    {
+        Device.Values[Param(param)] = value;
+        Parameters.Destroy(Param(param), eOnOfflineIdx.Online);
     }
 
     public double InDevice(string param)

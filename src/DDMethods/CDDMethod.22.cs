@@ -564,7 +564,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 		// the device on its own before the final send_all_values.
 		_LOC0Ref_1[0] = __ddc__item_id(892);
 		_PC0Ref_1[0] = (uint) 0;
-		_return_code = put_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], _____wrk_UNSIGN8);
+		_return_code = put_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], (uint) _enable);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 

@@ -19,7 +19,6 @@ namespace DeviceDriver.DDMethods
     {
         const int BI_SUCCESS = 0;
         const int BI_ERROR = -1;
-        const int BI_ABORT = -2;
 
         static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(CDDMethod));
 
@@ -79,20 +78,25 @@ namespace DeviceDriver.DDMethods
             ctx.m_AttributeComputation.OperatorOutput.WriteLine(text.Trim());
         }
 
-        /// <summary>The operator's answer; null when the operator aborts ("abort" or no more input).</summary>
+        /// <summary>
+        /// The operator's answer. When the operator aborts ("abort" or no more input) the method
+        /// aborts at this dialog, as a frame aborts it: not every method checks what each dialog
+        /// returns.
+        /// </summary>
         static string Ask(CDDMethodContext ctx, string question)
         {
             ctx.m_AttributeComputation.OperatorOutput.Write(question + " ");
             string answer = ctx.m_AttributeComputation.OperatorInput.ReadLine();
             if (answer == null || answer.Trim().Equals("abort", StringComparison.OrdinalIgnoreCase))
-                return null;
+                method_abort(ctx, "Aborted by the operator.");
             return answer.Trim();
         }
 
         static int get_acknowledgement(CDDMethodContext ctx, string prompt, uint[] ids, uint[] mids, uint count)
         {
             Show(ctx, prompt);
-            return Ask(ctx, "[Enter = OK, abort]") == null ? BI_ABORT : BI_SUCCESS;
+            Ask(ctx, "[Enter = OK, abort]");
+            return BI_SUCCESS;
         }
 
         static int display_message(CDDMethodContext ctx, string prompt, uint[] ids, uint[] mids, uint count)
@@ -118,8 +122,6 @@ namespace DeviceDriver.DDMethods
             while (true)
             {
                 string answer = Ask(ctx, "Choice:");
-                if (answer == null)
-                    return BI_ABORT;
                 byte choice;
                 if (byte.TryParse(answer, out choice) && choice >= 1 && choice <= choices.Length)
                 {
@@ -130,8 +132,8 @@ namespace DeviceDriver.DDMethods
         }
 
         /// <summary>
-        /// The operator edits a number or a text: the new value, the shown one for an empty answer,
-        /// null when the operator aborts. A number is asked again until it is one.
+        /// The operator edits a number or a text: the new value, or the shown one for an empty
+        /// answer. A number is asked again until it is one.
         /// </summary>
         static object Edit(CDDMethodContext ctx, string prompt, string name, object value)
         {
@@ -142,7 +144,7 @@ namespace DeviceDriver.DDMethods
                 double number;
                 if (answer == "")
                     return value;
-                if (answer == null || value is string)
+                if (value is string)
                     return answer;
                 if (double.TryParse(answer, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
                     return number;
@@ -151,17 +153,13 @@ namespace DeviceDriver.DDMethods
 
         static int edit_local_value(CDDMethodContext ctx, string prompt, uint[] ids, uint[] mids, uint count, string name, ref float value)
         {
-            object answer = Edit(ctx, prompt, name, value);
-            if (answer == null)
-                return BI_ABORT;
-            value = Convert.ToSingle(answer, CultureInfo.InvariantCulture);
+            value = Convert.ToSingle(Edit(ctx, prompt, name, value), CultureInfo.InvariantCulture);
             return BI_SUCCESS;
         }
 
         static int edit_device_value(CDDMethodContext ctx, string prompt, uint[] ids, uint[] mids, uint count, uint item, uint member)
         {
-            object answer = Edit(ctx, prompt, "Item " + item, Get(ctx, item, member));
-            return answer == null ? BI_ABORT : Put(ctx, item, member, answer);
+            return Put(ctx, item, member, Edit(ctx, prompt, "Item " + item, Get(ctx, item, member)));
         }
 
         static void __DDC__FDTErrorMessage2(CDDMethodContext ctx, sbyte[] text, sbyte[] detail)
@@ -230,12 +228,16 @@ namespace DeviceDriver.DDMethods
             return Put(ctx, item, member, value);
         }
 
-        /// <summary>The text into buffer; length gives its capacity and gets the text's length.</summary>
+        /// <summary>
+        /// The text into buffer; length gives its capacity (0: the whole buffer, as 8 of the 9
+        /// callers pass) and gets the text's length.
+        /// </summary>
         static int get_string_value(CDDMethodContext ctx, uint item, uint member, sbyte[] buffer, ref int length)
         {
             string text = Convert.ToString(Get(ctx, item, member));
-            __ddc__ToCharArray(text, buffer, length);
-            length = Math.Min(text.Length, length - 1);
+            int capacity = length > 0 ? Math.Min(length, buffer.Length) : buffer.Length;
+            __ddc__ToCharArray(text, buffer, capacity);
+            length = Math.Min(text.Length, capacity - 1);
             return BI_SUCCESS;
         }
 
