@@ -96,8 +96,8 @@ namespace DeviceDriver.DeviceInteraction
 
         /// <summary>
         /// The value a parameter has in a new dataset, as the DD gives it (null: none): blocks in
-        /// auto, no write lock, Pt100 sensors in 3-wire connection measuring in °C over their range
-        /// with factory calibration, a valid dataset.
+        /// auto, no write lock, the sensor blocks numbered 1 and 2 with Pt100 sensors in 3-wire
+        /// connection measuring in °C over their range with factory calibration, a valid dataset.
         /// </summary>
         public static object DefaultValue(eParamIdx param)
         {
@@ -114,6 +114,7 @@ namespace DeviceDriver.DeviceInteraction
                     case "PARAM23_SENSOR_RANGE1_EU_100": return 850;
                     case "PARAM23_SENSOR_RANGE2_EU_0": return -200;
                     case "PARAM34_SENSOR_CAL_METHOD": return 103;
+                    case "PARAM56_SENSOR_TRANSDUCER_NUMBER": return name.StartsWith("idxParam_sensor_transducer_1") ? 1 : 2;
                 }
             if (param == eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK || param == eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE)
                 return 1;
