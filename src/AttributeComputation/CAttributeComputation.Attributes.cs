@@ -59,10 +59,12 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// Starts an attribute's computation (a rule or a DD method); it is pending until the
-        /// computation clears the flag.
+        /// computation clears the flag. An attribute without a computation keeps its value.
         /// </summary>
         public void StartCompute(eAttributeIdx attr, eOnOfflineIdx idx)
         {
+            if (Attribute_const[(int)attr].StartCompute == null)
+                return;
             m_Flags[(int)idx][attr] = AttributeGetFlags(attr, idx) | tAttributeFlags.StartCompute;
             Attribute_const[(int)attr].StartCompute(this, attr, idx);
         }
