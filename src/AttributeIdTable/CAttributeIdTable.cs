@@ -200,7 +200,7 @@ namespace DeviceDriver.AttributeIdTable
             if (attributeName == (int)AttributeName.METHOD_DEFINITION_ATTR)
                 return s_Methods[itemId];
             string suffix = attributeName == (int)AttributeName.VALUE_ATTR ? CAttributeIdx.ValueAttrSuffix : CAttrValueEnumList.EnumListSuffix;
-            return (eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), "attrIdx_" + s_Variables[itemId].ToString().Substring("idxParam_".Length) + suffix);
+            return CAttributeIdx.ParamAttrIdx(s_Variables[itemId], suffix);
         }
     }
 }

@@ -246,8 +246,7 @@ namespace DeviceDriver.DDMethods
         {
             int index;
             CAttributeComputation me = ctx.m_AttributeComputation;
-            string param = mapItemXMember2Param(item, member, out index).ToString();
-            eAttributeIdx listAttr = (eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), "attrIdx_" + param.Substring("idxParam_".Length) + CAttrValueEnumList.EnumListSuffix);
+            eAttributeIdx listAttr = CAttributeIdx.ParamAttrIdx(mapItemXMember2Param(item, member, out index), CAttrValueEnumList.EnumListSuffix);
             CAttrValueEnumList list = (CAttrValueEnumList)me.AttributeGetValue(listAttr, ctx.m_OnOffl);
             int itemNo = list.GetItem_ItemNo(value);
             if (itemNo == -1)

@@ -11,6 +11,12 @@ namespace DeviceDriver.Types
     {
         internal const string ValueAttrSuffix = "__ParamValueAttr";
 
+        /// <summary>The attribute attrIdx_X + suffix of parameter idxParam_X (its value, its enumeration list).</summary>
+        internal static eAttributeIdx ParamAttrIdx(eParamIdx param, string suffix)
+        {
+            return (eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), "attrIdx_" + param.ToString().Substring("idxParam_".Length) + suffix);
+        }
+
         public static eParamIdx ValueAttrIdx2ParamIdx(eAttributeIdx attr)
         {
             string name = attr.ToString();
