@@ -148,11 +148,6 @@ namespace DeviceDriver.Types
             return (UInt16)myFlags.Length;
         }
 
-        public global::Types.tListItemFlags GetItem_Flags(ushort item)
-        {
-            return myFlags[item];
-        }
-
         /// <summary>Clears the flags on every item.</summary>
         public void ResetItem_Flags(global::Types.tListItemFlags flags)
         {
