@@ -12,15 +12,16 @@ public class BlockMethodTests
     const string Decimal = "__analog_input_block_0_PARAM11_OUT_SCALE4_DECIMAL_cil_handling_attr";
 
     [Theory]
-    [InlineData("1", true)]
-    [InlineData("2", false)]
-    public void TheRestartIsSentOnlyWhenTheOperatorConfirms(string answer, bool sent)
+    [InlineData("4", "1", 4)]
+    [InlineData("4", "2", 0)]
+    [InlineData("7", "1", 6)]
+    public void TheChosenRestartIsSentOnlyWhenTheOperatorConfirms(string kind, string answer, int sent)
     {
-        Driver driver = new Driver("4", answer);
+        Driver driver = new Driver(kind, answer);
         driver.Start(Restart);
-        Assert.Equal(sent, driver.Device.Values.ContainsKey(Driver.Param("__resource_block_2_0_PARAM16_RESTART")));
-        if (sent)
-            Assert.Equal(4, driver.InDevice("__resource_block_2_0_PARAM16_RESTART"));
+        Assert.Equal(sent != 0, driver.Device.Values.ContainsKey(Driver.Param("__resource_block_2_0_PARAM16_RESTART")));
+        if (sent != 0)
+            Assert.Equal(sent, driver.InDevice("__resource_block_2_0_PARAM16_RESTART"));
     }
 
     [Fact]

@@ -135,15 +135,16 @@ public class SensorPostEditTests
     }
 
     [Theory]
-    [InlineData(0)]
-    [InlineData(1)]
-    public void A4WireSensor1MakesSensor2AThermocoupleInATemperatureUnitSentOnlyWhileOnline(int online)
+    [InlineData(0, 1281)]
+    [InlineData(1, 1281)]
+    [InlineData(1, 1001)]
+    public void A4WireSensor1MakesSensor2AThermocoupleInATemperatureUnitSentOnlyWhileOnline(int online, int unit)
     {
         Driver driver = new Driver();
         driver.Set(IsOnline, online);
         driver.Set(St(1, "PARAM22_SENSOR_CONNECTION"), 4);
         driver.Set(St(2, "PARAM22_SENSOR_CONNECTION"), 2);
-        driver.Set(St(2, Unit), 1281);
+        driver.Set(St(2, Unit), unit);
         Run(driver, 1, "METHOD15_method_post_edit_sensor_connection_1");
         string[] sensor2 = { St(2, SensorType), St(2, "PARAM22_SENSOR_CONNECTION"), St(2, Unit), St(2, RangeUnit) };
         Assert.Equal(Expect(sensor2, 138, 3, 1001, 1001), Read(driver, eOnOfflineIdx.Online, sensor2));

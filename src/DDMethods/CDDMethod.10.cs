@@ -68,17 +68,14 @@ namespace DeviceDriver.DDMethods
                                 // the two constants equal.
                                 __ddc___Dummy = put_unsigned_value(cddmcontext, __ddc__item_id(722), 0, 1001);
                                 __ddc___Dummy = put_unsigned_value(cddmcontext, __ddc__item_id(228), CDDMethod.__ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), 1001);
-                                // The save happens only in the default branch. When the unit index
-                                // is already accepted, the description and item 729 writes above
-                                // are not saved here.
-                                save_on_exit(cddmcontext);
-                               //
-                               // if on line, send also to device
-                               //
-                                if (downloading == 1)
-                                    send_all_values(cddmcontext);
                                 break;
                      } // end switch 
+                     save_on_exit(cddmcontext);
+                    //
+                    // if on line, send also to device
+                    //
+                     if (downloading == 1)
+                         send_all_values(cddmcontext);
 
                 } // if ((flow_type == 4) && ...
 

@@ -415,7 +415,7 @@ namespace DeviceDriver.DDMethods
         method_abort(theCtx,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
         // The first menu choice maps to the value that will be written to RESTART. Choices 1 to 6
-        // pass through unchanged, and choice 11 also maps to 6. Any other value cancels the
+        // pass through unchanged, and choice 7 also maps to 6. Any other value cancels the
         // wizard.
         switch(theByteValue)
         {
@@ -461,7 +461,7 @@ namespace DeviceDriver.DDMethods
             u8bitval = (byte)(6);
             break;
 
-          case 11: 
+          case 7: 
             /*-------------------------------------------------------
               Statement: u8bitval = 6;
               */
