@@ -113,14 +113,23 @@ public class BlockMethodTests
     }
 
     [Fact]
-    public void DownloadSendParametersSendsTheNonZeroValuesOfTheFlaggedBlocks()
+    public void DownloadSendParametersSendsTheDatasetsNonZeroValuesOfTheFlaggedBlocksOnlyDuringADownload()
     {
+        const string SendParameters = "DTMObjects_0_METHOD3_DownloadSendParameters_cil_method_definition_attr";
+        const string AlertKey = "__analog_input_block_0_PARAM4_ALERT_KEY";
+        const eOnOfflineIdx Offline = eOnOfflineIdx.Offline;
         Driver driver = new Driver();
         driver.Set("__analog_input_block_0_LOCAL0__DDC_IsInstantiate", 1);
-        Stage(driver, "__analog_input_block_0_PARAM4_ALERT_KEY", 5);
-        Stage(driver, "__analog_input_block_1_PARAM4_ALERT_KEY", 6);
-        driver.Start("DTMObjects_0_METHOD3_DownloadSendParameters_cil_method_definition_attr");
-        Assert.Equal(5, driver.InDevice("__analog_input_block_0_PARAM4_ALERT_KEY"));
+        driver.Set(AlertKey, 7, Offline);
+        driver.Set("__analog_input_block_0_PARAM16_L_TYPE", 1, Offline);
+        driver.Set("__analog_input_block_1_PARAM4_ALERT_KEY", 9, Offline);
+        driver.Start(SendParameters, Offline);
+        Assert.Equal(0, driver.Get(AlertKey));
+
+        driver.Start("DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr");
+        driver.Start(SendParameters, Offline);
+        Assert.Equal(7, driver.Get(AlertKey));
+        Assert.Equal(1, driver.InDevice("__analog_input_block_0_PARAM16_L_TYPE"));
         Assert.False(driver.Device.Values.ContainsKey(Driver.Param("__analog_input_block_1_PARAM4_ALERT_KEY")));
         Assert.False(driver.Device.Values.ContainsKey(Driver.Param("__analog_input_block_0_PARAM15_CHANNEL")));
     }
@@ -160,10 +169,5 @@ public class BlockMethodTests
         driver.Start(IdentCheck);
         Assert.Equal(result, driver.Get("__DDC_addons_0_LOCAL37___DDC__IdentCheckResult"));
         Assert.Equal(message, driver.Output.ToString().Trim());
-    }
-
-    static void Stage(Driver driver, string param, object value)
-    {
-        ((DeviceDriver.Types.IAttrValueSingleValueBase)driver.Parameters.DevParameterGetValue(Driver.Param(param), eOnOfflineIdx.Online)).SetValueAnyType(value);
     }
 }

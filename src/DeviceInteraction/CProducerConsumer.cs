@@ -71,14 +71,21 @@ namespace DeviceDriver.DeviceInteraction
         public void SetValue(eParamIdx param, eOnOfflineIdx idx, object value, object sender)
         {
             ((IAttrValueSingleValueBase)DevParameterGetValue(param, idx)).SetValueAnyType(value);
-            Send(param, idx);
+            if (idx == eOnOfflineIdx.Online)
+                Send(param, idx);
         }
 
-        /// <summary>Writes the online copy to the device; the dataset and local parameters stay in the driver.</summary>
+        /// <summary>
+        /// Writes the online copy to the device, and the dataset's while a download is active (the
+        /// online copy is then read anew); otherwise the dataset and local parameters stay in the driver.
+        /// </summary>
         public void Send(eParamIdx param, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.Online && !IsLocal(param))
-                m_Device.WriteParameter(param, ((IAttrValueSingleValueBase)DevParameterGetValue(param, idx)).GetValueAnyType());
+            if (IsLocal(param) || idx == eOnOfflineIdx.Offline && !UpDownloadActive)
+                return;
+            m_Device.WriteParameter(param, ((IAttrValueSingleValueBase)DevParameterGetValue(param, idx)).GetValueAnyType());
+            if (idx == eOnOfflineIdx.Offline)
+                Destroy(param, eOnOfflineIdx.Online);
         }
 
         /// <summary>Drops a copy, so that the next read of an online value goes to the device.</summary>
