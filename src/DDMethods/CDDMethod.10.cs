@@ -1082,6 +1082,9 @@ byte	loop;
       // Read  block mode value from device 
 	var_id = __ddc__item_id(222);
 	member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+	DDMcommit_status  = read_value(cddmcontext, var_id, member_id[0]);
+            if (DDMcommit_status != 0)
+                    method_abort(cddmcontext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	DDMcommit_status  = get_unsigned_value(cddmcontext, var_id, member_id[0], ref val);
             if (DDMcommit_status != 0)
                     method_abort(cddmcontext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
