@@ -291,27 +291,29 @@ namespace DeviceDriver.DDMethods
             // The same unit code goes to two places: the UNITS_INDEX member of item 228 and the
             // plain value of item 722. This matches the prompt's "primary value unit & sensor
             // value unit".
-            item_ids[0] = __ddc__item_id(228);
-            member_ids[0] = __ddc__member_id(eUsedMemberIds.UNITS_INDEX);
-            ret_code = put_unsigned_value(methodContext, item_ids[0], member_ids[0], unit);
-            if (ret_code != 0)
+            if (abort == (byte)0)
             {
-              method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-            }
-            item_ids[0] = __ddc__item_id(722);
-            member_ids[0] = (UInt32)0;
-            ret_code = put_unsigned_value(methodContext, item_ids[0], member_ids[0], unit);
-            if (ret_code != 0)
-            {
-              method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-            }
-            // This sends the staged sensor type and both unit writes together, before any
-            // coefficient is asked for.
-            ret_code = send_all_values(methodContext);
-            if (ret_code != 0)
-            {
-              method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-            }
+              item_ids[0] = __ddc__item_id(228);
+              member_ids[0] = __ddc__member_id(eUsedMemberIds.UNITS_INDEX);
+              ret_code = put_unsigned_value(methodContext, item_ids[0], member_ids[0], unit);
+              if (ret_code != 0)
+              {
+                method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+              }
+              item_ids[0] = __ddc__item_id(722);
+              member_ids[0] = (UInt32)0;
+              ret_code = put_unsigned_value(methodContext, item_ids[0], member_ids[0], unit);
+              if (ret_code != 0)
+              {
+                method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+              }
+              // This sends the staged sensor type and both unit writes together, before any
+              // coefficient is asked for.
+              ret_code = send_all_values(methodContext);
+              if (ret_code != 0)
+              {
+                method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+              }
             do {
               ret_code = edit_local_value(methodContext, "\r\n        Enter polynomial copper coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        ", btn_idx, btn_idx, (UInt32)0, "poly_copper_R0", ref copper_resistance);
               if (ret_code != 0)
@@ -364,6 +366,7 @@ namespace DeviceDriver.DDMethods
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
               }
+            }
             }
             // abort can still be 1 here only when the unit menu returned a value outside 1 to 4.
             if (abort == (byte)0)
@@ -572,8 +575,8 @@ namespace DeviceDriver.DDMethods
                     }
                     case 2 :
                     {
-                      /* abort because block should not be set to auto mode! */
-                      abort = (byte)1;
+                      /* the block keeps its mode */
+                      to_OOS = (byte)0;
                       break;
                     }
                     default:
@@ -591,10 +594,10 @@ namespace DeviceDriver.DDMethods
             }
             else
             {
-              // abort is cleared in this branch, so the final cleanup block does not run after
-              // this message.
-              abort = (byte)0;
-              ret_code = get_acknowledgement(methodContext, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", btn_idx, btn_s, (UInt32)0);
+              // abort stays set in this branch, so the final cleanup block runs after this
+              // message.
+              abort = (byte)1;
+              ret_code = get_acknowledgement(methodContext, "------------------------------------------------------------\r\n         Wizard cancelled by user.\r\n        ------------------------------------------------------------\r\n        ", btn_idx, btn_s, (UInt32)0);
               if (ret_code != 0)
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
