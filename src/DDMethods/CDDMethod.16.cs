@@ -257,35 +257,37 @@ namespace DeviceDriver.DDMethods
 						case 4:
 							units_index = 1000;
 							break;
-						// On abort, units_index is still 0. The unit writes and the send below
-						// still run, and coefficient entry still follows; only the range and write
-						// steps are skipped through the iSet2OOS check further down.
+						// On abort, units_index is still 0 and the unit writes, the send and the
+						// coefficient entry below are skipped; so are the range and write steps,
+						// through the iSet2OOS check further down.
 						default:
 							iSet2OOS = 1;
 							break;
 					}
-					attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.PRIMARY_VALUE_UNIT*/ 228);
-					memberIndex0[0] = __ddc__member_id(eUsedMemberIds.UNITS_INDEX);
-					// The same unit code goes to both the primary value unit and the sensor value
-					// unit, so the two always match.
-					iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (uint)units_index);
-					if (iErrorStatus != 0)
+					if (iSet2OOS == 0)
 					{
-						method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-					}
-					attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.SENSOR_VALUE_UNIT*/ 722);
-					memberIndex0[0] = 0;
-					iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (uint)units_index);
-					if (iErrorStatus != 0)
-					{
-						method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-					}
-					// Transmits the staged sensor type and both unit writes together.
-					iErrorStatus = send_all_values(DDMethodCtx);
-					if (iErrorStatus != 0)
-					{
-						method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-					}
+						attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.PRIMARY_VALUE_UNIT*/ 228);
+						memberIndex0[0] = __ddc__member_id(eUsedMemberIds.UNITS_INDEX);
+						// The same unit code goes to both the primary value unit and the sensor value
+						// unit, so the two always match.
+						iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (uint)units_index);
+						if (iErrorStatus != 0)
+						{
+							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+						}
+						attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.SENSOR_VALUE_UNIT*/ 722);
+						memberIndex0[0] = 0;
+						iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (uint)units_index);
+						if (iErrorStatus != 0)
+						{
+							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+						}
+						// Transmits the staged sensor type and both unit writes together.
+						iErrorStatus = send_all_values(DDMethodCtx);
+						if (iErrorStatus != 0)
+						{
+							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+						}
 					//----------------Edit R0-------------
 					do
 					{
@@ -336,6 +338,7 @@ namespace DeviceDriver.DDMethods
 					if (iErrorStatus != 0)
 					{
 						method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+					}
 					}
 					// Reached with iSet2OOS nonzero only when the unit menu was aborted. That case
 					// takes the else branch below.
@@ -519,7 +522,7 @@ namespace DeviceDriver.DDMethods
 										}
 										break;
 									case 2:
-										iSet2OOS = 1;
+										iset2auto = 0;
 										break;
 								}
 							}
@@ -532,10 +535,10 @@ namespace DeviceDriver.DDMethods
 					}
 					else
 					{
-						// Clears the cancel flag so the discard path below does not run. Only the
-						// "completed with errors" message is shown.
-						iSet2OOS = 0;
-						iErrorStatus = get_acknowledgement(DDMethodCtx, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", iStartText, iHelpTopic, 0);
+						// Keeps the cancel flag set so the discard path below runs and the
+						// return to auto mode is offered.
+						iSet2OOS = 1;
+						iErrorStatus = get_acknowledgement(DDMethodCtx, "------------------------------------------------------------\r\n         Wizard cancelled by user.\r\n        ------------------------------------------------------------\r\n        ", iStartText, iHelpTopic, 0);
 						if (iErrorStatus != 0)
 						{
 							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
