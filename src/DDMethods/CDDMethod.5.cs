@@ -497,7 +497,7 @@ namespace DeviceDriver.DDMethods {
 								break;
 
 							case 2:
-								k = 1;
+								k = 0; //Data was written; keep the block in its current mode
 								break;
 							}
 						}
@@ -510,10 +510,10 @@ namespace DeviceDriver.DDMethods {
 				}
 				else
 				{
-					// This branch runs only when the coefficient menu was aborted. k is cleared,
-					// so the discard and abort block below is skipped.
-					k = 0;
-					retVal = get_acknowledgement(context, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", loc1_referances, loc2_referances, 0);
+					// This branch runs only when the coefficient menu was aborted. k stays set,
+					// so the discard and abort block below runs.
+					k = 1;
+					retVal = get_acknowledgement(context, "------------------------------------------------------------\r\n         Wizard cancelled by user.\r\n        ------------------------------------------------------------\r\n        ", loc1_referances, loc2_referances, 0);
 					if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				}
 			}
