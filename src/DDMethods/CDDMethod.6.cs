@@ -29,7 +29,7 @@ namespace DeviceDriver.DDMethods
                 int LastAccess = 0;
                 byte Selection = 0;
                 int ReturnValueInt = 0;
-                // SelectionForCancel becomes 1 on any "No" or "Abort" choice or when a mode change
+                // SelectionForCancel becomes 1 on a cancelling "No" or "Abort" choice or when a mode change
                 // times out; every later stage is guarded by it, and a nonzero value at the end
                 // discards the edited values.
                 byte SelectionForCancel = 0;
@@ -242,6 +242,8 @@ namespace DeviceDriver.DDMethods
                             SelectionForCancel = 1;
                             break;
                     }
+                    if (SelectionForCancel == 0)
+                    {
                     //put PRIMARY_VALUE_UNITS
                     CombinedListRefBuiltin[0] = __ddc__item_id(219);
                     CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.UNITS_INDEX);
@@ -306,6 +308,7 @@ namespace DeviceDriver.DDMethods
                     if (LastAccess != 0)
                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     // End of editing
+                    }
                     if (SelectionForCancel == 0)
                     {
                         // start of editing
@@ -473,7 +476,7 @@ namespace DeviceDriver.DDMethods
                                         }
                                         break;
                                     case 2:
-                                        SelectionForCancel = 1;
+                                        ConditionLoopVar = 0;
                                         break;
                                 }
                             }
@@ -486,11 +489,11 @@ namespace DeviceDriver.DDMethods
                     }
                     else
                     {
-                        // The flag is cleared here, so the discard step below is skipped on this
+                        // The flag stays set here, so the discard step below runs on this
                         // path.
-                        SelectionForCancel = 0;
+                        SelectionForCancel = 1;
                         // start of used menu
-                        LastAccess = get_acknowledgement(Context, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                        LastAccess = get_acknowledgement(Context, "------------------------------------------------------------\r\n         Wizard cancelled by user.\r\n        ------------------------------------------------------------\r\n        ", FirstEditLabel, ForErrorMessage, 0);
                         if (LastAccess != 0)
                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         // End of used menu
