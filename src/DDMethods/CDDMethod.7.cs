@@ -213,7 +213,7 @@ try
 				break;
 			default:
 				stage = 1;
-				break;
+				goto A1004;
 		}
 		//
 		// Set Unit index  
@@ -282,8 +282,8 @@ try
 		//
 		ret_code = edit_local_value(CTX, "\r\n        Enter coefficient C:\r\n        ", guide_item_ids, guide_item_ids, 0, "poly_nickel_C", ref poly_nickel_C);
 		if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-		// Stage can still be 1 here if "Abort wizard" was chosen from the unit menu. In that case
-		// the range entry and the final write are skipped.
+		// Stage is 0 here, because "Abort wizard" in the unit menu jumps straight to the exit
+		// path.
 		if (stage == 0)
 		{
 			//
@@ -434,12 +434,12 @@ try
 						}
 						goto A1002;
 					case 2:
-						break;
+						goto A1002;
 					default:
 						goto A1002;
 					}
-					// Answering "No" also sets stage to 1. The success message at A1002 still
-					// follows.
+					// Every answer jumps to A1002, so answering "No" keeps the block's mode and
+					// the success message follows.
 					stage = 1;
 				}
 			A1002:
@@ -461,6 +461,7 @@ try
 	//+-----------------------------------------------------------------------------------------------------------------
 	//|QUIT BUILDIN COMMAND (ESC)
 	//+-----------------------------------------------------------------------------------------------------------------
+	A1004:
 	if (stage != 0)
 	{
 		// discard_on_exit drops the local changes that have not yet been sent when the method
