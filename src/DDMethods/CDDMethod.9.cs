@@ -512,7 +512,7 @@ namespace DeviceDriver.DDMethods
 			// input comes back unchanged via the default branch, so the float conversion and
 			// rounding apply only to Kelvin, Fahrenheit and Rankine.
 			float EU_val = (float)celsius_val;
-			int convert_temp = 0;
+			long convert_temp = 0;
 			switch (units_code)
 			{
 				case 1000:	/* Kelvin */
@@ -527,20 +527,20 @@ namespace DeviceDriver.DDMethods
 				default:
 					return celsius_val;
 			}
-			// Rounds half away from zero to two decimals, because the int cast truncates toward
+			// Rounds half away from zero to two decimals, because the integer cast truncates toward
 			// zero. Example: -200 °C in Fahrenheit is -328.0, times 100 is -32800, minus 0.5
 			// truncates to -32800, giving -328.00; 850 °C in Kelvin is 1123.15, which comes out as
 			// 1123.15.
 			if (EU_val >= 0.0f)
 			{
 				EU_val *= 100;
-				convert_temp = (int)(EU_val + 0.5f);
+				convert_temp = (long)(EU_val + 0.5f);
 				EU_val = convert_temp / 100.0f;
 			}
 			else
 			{
 				EU_val *= 100;
-				convert_temp = (int)(EU_val - 0.5f);
+				convert_temp = (long)(EU_val - 0.5f);
 				EU_val = convert_temp / 100.0f;
 			}
 			return EU_val;
