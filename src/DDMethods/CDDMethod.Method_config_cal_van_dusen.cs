@@ -131,6 +131,7 @@ default :
 
 is_oos = 1;
 break;}
+if (is_oos == 0){
 
 // The same unit code goes to both the UNITS_INDEX member of item 228 and to item 722. The
 // following send_all_values transmits these together with any staged sensor type.
@@ -138,7 +139,7 @@ item_ids[0]=__ddc__item_id(228);member_ids[0]=__ddc__member_id(eUsedMemberIds.UN
 item_ids[0]=__ddc__item_id(722);member_ids[0]=0;ack = put_unsigned_value(methodContext, item_ids[0], member_ids[0], cholUnit);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 ack = send_all_values( methodContext);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-}
+}}
 if (is_oos == 0){
 
 ack = select_from_menu( methodContext, "Select coefficient type:\r\n        ",item_ids,member_ids,0,"R0, A, B, C;R0, Alpha, Delta, Beta;Abort wizard\r\n        ",ref act_index );if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -271,7 +272,7 @@ ack = get_acknowledgement( methodContext, "Completed:\r\n        Block was alrea
 
 break;
 case    2 :
-is_oos = 1;break; default :
+is_auto = 0;break; default :
  break;}}
 
 
@@ -279,10 +280,10 @@ ack = get_acknowledgement( methodContext, "-------------------------------------
 }
 }
 else{
-// Clearing is_oos here keeps the discard and abort block below from running when the coefficient
-// step was left through the else path.
-is_oos = 0;
-ack = get_acknowledgement( methodContext, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ",bc,bt,0);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
+// is_oos stays set here, so after an abort from the coefficient step the discard and abort block
+// below runs.
+is_oos = 1;
+ack = get_acknowledgement( methodContext, "------------------------------------------------------------\r\n         Wizard cancelled by user.\r\n        ------------------------------------------------------------\r\n        ",bc,bt,0);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 }
 }
 
