@@ -68,6 +68,8 @@ namespace DeviceDriver.DDMethods
                 // Read actual mode
                 wvIDs[0] = __ddc__item_id(222/* standardtype_components__TRANSDUCER_BLOCK_2_OBJ_MODE_BLK_DD_ITEM */);
                 wvMemberIDs[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                error = read_value(MET, wvIDs[0], wvMemberIDs[0]);
+                if (error != 0) { method_abort(MET, "\r\n        Buildin Error. Try to check write lock.\r\n        "); }
                 error = get_unsigned_value(MET, wvIDs[0], wvMemberIDs[0], ref ret);
                 if (error != 0) { method_abort(MET, "\r\n        Buildin Error. Try to check write lock.\r\n        "); }
                 // Keeps only the low byte of the actual mode, so the comparison with 8 ignores any

@@ -89,6 +89,8 @@ namespace DeviceDriver.DDMethods
                 if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                 usedItems[0] = __ddc__item_id(222);
                 usedMembers[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                rtn = read_value(ddci, usedItems[0], usedMembers[0]);
+                if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                 rtn = get_unsigned_value(ddci, usedItems[0], usedMembers[0], ref menupos);
                 if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                 menupos &= 255;
@@ -107,6 +109,8 @@ namespace DeviceDriver.DDMethods
                             if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                             usedItems[0] = __ddc__item_id(222);
                             usedMembers[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                            rtn = read_value(ddci, usedItems[0], usedMembers[0]);
+                            if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                             rtn = get_unsigned_value(ddci, usedItems[0], usedMembers[0], ref menupos);
                             if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                             menupos &= 255;
@@ -995,6 +999,8 @@ namespace DeviceDriver.DDMethods
                                     if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                     usedItems[0] = __ddc__item_id(222);
                                     usedMembers[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                    rtn = read_value(ddci, usedItems[0], usedMembers[0]);
+                                    if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                     rtn = get_unsigned_value(ddci, usedItems[0], usedMembers[0], ref menupos);
                                     if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                     menupos &= 255;
@@ -1087,6 +1093,8 @@ namespace DeviceDriver.DDMethods
                                 if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                 usedItems[0] = __ddc__item_id(222);
                                 usedMembers[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                rtn = read_value(ddci, usedItems[0], usedMembers[0]);
+                                if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                 rtn = get_unsigned_value(ddci, usedItems[0], usedMembers[0], ref menupos);
                                 if (rtn != 0) method_abort(ddci, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                 menupos &= 255;

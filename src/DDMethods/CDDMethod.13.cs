@@ -71,6 +71,8 @@ namespace DeviceDriver.DDMethods {
 
 				ItemIds[0] = __ddc__item_id(222);		/* MODE_BLOCK = block.mode */
 				MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+				Status = read_value(c, ItemIds[0], MemberIds[0]);
+				if (Status!=0) method_abort(c, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				Status = get_unsigned_value(c, ItemIds[0], MemberIds[0], ref ModeState);
 				if (Status!=0) method_abort(c, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				ModeState = (byte)((ModeState & (0xFF)));
@@ -98,6 +100,8 @@ namespace DeviceDriver.DDMethods {
 
 							ItemIds[0] = __ddc__item_id(222);	/* MODE_BLOCK = block.mode */
 							MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+							Status = read_value(c, ItemIds[0], MemberIds[0]);
+							if (Status!=0) method_abort(c, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							Status = get_unsigned_value(c, ItemIds[0], MemberIds[0], ref ModeState);
 							if (Status!=0) method_abort(c, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							ModeState = (byte)((ModeState & (0xFF)));
@@ -550,6 +554,8 @@ namespace DeviceDriver.DDMethods {
 
 										ItemIds[0] = __ddc__item_id(222); 	/* MODE_BLOCK = block.mode */
 										MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+										Status = read_value(c, ItemIds[0], MemberIds[0]);
+										if (Status!=0) method_abort(c, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										Status = get_unsigned_value(c, ItemIds[0], MemberIds[0], ref ModeState);
 										if (Status!=0) method_abort(c, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										ModeState = (byte)((ModeState & (0xFF)));
@@ -693,6 +699,8 @@ namespace DeviceDriver.DDMethods {
 
 								ItemIds[0] = __ddc__item_id(222); 	/* MODE_BLOCK = block.mode */
 								MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+								Status = read_value(c, ItemIds[0], MemberIds[0]);
+								if (Status!=0) method_abort(c, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								Status = get_unsigned_value(c, ItemIds[0], MemberIds[0], ref ModeState);
 								if (Status!=0) method_abort(c, "\r\n        Buildin Error. Try to check write lock.\r\n        ");														
 								ModeState = (byte)((ModeState & (0xFF)));

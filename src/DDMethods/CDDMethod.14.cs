@@ -42,6 +42,9 @@ namespace DeviceDriver.DDMethods
         //check mode
         item_id[0] = __ddc__item_id(222u);
         member_id[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+        returnCode = read_value(ctx, item_id[0], member_id[0]);
+        if (returnCode != 0)
+          method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
         // This first check decides whether the Out of Service prompt is shown at all. A value of
         // 128 skips straight to the trim prompt.
         returnCode = get_unsigned_value(ctx, item_id[0], member_id[0], ref number_selected);
@@ -68,6 +71,9 @@ namespace DeviceDriver.DDMethods
                 method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
               item_id[0] = __ddc__item_id(222u);
               member_id[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+              returnCode = read_value(ctx, item_id[0], member_id[0]);
+              if (returnCode != 0)
+                method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
               returnCode = get_unsigned_value(ctx, item_id[0], member_id[0], ref number_selected);
               if (returnCode != 0)
                 method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -194,6 +200,9 @@ namespace DeviceDriver.DDMethods
                       method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     item_id[0] = __ddc__item_id(222u);
                     member_id[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+                    returnCode = read_value(ctx, item_id[0], member_id[0]);
+                    if (returnCode != 0)
+                      method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     returnCode = get_unsigned_value(ctx, item_id[0], member_id[0], ref number_selected);
                     if (returnCode != 0)
                       method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -312,6 +321,9 @@ namespace DeviceDriver.DDMethods
                   method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                 item_id[0] = __ddc__item_id(222u);
                 member_id[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+                returnCode = read_value(ctx, item_id[0], member_id[0]);
+                if (returnCode != 0)
+                  method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                 returnCode = get_unsigned_value(ctx, item_id[0], member_id[0], ref number_selected);
                 if (returnCode != 0)
                   method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");

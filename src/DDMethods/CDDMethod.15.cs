@@ -62,6 +62,11 @@ namespace DeviceDriver.DDMethods
           // Item 222 is read through its ACTUAL member for the current mode and written through
           // its TARGET member to request a new mode.
           member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+          ret_code = read_value(methodContext, item_ids[0], member_ids[0]);
+          if (ret_code != 0)
+          {
+            method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+          }
           ret_code = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref block_mode);
           if (ret_code != 0)
           {
@@ -98,6 +103,11 @@ namespace DeviceDriver.DDMethods
                 /* Read the actual mode! */
                 item_ids[0] = __ddc__item_id(222);
                 member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                ret_code = read_value(methodContext, item_ids[0], member_ids[0]);
+                if (ret_code != 0)
+                {
+                  method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                }
                 ret_code = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref block_mode);
                 if (ret_code != 0)
                 {
@@ -488,6 +498,11 @@ namespace DeviceDriver.DDMethods
                       /* Read the actual mode! */
                       item_ids[0] = __ddc__item_id(222);
                       member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                      ret_code = read_value(methodContext, item_ids[0], member_ids[0]);
+                      if (ret_code != 0)
+                      {
+                        method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                      }
                       ret_code = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref block_mode);
                       if (ret_code != 0)
                       {
@@ -641,6 +656,11 @@ namespace DeviceDriver.DDMethods
                   /* Read the actual mode! */
                   item_ids[0] = __ddc__item_id(222);
                   member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                  ret_code = read_value(methodContext, item_ids[0], member_ids[0]);
+                  if (ret_code != 0)
+                  {
+                    method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                  }
                   ret_code = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref block_mode);
                   if (ret_code != 0)
                   {

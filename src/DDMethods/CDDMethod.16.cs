@@ -72,6 +72,11 @@ namespace DeviceDriver.DDMethods
 				//---------------------------Resource Block mode check------------------------
 				attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  RESOURCE_BLOCK*/ 222);
 				memberIndex0[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+				iErrorStatus = read_value(DDMethodCtx, attribIndex0[0],memberIndex0[0]);
+				if (iErrorStatus != 0)
+				{
+					method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+				}
 				iErrorStatus = get_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], ref block_mode);
 				if (iErrorStatus != 0)
 				{
@@ -105,6 +110,11 @@ namespace DeviceDriver.DDMethods
 							}
 							attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  RESOURCE_BLOCK*/ 222);
 							memberIndex0[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+							iErrorStatus = read_value(DDMethodCtx, attribIndex0[0],memberIndex0[0]);
+							if (iErrorStatus != 0)
+							{
+								method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+							}
 							iErrorStatus = get_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], ref block_mode);
 							if (iErrorStatus != 0)
 							{
@@ -441,6 +451,11 @@ namespace DeviceDriver.DDMethods
 										}
 										attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  RESOURCE_BLOCK*/ 222);
 										memberIndex0[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+										iErrorStatus = read_value(DDMethodCtx, attribIndex0[0],memberIndex0[0]);
+										if (iErrorStatus != 0)
+										{
+											method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+										}
 										iErrorStatus = get_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], ref uTemp1);
 										if (iErrorStatus != 0)
 										{
@@ -580,6 +595,11 @@ namespace DeviceDriver.DDMethods
 								}
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  RESOURCE_BLOCK*/ 222);
 								memberIndex0[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+								iErrorStatus = read_value(DDMethodCtx, attribIndex0[0],memberIndex0[0]);
+								if (iErrorStatus != 0)
+								{
+									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+								}
 								// Reads into actual_mode rather than block_mode, because
 								// block_mode holds the menu answer that the enclosing switch is
 								// using.

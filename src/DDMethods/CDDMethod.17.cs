@@ -81,6 +81,11 @@ namespace DeviceDriver.DDMethods
                     }
                     ie[0] = __ddc__item_id(222);
                     me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                    rtn_code = read_value(method2, ie[0], me_param[0]);
+                    if (rtn_code != 0)
+                    {
+                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                    }
                     rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref actual);
                     if (rtn_code != 0)
                     {
@@ -113,6 +118,11 @@ namespace DeviceDriver.DDMethods
                                 }
                                 ie[0] = __ddc__item_id(222);
                                 me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                rtn_code = read_value(method2, ie[0], me_param[0]);
+                                if (rtn_code != 0)
+                                {
+                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                }
                                 rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref actual);
                                 if (rtn_code != 0)
                                 {
@@ -691,6 +701,11 @@ namespace DeviceDriver.DDMethods
                                     }
                                     ie[0] = __ddc__item_id(222);
                                     me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                    rtn_code = read_value(method2, ie[0], me_param[0]);
+                                    if (rtn_code != 0)
+                                    {
+                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    }
                                     rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref actual);
                                     if (rtn_code != 0)
                                     {
@@ -842,6 +857,11 @@ namespace DeviceDriver.DDMethods
                                     }
                                     ie[0] = __ddc__item_id(222);
                                     me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                    rtn_code = read_value(method2, ie[0], me_param[0]);
+                                    if (rtn_code != 0)
+                                    {
+                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    }
                                     rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref actual);
                                     if (rtn_code != 0)
                                     {

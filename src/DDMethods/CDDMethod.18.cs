@@ -77,6 +77,10 @@ CAttributeComputation me, Types.eAttributeIdx attr, global::Types.eOnOfflineIdx 
 					}
 					itemId[0] = __ddc__item_id(222);
 					memberId[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+					result = read_value( _l , itemId[0], memberId[0]);
+					if (result != 0) {
+						method_abort( _l , "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+					}
 					// The target mode is written only when the actual mode is not 8. A block
 					// already in that mode skips the write and the polling.
 					result = get_unsigned_value( _l , itemId[0], memberId[0], ref sResponseKey);

@@ -91,6 +91,8 @@ namespace DeviceDriver.DDMethods
                 if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                 local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                 local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
+                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                 retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref modeStr);
                 if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                 modeStr &= 0xff;
@@ -109,6 +111,8 @@ namespace DeviceDriver.DDMethods
                             if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                             local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                            retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
+                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref modeStr);
                             if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             modeStr &= 0xff;
@@ -1081,6 +1085,8 @@ namespace DeviceDriver.DDMethods
                                     if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                                     local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                    retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
+                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref modeStr);
                                     if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     modeStr &= 0xff;
@@ -1182,6 +1188,8 @@ namespace DeviceDriver.DDMethods
                                 // read actual block mode
                                 local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                                 local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
+                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref modeStr);
                                 if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 modeStr &= 0xff;

@@ -280,8 +280,10 @@ namespace DeviceDriver.DDMethods
           if (ret != 0 ) method_abort(ic, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
           var_idx [ 0 ] =  __ddc__item_id (231);
           var_memberid [ 0 ] =  __ddc__member_id (eUsedMemberIds.ACTUAL);
-          // No read_value comes before this, so the starting mode is the value the host already
-          // holds, not a fresh read from the device.
+          // read_value comes first, so the starting mode is read anew from the device, not taken
+          // from the value the host already holds.
+          ret =  read_value (ic, var_idx [ 0 ], var_memberid [ 0 ]);
+          if (ret != 0 ) method_abort(ic, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
           ret =  get_unsigned_value (ic, var_idx [ 0 ], var_memberid [ 0 ], ref  var_actual );
           if (ret != 0 ) method_abort(ic, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
           var_actual &= 0x000000ff ;
@@ -393,6 +395,8 @@ namespace DeviceDriver.DDMethods
           if (ret != 0 ) method_abort(ic, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
           var_idx [ 0 ] =  __ddc__item_id (231);
           var_memberid [ 0 ] =  __ddc__member_id (eUsedMemberIds.ACTUAL);
+          ret =  read_value (ic, var_idx [ 0 ], var_memberid [ 0 ]);
+          if (ret != 0 ) method_abort(ic, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
           ret =  get_unsigned_value (ic, var_idx [ 0 ], var_memberid [ 0 ], ref  var_actual );
           if (ret != 0 ) method_abort(ic, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
           var_actual &= 0x000000ff ;

@@ -62,6 +62,11 @@ namespace DeviceDriver.DDMethods
 				// read actual mode
 				item_ids[0] = __ddc__item_id(231);
 				member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+				tmp_result = read_value(ctx, item_ids[0], member_ids[0]);
+				if (tmp_result != 0)
+				{
+					method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+				}
 				tmp_result = get_unsigned_value(ctx, item_ids[0], member_ids[0], ref actual_mode);
 				if (tmp_result != 0)
 				{
@@ -99,6 +104,11 @@ namespace DeviceDriver.DDMethods
 							// overwritten by the user's choice.
 							item_ids[0] = __ddc__item_id(231);
 							member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+							tmp_result = read_value(ctx, item_ids[0], member_ids[0]);
+							if (tmp_result != 0)
+							{
+								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+							}
 							tmp_result = get_unsigned_value(ctx, item_ids[0], member_ids[0], ref actual_mode);
 							if (tmp_result != 0)
 							{
@@ -646,6 +656,11 @@ namespace DeviceDriver.DDMethods
 								}
 								item_ids[0] = __ddc__item_id(231);
 								member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+								tmp_result = read_value(ctx, item_ids[0], member_ids[0]);
+								if (tmp_result != 0)
+								{
+									method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+								}
 								tmp_result = get_unsigned_value(ctx, item_ids[0], member_ids[0], ref actual_mode);
 								if (tmp_result != 0)
 								{
@@ -794,6 +809,11 @@ namespace DeviceDriver.DDMethods
 								}
 								item_ids[0] = __ddc__item_id(231);
 								member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+								tmp_result = read_value(ctx, item_ids[0], member_ids[0]);
+								if (tmp_result != 0)
+								{
+									method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+								}
 								tmp_result = get_unsigned_value(ctx, item_ids[0], member_ids[0], ref actual_mode);
 								if (tmp_result != 0)
 								{

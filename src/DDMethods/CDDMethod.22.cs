@@ -61,6 +61,12 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD1_method_set_t
 	// below polls ACTUAL.
 	_LOC0Ref_1[0] = __ddc__item_id(242);
 	_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+	_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+	if ( _return_code != 0)
+	{
+		method_abort ( m_MethodContext,
+		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
+	}
 	_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN8);
 	if ( _return_code != 0)  
 	{
@@ -245,6 +251,12 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD2_method_set_t
 	}
 	_LOC0Ref_1[0] = __ddc__item_id(242);
 	_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+	_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+	if ( _return_code != 0)
+	{
+		method_abort ( m_MethodContext,
+		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
+	}
 	_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN8);
 	if ( _return_code != 0)  
 	{
@@ -629,6 +641,12 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 					}
 					_LOC0Ref_1[0] = __ddc__item_id(242);
 					_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+					_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+					if ( _return_code != 0)
+					{
+						method_abort ( m_MethodContext,
+						"\r\n        Buildin Error. Try to check write lock.\r\n        ");
+					}
 					// _choice is reused to hold the actual mode read from the device, so the menu
 					// answer is overwritten at this point.
 					_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _choice);
@@ -805,6 +823,12 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 					}
 					_LOC0Ref_1[0] = __ddc__item_id(242);
 					_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+					_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+					if ( _return_code != 0)
+					{
+						method_abort ( m_MethodContext,
+						"\r\n        Buildin Error. Try to check write lock.\r\n        ");
+					}
 					// The menu answer in _choice is overwritten with the actual mode read from
 					// item 242.
 					_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _choice);
@@ -979,6 +1003,12 @@ internal static void DDMethod_attrIdx___analog_input_block_0_METHOD1_method_set_
 	// written, as with item 242.
 	_LOC0Ref_1[0] = __ddc__item_id(248);
 	_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+	_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+	if ( _return_code != 0)
+	{
+		method_abort ( m_MethodContext,
+		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
+	}
 	_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN8);
 	if ( _return_code != 0)  
 	{

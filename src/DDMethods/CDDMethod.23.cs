@@ -83,8 +83,11 @@ namespace DeviceDriver.DDMethods
 					// different block from the one it wrote.
 					wanted_item_id[0] = __ddc__item_id(311);
 					wanted_member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-					// This first check reads the value already held for the mode without calling
-					// read_value first, unlike the poll loop, which refreshes before each read.
+					// This first check calls read_value first, so the mode is read anew from the
+					// device, just as the poll loop refreshes it before each read.
+					status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
+					if (status != 0)
+						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref actual_mode);
 					if (status != 0)
 						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -250,6 +253,9 @@ namespace DeviceDriver.DDMethods
 					// the same id.
 					wanted_item_id[0] = __ddc__item_id(332);
 					wanted_member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+					status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
+					if (status != 0)
+						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref actual_mode);
 					if (status != 0)
 						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -402,6 +408,9 @@ namespace DeviceDriver.DDMethods
 					// The read, write and poll all use item 332 so that they address one block.
 					wanted_item_id[0] = __ddc__item_id(332);
 					wanted_member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+					status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
+					if (status != 0)
+						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref actual_mode);
 					if (status != 0)
 						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -541,6 +550,9 @@ namespace DeviceDriver.DDMethods
 					// The read, write and poll all use item 353.
 					wanted_item_id[0] = __ddc__item_id(353);
 					wanted_member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+					status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
+					if (status != 0)
+						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref actual_mode);
 					if (status != 0)
 						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -683,6 +695,9 @@ namespace DeviceDriver.DDMethods
 					// The read, write and poll must stay on item 353 together.
 					wanted_item_id[0] = __ddc__item_id(353);
 					wanted_member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+					status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
+					if (status != 0)
+						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref actual_mode);
 					if (status != 0)
 						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -822,6 +837,9 @@ namespace DeviceDriver.DDMethods
 					// not an analog input block.
 					wanted_item_id[0] = __ddc__item_id(374);
 					wanted_member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+					status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
+					if (status != 0)
+						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref actual_mode);
 					if (status != 0)
 						method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");

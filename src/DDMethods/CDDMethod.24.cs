@@ -50,9 +50,11 @@ namespace DeviceDriver.DDMethods
                 _R = display_message(_mctxt, "\r\n        " + "Reading actual mode...." + "\r\n        ", _prompt, _label, 0);
                 if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");               
                 _varid[0] = __ddc__item_id(374);
-                // The first check reads ACTUAL with get_unsigned_value only, with no read_value
-                // before it.
+                // The first check calls read_value before get_unsigned_value, so ACTUAL is read
+                // anew from the device.
                 _memberid[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                _R = read_value(_mctxt, _varid[0], _memberid[0]);
+                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                 _R = get_unsigned_value(_mctxt, _varid[0], _memberid[0], ref _mvar0);
                 if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                 _mvar0 = (byte)(((uint)(_mvar0)) & (byte)255);
@@ -83,8 +85,8 @@ namespace DeviceDriver.DDMethods
                         _mvar3++;
                         _varid[0] = __ddc__item_id(374);
                         _memberid[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                        // Each poll calls read_value before get_unsigned_value, which the first
-                        // check did not do.
+                        // Each poll calls read_value before get_unsigned_value, as the first
+                        // check does.
                         _R = read_value(_mctxt, _varid[0], _memberid[0]);
                         if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                         _R = get_unsigned_value(_mctxt, _varid[0], _memberid[0], ref _mvar36);
@@ -179,6 +181,8 @@ namespace DeviceDriver.DDMethods
                 if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                 _varid[0] = __ddc__item_id(391);
                 _memberid[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                _R = read_value(_mctxt, _varid[0], _memberid[0]);
+                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                 _R = get_unsigned_value(_mctxt, _varid[0], _memberid[0], ref _mvar0);
                 if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                 _mvar0 = (byte)(((uint)(_mvar0)) & (byte)255);
@@ -287,6 +291,8 @@ namespace DeviceDriver.DDMethods
                 if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                 _varid[0] = __ddc__item_id(391);
                 _memberid[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                _R = read_value(_mctxt, _varid[0], _memberid[0]);
+                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                 _R = get_unsigned_value(_mctxt, _varid[0], _memberid[0], ref _mvar0);
                 if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                 _mvar0 = (byte)(((uint)(_mvar0)) & (byte)255);

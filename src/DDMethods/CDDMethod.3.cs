@@ -73,6 +73,9 @@ namespace DeviceDriver.DDMethods
 					method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 				item_id[0] = __ddc__item_id(213);
 				member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+				method_error = read_value(context,item_id[0],member_id[0]);
+				if (method_error != 0)
+					method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 				method_error = get_unsigned_value(context,item_id[0],member_id[0], ref block_mode);
 				if (method_error != 0)
 					method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
@@ -101,6 +104,9 @@ namespace DeviceDriver.DDMethods
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							item_id[0] = __ddc__item_id(213);
 							member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+							method_error = read_value(context,item_id[0],member_id[0]);
+							if (method_error != 0)
+								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							method_error = get_unsigned_value(context,item_id[0],member_id[0], ref block_mode);
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
@@ -528,6 +534,9 @@ namespace DeviceDriver.DDMethods
 											method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 										item_id[0] = __ddc__item_id(213);
 										member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+										method_error = read_value(context,item_id[0],member_id[0]);
+										if (method_error != 0)
+											method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 										method_error = get_unsigned_value(context,item_id[0],member_id[0], ref block_mode);
 										if (method_error != 0)
 											method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
@@ -651,6 +660,9 @@ namespace DeviceDriver.DDMethods
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								item_id[0] = __ddc__item_id(213);
 								member_id[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+								method_error = read_value(context,item_id[0],member_id[0]);
+								if (method_error != 0)
+									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								method_error = get_unsigned_value(context,item_id[0],member_id[0], ref block_mode);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5

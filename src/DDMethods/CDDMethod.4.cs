@@ -61,6 +61,9 @@ public partial class CDDMethod
             // Check for out of service mode                        
             ItemIDs[0] = __ddc__item_id(213); // Transducer Block
             MemberIDs[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
+            iOperationResult = read_value(ddMethodContext,  ItemIDs[0], MemberIDs[0]);
+            if (iOperationResult != 0)
+                method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
             iOperationResult = get_unsigned_value(ddMethodContext, ItemIDs[0], MemberIDs[0], ref lnTransducerMode);
             if (iOperationResult != 0)
                 method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -97,6 +100,9 @@ public partial class CDDMethod
                         
                         // The mode is read again after the prompt so the decision to send OOS uses
                         // the state at the time the user answered.
+                        iOperationResult = read_value(ddMethodContext,  ItemIDs[0], MemberIDs[0]);
+                            if (iOperationResult != 0)
+                                method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         iOperationResult = get_unsigned_value(ddMethodContext, ItemIDs[0], MemberIDs[0], ref lnTransducerMode);
                             if (iOperationResult != 0)
                                 method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -258,6 +264,9 @@ public partial class CDDMethod
                             ItemIDs[0] = __ddc__item_id(213); // Transducer Block
                             MemberIDs[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
                         
+                            iOperationResult = read_value(ddMethodContext,  ItemIDs[0], MemberIDs[0]);
+                            if (iOperationResult != 0)
+                                method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             iOperationResult = get_unsigned_value(ddMethodContext, ItemIDs[0], MemberIDs[0], ref lnTransducerMode);
                             if (iOperationResult != 0)
                                 method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -406,6 +415,9 @@ public partial class CDDMethod
                             ItemIDs[0] = __ddc__item_id(213); // Transducer Block
                             MemberIDs[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
                         
+                            iOperationResult = read_value(ddMethodContext,  ItemIDs[0], MemberIDs[0]);
+                            if (iOperationResult != 0)
+                                method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             iOperationResult = get_unsigned_value(ddMethodContext, ItemIDs[0], MemberIDs[0], ref lnTransducerMode);
                             if (iOperationResult != 0)
                                 method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");

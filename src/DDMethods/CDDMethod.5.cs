@@ -68,6 +68,8 @@ namespace DeviceDriver.DDMethods {
 			// Check mode should be OOS
 			rData1_loc1references[0] = __ddc__item_id(213);
 			rData1_loc2references[0] = __ddc__member_id( eUsedMemberIds.ACTUAL );
+			retVal = read_value(context, rData1_loc1references[0], rData1_loc2references[0]);
+			if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			retVal = get_unsigned_value(context, rData1_loc1references[0], rData1_loc2references[0], ref rData1 );
 			if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
@@ -90,6 +92,8 @@ namespace DeviceDriver.DDMethods {
 					if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					rData1_loc1references[0] = __ddc__item_id(213);
 					rData1_loc2references[0] = __ddc__member_id( eUsedMemberIds.ACTUAL );
+					retVal = read_value(context, rData1_loc1references[0], rData1_loc2references[0]);
+					if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					retVal = get_unsigned_value(context, rData1_loc1references[0], rData1_loc2references[0], ref rData1 );
 					if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					rData1 &= 0xff; //Mask out MSB first (safety state)	
@@ -443,6 +447,8 @@ namespace DeviceDriver.DDMethods {
 								if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								rData1_loc1references[0] = __ddc__item_id(213);
 								rData1_loc2references[0] = __ddc__member_id( eUsedMemberIds.ACTUAL );
+								retVal = read_value(context, rData1_loc1references[0], rData1_loc2references[0]);
+								if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								retVal = get_unsigned_value(context, rData1_loc1references[0], rData1_loc2references[0], ref rData1 );
 								if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								rData1 &= 0xff; //Mask out MSB first (safety state)	
@@ -543,6 +549,8 @@ namespace DeviceDriver.DDMethods {
 						if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						rData1_loc1references[0] = __ddc__item_id(213);
 						rData1_loc2references[0] = __ddc__member_id( eUsedMemberIds.ACTUAL );
+						retVal = read_value(context, rData1_loc1references[0], rData1_loc2references[0]);
+						if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						retVal = get_unsigned_value(context, rData1_loc1references[0], rData1_loc2references[0], ref rData1 );
 						if (retVal != 0) method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						rData1 &= 0xff; //Mask out MSB first (safety state)	

@@ -72,6 +72,9 @@ namespace DeviceDriver.DDMethods
                 // End of used menu
                 CombinedListRefBuiltin[0] = __ddc__item_id(213);
                 CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                if (LastAccess != 0)
+                    method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                 LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref Mode);
                 if (LastAccess != 0)
                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -102,6 +105,9 @@ namespace DeviceDriver.DDMethods
                             CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
                             // The mode is read again after the prompt because the block may have
                             // changed mode while the user was answering.
+                            LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                            if (LastAccess != 0)
+                                method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref Mode);
                             if (LastAccess != 0)
                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -404,6 +410,9 @@ namespace DeviceDriver.DDMethods
                                         // End of display
                                         CombinedListRefBuiltin[0] = __ddc__item_id(213);
                                         CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                        LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                                        if (LastAccess != 0)
+                                            method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref Mode);
                                         if (LastAccess != 0)
                                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -534,6 +543,9 @@ namespace DeviceDriver.DDMethods
                                 // End of display
                                 CombinedListRefBuiltin[0] = __ddc__item_id(213);
                                 CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                                if (LastAccess != 0)
+                                    method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref Mode);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");

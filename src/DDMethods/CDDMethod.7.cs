@@ -64,6 +64,8 @@ try
 	//+-----------------------------------------------------------------------------------------------------------------
 	curr_item_ids[0] = __ddc__item_id(213);
 	curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+	ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+	if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref Mode_Block_unsigned);
 	if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	// Only the low byte of the mode value is compared. 0x80 is the value treated here as out of
@@ -86,6 +88,8 @@ try
 			if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			curr_item_ids[0] = __ddc__item_id(213);
 			curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+			ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+			if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref Mode_Block_unsigned);
 			if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			Mode_Block_unsigned = (Byte)(Mode_Block_unsigned & 0xff);
@@ -381,6 +385,8 @@ try
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						curr_item_ids[0] = __ddc__item_id(213);
 						curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+						ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref Mode_Block_unsigned);
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						Mode_Block_unsigned = (Byte)(Mode_Block_unsigned & 0xff);
@@ -483,6 +489,8 @@ try
 				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				curr_item_ids[0] = __ddc__item_id(213);
 				curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+				ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref Mode_Block_unsigned);
 				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				Mode_Block_unsigned = (Byte)(Mode_Block_unsigned & 0xff);

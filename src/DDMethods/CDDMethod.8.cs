@@ -65,6 +65,9 @@ namespace DeviceDriver.DDMethods
                                     method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 itemIds[0] = __ddc__item_id((uint)213);
                                 memberIds[0] = __ddc__member_id(DeviceDriver.DDMethods.CDDMethod.eUsedMemberIds.ACTUAL);
+                                status = read_value(context, itemIds[0], memberIds[0]);
+                                if (0 != status)
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 status = get_unsigned_value(context, itemIds[0], memberIds[0], ref selection);
                                 if (0 != status)
                                     method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");

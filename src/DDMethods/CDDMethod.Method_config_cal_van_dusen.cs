@@ -42,7 +42,7 @@ bc[0] = 0; bt[0] = 0;is_oos = 0; is_auto = 0; flB= 0; flAlpha = 0; is_coeff = 3;
 ack = get_acknowledgement( methodContext, "Welcome to the setup wizard. This wizard will guide you through the configuration of the required parameters for a measurement that uses the Callendar Van Dusen sensor type.\r\n        ",bc,bt,0);if (ack != 0 ) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");   
 // act_index is reused both as a menu choice and as a mode byte. The 0xFF mask keeps only the low
 // byte before it is compared with 0x80 or 0x08.
-item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.ACTUAL); ack = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref act_index);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;act_index &= 0xFF;if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
+item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.ACTUAL); ack = read_value(methodContext, item_ids[0], member_ids[0]);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;ack = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref act_index);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;act_index &= 0xFF;if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
  // act_index holds the ACTUAL mode byte here. 0x80 is the value this method writes as the
  // out-of-service target and then waits for, so a block already at 0x80 skips the prompt. In that
@@ -51,7 +51,7 @@ item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.AC
     
 
 ack = display_message(methodContext, "\r\n        Reading actual mode....\r\n        ", bc, bt, 0);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;
-item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.ACTUAL); ack = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref act_index);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;act_index &= 0xFF;if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
+item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.ACTUAL); ack = read_value(methodContext, item_ids[0], member_ids[0]);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;ack = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref act_index);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;act_index &= 0xFF;if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 if(act_index != 0x80){
 item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.TARGET); ack = put_unsigned_value(methodContext, item_ids[0], member_ids[0], 128u);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -246,7 +246,7 @@ if( is_auto != 0) //write back to auto mode the device
     
 
 ack = display_message(methodContext, "\r\n        Reading actual mode....\r\n        ", bc, bt, 0);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;
-item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.ACTUAL); ack = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref act_index);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;act_index &= 0xFF;if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
+item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.ACTUAL); ack = read_value(methodContext, item_ids[0], member_ids[0]);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;ack = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref act_index);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;act_index &= 0xFF;if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 if(act_index != 0x08){
 item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.TARGET); ack = put_unsigned_value(methodContext, item_ids[0], member_ids[0], 8u);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -298,7 +298,7 @@ if( is_auto != 0) //write back to auto mode the device
     
 
 ack = display_message(methodContext, "\r\n        Reading actual mode....\r\n        ", bc, bt, 0);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;
-item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.ACTUAL); ack = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref act_index);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;act_index &= 0xFF;if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
+item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.ACTUAL); ack = read_value(methodContext, item_ids[0], member_ids[0]);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;ack = get_unsigned_value(methodContext, item_ids[0], member_ids[0], ref act_index);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");;act_index &= 0xFF;if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 if(act_index != 0x08){
 item_ids[0]=__ddc__item_id(222);member_ids[0]=__ddc__member_id(eUsedMemberIds.TARGET); ack = put_unsigned_value(methodContext, item_ids[0], member_ids[0], 8u);if (ack != 0) method_abort(methodContext,"\r\n        Buildin Error. Try to check write lock.\r\n        ");

@@ -70,9 +70,11 @@ namespace DeviceDriver.DDMethods
         // Each accessor call pairs an item id with a member id. Here the id selects the ACTUAL
         // member of item 200.
         theMemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-        // This first read has no read_value before it, so it uses whatever ACTUAL value is already
-        // held in the context. A stale value can skip the write or trigger a write that is not
-        // needed.
+        // read_value comes before this first read, so ACTUAL is read anew from the device rather
+        // than taken from the value already held in the context.
+        theRetVal = read_value(theCtx,theItemIds[0],theMemberIds[0]);
+        if (theRetVal != 0)
+        method_abort(theCtx,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
         theRetVal = get_unsigned_value(theCtx,theItemIds[0],theMemberIds[0],ref theByteValue);
         if (theRetVal != 0)
         method_abort(theCtx,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -252,8 +254,11 @@ namespace DeviceDriver.DDMethods
           */
         theItemIds[0] = __ddc__item_id(200);
         theMemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-        // No read_value comes before this call, so the value already held in the context decides
+        // read_value comes before this call, so the mode read anew from the device decides
         // whether a write is needed.
+        theRetVal = read_value(theCtx,theItemIds[0],theMemberIds[0]);
+        if (theRetVal != 0)
+        method_abort(theCtx,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
         theRetVal = get_unsigned_value(theCtx,theItemIds[0],theMemberIds[0],ref theByteValue);
         if (theRetVal != 0)
         method_abort(theCtx,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -715,6 +720,9 @@ namespace DeviceDriver.DDMethods
         theMemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
         // The item here is 213, not 200, so this acts on the transducer block's mode. The flow
         // otherwise matches the resource block OOS method.
+        theRetVal = read_value(theCtx,theItemIds[0],theMemberIds[0]);
+        if (theRetVal != 0)
+        method_abort(theCtx,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
         theRetVal = get_unsigned_value(theCtx,theItemIds[0],theMemberIds[0],ref theByteValue);
         if (theRetVal != 0)
         method_abort(theCtx,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -723,7 +731,7 @@ namespace DeviceDriver.DDMethods
         if (theRetVal != 0)
         method_abort(theCtx,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-        // The target is written only when the cached ACTUAL value is not already 128.
+        // The target is written only when the ACTUAL value just read is not already 128.
         if((theByteValue) != (128))
         {
           /*-------------------------------------------------------
@@ -866,6 +874,9 @@ namespace DeviceDriver.DDMethods
           */
         theItemIds[0] = __ddc__item_id(213);
         theMemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+        theRetVal = read_value(theCtx,theItemIds[0],theMemberIds[0]);
+        if (theRetVal != 0)
+        method_abort(theCtx,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
         theRetVal = get_unsigned_value(theCtx,theItemIds[0],theMemberIds[0],ref theByteValue);
         if (theRetVal != 0)
         method_abort(theCtx,"\r\n        Buildin Error. Try to check write lock.\r\n        ");

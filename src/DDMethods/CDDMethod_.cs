@@ -141,6 +141,11 @@ namespace DeviceDriver.DDMethods
 				vars1[0] = __ddc__item_id(248);			// Block Mode 
 				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
       
+				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+
+				if (local_error_code != 0)
+					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+
 				local_error_code = get_unsigned_value (ctx_m, vars1[0],vars2[0], ref local_actualmode);
 			
 				if (local_error_code != 0) 
@@ -357,6 +362,11 @@ namespace DeviceDriver.DDMethods
 				vars1[0] = __ddc__item_id(269);		// Block Mode 
 				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 
+				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+
+				if (local_error_code != 0)
+					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+
 				local_error_code = get_unsigned_value (ctx_m, vars1[0], vars2[0], ref local_actualmode);
 
 				if (local_error_code != 0) 
@@ -553,6 +563,11 @@ namespace DeviceDriver.DDMethods
 				vars1[0] = __ddc__item_id(269);	// Block Mode 
 				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
       
+				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+
+				if (local_error_code != 0)
+					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+
 				local_error_code = get_unsigned_value (ctx_m, vars1[0], vars2[0], ref local_actualmode);
 			
 				if (local_error_code != 0) 
@@ -748,6 +763,11 @@ namespace DeviceDriver.DDMethods
 				vars1[0] = __ddc__item_id(290);		// Block Mode 
 				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 
+				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+
+				if (local_error_code != 0)
+					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+
 				local_error_code = get_unsigned_value (ctx_m, vars1[0], vars2[0], ref local_actualmode);
 
 				if (local_error_code != 0) 
@@ -940,6 +960,11 @@ namespace DeviceDriver.DDMethods
 				vars1[0] = __ddc__item_id(290);	// Block Mode 
 				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
       
+				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+
+				if (local_error_code != 0)
+					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+
 				local_error_code = get_unsigned_value (ctx_m, vars1[0], vars2[0], ref local_actualmode);
 			
 				if (local_error_code != 0) 
@@ -1134,6 +1159,11 @@ namespace DeviceDriver.DDMethods
 				// Item 311 is used for the read, the write and every poll.
 				vars1[0] = __ddc__item_id(311);		// Block Mode 
 				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+
+				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+
+				if (local_error_code != 0)
+					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 				local_error_code = get_unsigned_value (ctx_m, vars1[0], vars2[0], ref local_actualmode);
 

@@ -80,6 +80,8 @@ namespace DeviceDriver.DDMethods
 				item_id_collector[0] = __ddc__item_id(213);
 				member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
 
+				error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+				if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref u_mode_actual);
 				u_mode_actual &= 0xff;
 				if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -104,6 +106,8 @@ namespace DeviceDriver.DDMethods
 							{
 								item_id_collector[0] = __ddc__item_id(213);
 								member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
+								error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+								if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref u_mode_actual);
 								u_mode_actual &= 0xff;
 							}
@@ -641,6 +645,8 @@ namespace DeviceDriver.DDMethods
 								{
 									item_id_collector[0] = __ddc__item_id(213);
 									member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
+									error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref u_mode_actual);
 									u_mode_actual &= 0xff;
 								}
@@ -755,6 +761,8 @@ namespace DeviceDriver.DDMethods
 								{
 									item_id_collector[0] = __ddc__item_id(213);
 									member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
+									error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref u_mode_actual);
 									u_mode_actual &= 0xff;
 								}
