@@ -48,6 +48,20 @@ public class BlockModeTests
         Assert.False(driver.Device.Values.ContainsKey(Driver.Param(ResourceTarget)));
     }
 
+    [Theory]
+    [InlineData("sensor_transducer_2_0_METHOD1_method_set_to_oos", "sensor_transducer_2_0", 0x80, 0x08, "Block is set to out of service mode.")]
+    [InlineData("__resource_block_2_0_METHOD2_method_set_to_auto", "__resource_block_2_0", 0x08, 0x80, "Block is set to auto mode.")]
+    public void TheModeIsReadFromTheDeviceNotTakenFromTheDriversLastValue(string method, string block, int held, int inDevice, string message)
+    {
+        Driver driver = new Driver("", "");
+        driver.DeviceHolds(block + "_PARAM5_MODE_BLK2_ACTUAL", held);
+        driver.Get(block + "_PARAM5_MODE_BLK2_ACTUAL");
+        driver.Device.Values[Driver.Param(block + "_PARAM5_MODE_BLK2_ACTUAL")] = inDevice;
+        driver.Start(method + "_cil_method_definition_attr");
+        Assert.Contains(message, driver.Output.ToString());
+        Assert.Equal(held, driver.InDevice(block + "_PARAM5_MODE_BLK2_ACTUAL"));
+    }
+
     [Fact]
     public void ABlockThatDoesNotFollowIsReportedAfterFifteenPolls()
     {
