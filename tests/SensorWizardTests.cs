@@ -118,6 +118,27 @@ public class SensorWizardTests
     }
 
     [Theory]
+    [InlineData(1, "METHOD6_method_config_cal_van_dusen")]
+    [InlineData(2, "METHOD6_method_config_cal_van_dusen")]
+    [InlineData(1, "METHOD7_method_polynom_copper")]
+    [InlineData(2, "METHOD7_method_polynom_copper")]
+    [InlineData(1, "METHOD8_method_polynom_nickel")]
+    [InlineData(2, "METHOD8_method_polynom_nickel")]
+    public void ASetupAbortedAtTheUnitMenuWritesNothingAndOffersAutoModeBack(int sensor, string method)
+    {
+        Driver driver = new Driver(Answers("", ToOos, "1", "5", "", "", BackToAuto, ""));
+        double sensorType = driver.InDevice(Block(sensor) + "PARAM21_SENSOR_TYPE");
+        double unit = driver.InDevice(Block(sensor) + "PARAM16_PRIMARY_VALUE_UNIT");
+
+        driver.Start(Method(sensor, method));
+
+        Assert.Equal(sensorType, driver.InDevice(Block(sensor) + "PARAM21_SENSOR_TYPE"));
+        Assert.Equal(unit, driver.InDevice(Block(sensor) + "PARAM16_PRIMARY_VALUE_UNIT"));
+        Assert.Equal(8, driver.InDevice(Block(sensor) + "PARAM5_MODE_BLK2_ACTUAL"));
+        Assert.DoesNotContain("coefficient R0", driver.Output.ToString());
+    }
+
+    [Theory]
     [InlineData(1, "100", 7.1445)]
     [InlineData(2, "100", 7.1445)]
     [InlineData(1, "1000", 30)]
