@@ -24,17 +24,17 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD1_method_set_t
 	try
 	{
 //@_DECLARATIONS_BEGIN
-	byte _____wrk_UNSIGN8 = (byte)0;
+	byte actualMode = (byte)0;
 	int _return_code = 0;
 	byte _ABORT_ = (byte)0;
-	short _temp_1 = (short)0;
-	byte _device_mode_varibale = (byte)0;
-	uint _____wrk_UNSIGN32 = (uint)0;
+	short pollCount = (short)0;
+	byte deviceMode = (byte)0;
+	uint polledMode = (uint)0;
 	
-	uint[] _PB0Str1 = new uint[ 1 ] ; _PB0Str1[0] = (uint) 0;
-	uint[] _PB0Str2 = new uint[ 1 ] ; _PB0Str2[0] = (uint) 0;
-	uint[] _LOC0Ref_1 = new uint[ 1 ] ;
-	uint[] _PC0Ref_1 = new uint[ 1 ] ;
+	uint[] promptIds = new uint[ 1 ] ; promptIds[0] = (uint) 0;
+	uint[] promptMemberIds = new uint[ 1 ] ; promptMemberIds[0] = (uint) 0;
+	uint[] itemIds = new uint[ 1 ] ;
+	uint[] memberIds = new uint[ 1 ] ;
 	uint _ID_0 = (uint)0;
 	uint _ID_1 = (uint)0;
 	uint[] _eda_temp_arr_3 = new uint[ 2 ];
@@ -44,13 +44,13 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD1_method_set_t
 	uint _uic_temp_var_1 = (uint)0;
 //@_DECLARATIONS_END
 //@_SOURCE_BEGIN
-	_device_mode_varibale = 0;
+	deviceMode = 0;
 	_ABORT_ = 0;
 	_return_code = get_acknowledgement ( m_MethodContext, 
-	"Press NEXT to set this block to out of service (OOS) mode", _PB0Str1  , _PB0Str2  , 0);
+	"Press NEXT to set this block to out of service (OOS) mode", promptIds  , promptMemberIds  , 0);
 	_return_code = display_message ( m_MethodContext, 
 	 
-	"\r\n        Reading actual mode....\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+	"\r\n        Reading actual mode....\r\n        ", promptIds  , promptMemberIds  , 0);
 	if ( _return_code != 0) 
 	{
 		method_abort ( m_MethodContext, 
@@ -59,47 +59,47 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD1_method_set_t
 	// The mode is read through the ACTUAL member, but it is written through the TARGET member
 	// further down. The device then moves ACTUAL to match TARGET by itself, which is why the loop
 	// below polls ACTUAL.
-	_LOC0Ref_1[0] = __ddc__item_id(242);
-	_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-	_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+	itemIds[0] = __ddc__item_id(242);
+	memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+	_return_code = read_value ( m_MethodContext, itemIds[0], memberIds[0]);
 	if ( _return_code != 0)
 	{
 		method_abort ( m_MethodContext,
 		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	}
-	_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN8);
+	_return_code = get_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], ref actualMode);
 	if ( _return_code != 0)  
 	{
 		method_abort ( m_MethodContext, 
 		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	}
-		_____wrk_UNSIGN8  = (byte) ((_____wrk_UNSIGN8  ) & (byte)255); 	if ( _return_code != 0) 
+		actualMode  = (byte) ((actualMode  ) & (byte)255); 	if ( _return_code != 0) 
 	{
 		method_abort ( m_MethodContext, 
 		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	}
 	// A value of 128 is treated as out of service everywhere in this routine. If the block already
 	// reports 128, nothing is written and the user only gets the "already" message.
-	if ( _____wrk_UNSIGN8  != (byte) 128) 
+	if ( actualMode  != (byte) 128) 
 	{
-		_LOC0Ref_1[0] = __ddc__item_id(242);
-		_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+		itemIds[0] = __ddc__item_id(242);
+		memberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
 		// put_unsigned_value only sets the value locally. It reaches the device through the
 		// send_value call further down, so the order of these two calls matters.
-		_return_code = put_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], (uint)128);
+		_return_code = put_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], (uint)128);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
 			"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
 		_return_code = display_message ( m_MethodContext, 
-		"Sending OOS mode to device...\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+		"Sending OOS mode to device...\r\n        ", promptIds  , promptMemberIds  , 0);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
 			"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
-		_return_code = send_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+		_return_code = send_value ( m_MethodContext, itemIds[0], memberIds[0]);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
@@ -107,21 +107,21 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD1_method_set_t
 		}
 		// The counter starts at 0 and goes up before each read. A block that never changes
 		// therefore stops the loop after exactly 15 reads.
-		_temp_1 = (short) 0;
+		pollCount = (short) 0;
 		do 
 		{
-			_temp_1  =  (short) (_temp_1  + (short)1);
-				_LOC0Ref_1[0] = __ddc__item_id(242);
-			_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+			pollCount  =  (short) (pollCount  + (short)1);
+				itemIds[0] = __ddc__item_id(242);
+			memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
 			// read_value fetches the current ACTUAL value from the device before
 			// get_unsigned_value reads it. Without this step, every pass would see the same value.
-			_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+			_return_code = read_value ( m_MethodContext, itemIds[0], memberIds[0]);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
 				"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			}
-			_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN32);
+			_return_code = get_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], ref polledMode);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -129,22 +129,22 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD1_method_set_t
 			}
 				// Only the low byte of the 32-bit value counts as the mode. For example, 0x180
 				// masks to 0x80, which is 128.
-				_____wrk_UNSIGN32  = (uint) ((_____wrk_UNSIGN32  ) & (uint)255); 			_return_code = delayfor ( m_MethodContext, 
+				polledMode  = (uint) ((polledMode  ) & (uint)255); 			_return_code = delayfor ( m_MethodContext, 
 			1, 
-			"Checking device...\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+			"Checking device...\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
 				"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			}
 		}
-		while((_____wrk_UNSIGN32  != (uint) 128) && (_temp_1  < (short) 15));
+		while((polledMode  != (uint) 128) && (pollCount  < (short) 15));
 		// The loop leaves with the counter at 15 only when the last check ran out of retries. Any
 		// smaller count means the mode matched earlier.
-		if ( _temp_1  == (short) 15) 
+		if ( pollCount  == (short) 15) 
 		{
 			_return_code = get_acknowledgement ( m_MethodContext, 
-			"Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", _PB0Str1  , _PB0Str2  , 0);
+			"Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -157,7 +157,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD1_method_set_t
 		else
 		{
 			_return_code = get_acknowledgement ( m_MethodContext, 
-			"Completed:\r\n        Block is set to out of service mode.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+			"Completed:\r\n        Block is set to out of service mode.\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -169,7 +169,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD1_method_set_t
 	{
 		_return_code = get_acknowledgement ( m_MethodContext, 
 		 
-		"Completed:\r\n        Block was already in out of service mode.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+		"Completed:\r\n        Block was already in out of service mode.\r\n        ", promptIds  , promptMemberIds  , 0);
 	}
 //@_SOURCE_END
 	}
@@ -210,17 +210,17 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD2_method_set_t
 	try
 	{
 //@_DECLARATIONS_BEGIN
-	byte _____wrk_UNSIGN8 = (byte)0;
+	byte actualMode = (byte)0;
 	int _return_code = 0;
 	byte _ABORT_ = (byte)0;
-	short _temp_1 = (short)0;
-	byte _device_mode_varibale = (byte)0;
-	uint _____wrk_UNSIGN32 = (uint)0;
+	short pollCount = (short)0;
+	byte deviceMode = (byte)0;
+	uint polledMode = (uint)0;
 	
-	uint[] _PB0Str1 = new uint[ 1 ] ; _PB0Str1[0] = (uint) 0;
-	uint[] _PB0Str2 = new uint[ 1 ] ; _PB0Str2[0] = (uint) 0;
-	uint[] _LOC0Ref_1 = new uint[ 1 ] ;
-	uint[] _PC0Ref_1 = new uint[ 1 ] ;
+	uint[] promptIds = new uint[ 1 ] ; promptIds[0] = (uint) 0;
+	uint[] promptMemberIds = new uint[ 1 ] ; promptMemberIds[0] = (uint) 0;
+	uint[] itemIds = new uint[ 1 ] ;
+	uint[] memberIds = new uint[ 1 ] ;
 	uint _ID_0 = (uint)0;
 	uint _ID_1 = (uint)0;
 	uint[] _eda_temp_arr_3 = new uint[ 2 ];
@@ -230,10 +230,10 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD2_method_set_t
 	uint _uic_temp_var_1 = (uint)0;
 //@_DECLARATIONS_END
 //@_SOURCE_BEGIN
-	_device_mode_varibale = 0;
+	deviceMode = 0;
 	_ABORT_ = 0;
 	_return_code = get_acknowledgement ( m_MethodContext, 
-	"Press NEXT to set this block to auto mode", _PB0Str1  , _PB0Str2  , 0);
+	"Press NEXT to set this block to auto mode", promptIds  , promptMemberIds  , 0);
 	// The result of the first acknowledgement is checked here. A non-zero result aborts before any
 	// mode is read.
 	if ( _return_code != 0) 
@@ -243,51 +243,51 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD2_method_set_t
 	}
 	_return_code = display_message ( m_MethodContext, 
 	 
-	"\r\n        Reading actual mode....\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+	"\r\n        Reading actual mode....\r\n        ", promptIds  , promptMemberIds  , 0);
 	if ( _return_code != 0) 
 	{
 		method_abort ( m_MethodContext, 
 		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	}
-	_LOC0Ref_1[0] = __ddc__item_id(242);
-	_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-	_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+	itemIds[0] = __ddc__item_id(242);
+	memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+	_return_code = read_value ( m_MethodContext, itemIds[0], memberIds[0]);
 	if ( _return_code != 0)
 	{
 		method_abort ( m_MethodContext,
 		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	}
-	_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN8);
+	_return_code = get_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], ref actualMode);
 	if ( _return_code != 0)  
 	{
 		method_abort ( m_MethodContext, 
 		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	}
-		_____wrk_UNSIGN8  = (byte) ((_____wrk_UNSIGN8  ) & (byte)255); 	if ( _return_code != 0) 
+		actualMode  = (byte) ((actualMode  ) & (byte)255); 	if ( _return_code != 0) 
 	{
 		method_abort ( m_MethodContext, 
 		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	}
 	// If the block already reports 8, nothing is written and the poll is skipped.
-	if ( _____wrk_UNSIGN8  != (byte) 8) 
+	if ( actualMode  != (byte) 8) 
 	{
-		_LOC0Ref_1[0] = __ddc__item_id(242);
-		_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+		itemIds[0] = __ddc__item_id(242);
+		memberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
 		// This is written to TARGET and only takes effect on the device after send_value below.
-		_return_code = put_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], (uint)8);
+		_return_code = put_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], (uint)8);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
 			"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
 		_return_code = display_message ( m_MethodContext, 
-		"\r\n        Sending auto mode to device...\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+		"\r\n        Sending auto mode to device...\r\n        ", promptIds  , promptMemberIds  , 0);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
 			"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
-		_return_code = send_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+		_return_code = send_value ( m_MethodContext, itemIds[0], memberIds[0]);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
@@ -295,40 +295,40 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD2_method_set_t
 		}
 		// This is the same bounded poll as in the out-of-service routine: at most 15 reads of
 		// ACTUAL, each followed by one delay step.
-		_temp_1 = (short) 0;
+		pollCount = (short) 0;
 		do 
 		{
-			_temp_1  =  (short) (_temp_1  + (short)1);
-				_LOC0Ref_1[0] = __ddc__item_id(242);
-			_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-			_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+			pollCount  =  (short) (pollCount  + (short)1);
+				itemIds[0] = __ddc__item_id(242);
+			memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+			_return_code = read_value ( m_MethodContext, itemIds[0], memberIds[0]);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
 				"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			}
-			_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN32);
+			_return_code = get_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], ref polledMode);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
 				"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			}
 				// Only the low byte is compared against 8. For example, 0x108 masks to 8.
-				_____wrk_UNSIGN32  = (uint) ((_____wrk_UNSIGN32  ) & (uint)255); 			_return_code = delayfor ( m_MethodContext, 
+				polledMode  = (uint) ((polledMode  ) & (uint)255); 			_return_code = delayfor ( m_MethodContext, 
 			1, 
-			"Checking device...\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+			"Checking device...\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
 				"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			}
 		}
-		while((_____wrk_UNSIGN32  != (uint) 8) && (_temp_1  < (short) 15));
+		while((polledMode  != (uint) 8) && (pollCount  < (short) 15));
 		// The counter reaches 15 only if the mode did not match on an earlier pass.
-		if ( _temp_1  == (short) 15) 
+		if ( pollCount  == (short) 15) 
 		{
 			_return_code = get_acknowledgement ( m_MethodContext, 
-			"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", _PB0Str1  , _PB0Str2  , 0);
+			"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -339,7 +339,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD2_method_set_t
 		else
 		{
 			_return_code = get_acknowledgement ( m_MethodContext, 
-			"Completed:\r\n        Block is set to auto mode.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+			"Completed:\r\n        Block is set to auto mode.\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -351,7 +351,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD2_method_set_t
 	{
 		_return_code = get_acknowledgement ( m_MethodContext, 
 		 
-		"Completed:\r\n        Block was already in auto mode.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+		"Completed:\r\n        Block was already in auto mode.\r\n        ", promptIds  , promptMemberIds  , 0);
 	}
 //@_SOURCE_END
 	}
@@ -388,12 +388,12 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 	try
 	{
 //@_DECLARATIONS_BEGIN
-	byte _____wrk_UNSIGN8 = (byte)0;
+	byte actualMode = (byte)0;
 	int _return_code = 0;
 	byte _ABORT_ = (byte)0;
-	short _temp_1 = (short)0;
-	byte _device_mode_varibale = (byte)0;
-	uint _____wrk_UNSIGN32 = (uint)0;
+	short pollCount = (short)0;
+	byte deviceMode = (byte)0;
+	uint polledMode = (uint)0;
 	sbyte _enable = (sbyte)0;
 	sbyte _confirm = (sbyte)0;
 	byte _choice = (byte)0;
@@ -401,10 +401,10 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 	float _buffer_limit_value = (float)0;
 	float _temp_limit_value = (float)0;
 	ushort _____wrk_UNSIGN16 = (ushort)0;
-	uint[] _PB0Str1 = new uint[ 1 ] ; _PB0Str1[0] = (uint) 0;
-	uint[] _PB0Str2 = new uint[ 1 ] ; _PB0Str2[0] = (uint) 0;
-	uint[] _LOC0Ref_1 = new uint[ 1 ] ;
-	uint[] _PC0Ref_1 = new uint[ 1 ] ;
+	uint[] promptIds = new uint[ 1 ] ; promptIds[0] = (uint) 0;
+	uint[] promptMemberIds = new uint[ 1 ] ; promptMemberIds[0] = (uint) 0;
+	uint[] itemIds = new uint[ 1 ] ;
+	uint[] memberIds = new uint[ 1 ] ;
 	uint _ID_0 = (uint)0;
 	uint _ID_1 = (uint)0;
 	uint[] _eda_temp_arr_3 = new uint[ 2 ];
@@ -417,11 +417,11 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 	_enable = 0;
 	_confirm = 0;
 	_ABORT_ = 0;
-	_device_mode_varibale = 0;
+	deviceMode = 0;
 	_buffer_limit_value = 0.0F;
 	_return_code = get_acknowledgement ( m_MethodContext, 
 	 
-	"Welcome to the configuration wizard for the sensor drift monitoring functionality. This wizard will guide you through the configuration process.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+	"Welcome to the configuration wizard for the sensor drift monitoring functionality. This wizard will guide you through the configuration process.\r\n        ", promptIds  , promptMemberIds  , 0);
 	if ( _return_code != 0) 
 	{
 		method_abort ( m_MethodContext, 
@@ -430,7 +430,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 	// Menu answers are 1-based in the order of the choice string: 1 is Enable and 2 is Disable.
 	_return_code = select_from_menu ( m_MethodContext, 
 	 
-	"\r\n        Do you want to enable the sensor drift monitoring function?\r\n        ", _LOC0Ref_1  , _PC0Ref_1  , 0, "Enable;Disable", ref _choice );
+	"\r\n        Do you want to enable the sensor drift monitoring function?\r\n        ", itemIds  , memberIds  , 0, "Enable;Disable", ref _choice );
 	if ( _return_code != 0) 
 	{
 		method_abort ( m_MethodContext, 
@@ -452,7 +452,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 		// value, and undershooting reacts to a negative value.
 		_return_code = select_from_menu ( m_MethodContext, 
 		 
-		"\r\n        Select if the sensor drift monitoring function has to react to a positive (overshooting) or a negative (undershooting) drift value (sensor 1 - sensor 2).", _LOC0Ref_1  , _PC0Ref_1  , 0, "Overshooting;Undershooting;Wizard abort", ref _choice );
+		"\r\n        Select if the sensor drift monitoring function has to react to a positive (overshooting) or a negative (undershooting) drift value (sensor 1 - sensor 2).", itemIds  , memberIds  , 0, "Overshooting;Undershooting;Wizard abort", ref _choice );
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
@@ -479,9 +479,9 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 	{
 		// The current limit is read from item 894 so that the edit dialog starts from the value
 		// the device already holds.
-		_LOC0Ref_1[0] = __ddc__item_id(894);
-		_PC0Ref_1[0] = (uint) 0;
-		_return_code = get_float_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _buffer_limit_value);
+		itemIds[0] = __ddc__item_id(894);
+		memberIds[0] = (uint) 0;
+		_return_code = get_float_value ( m_MethodContext, itemIds[0], memberIds[0], ref _buffer_limit_value);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
@@ -497,7 +497,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 			_buffer_limit_value = _temp_limit_value;
 				_return_code = edit_local_value ( m_MethodContext, 
 			 
-			"\r\n        Enter the value for sensor drift limit (0.1...999).", _PB0Str1  , _PB0Str1  , 0, "sensor_drift_limit", ref _buffer_limit_value);
+			"\r\n        Enter the value for sensor drift limit (0.1...999).", promptIds  , promptIds  , 0, "sensor_drift_limit", ref _buffer_limit_value);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -509,7 +509,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 			{
 				_return_code = get_acknowledgement ( m_MethodContext, 
 				 
-				"\r\n        Error:\r\n        Input out of valid range (Min: 0.100, Max: 999.000). Try again!\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+				"\r\n        Error:\r\n        Input out of valid range (Min: 0.100, Max: 999.000). Try again!\r\n        ", promptIds  , promptMemberIds  , 0);
 				if ( _return_code != 0) 
 				{
 					method_abort ( m_MethodContext, 
@@ -522,7 +522,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 				{
 					_return_code = get_acknowledgement ( m_MethodContext, 
 					 
-					"\r\n        Error:\r\n        Input out of valid range (Min: 0.100, Max: 999.000). Try again!\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+					"\r\n        Error:\r\n        Input out of valid range (Min: 0.100, Max: 999.000). Try again!\r\n        ", promptIds  , promptMemberIds  , 0);
 					if ( _return_code != 0) 
 					{
 						method_abort ( m_MethodContext, 
@@ -539,7 +539,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 	{
 		_return_code = select_from_menu ( m_MethodContext, 
 		 
-		"\r\n        All necessary data is collected. Would you like to download the data to the device?\r\n        ", _LOC0Ref_1  , _PC0Ref_1  , 0, "Yes;No", ref _choice );
+		"\r\n        All necessary data is collected. Would you like to download the data to the device?\r\n        ", itemIds  , memberIds  , 0, "Yes;No", ref _choice );
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
@@ -562,11 +562,11 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 	// explicit confirmation.
 	if ( _confirm == (sbyte) 1) 
 	{
-		_LOC0Ref_1[0] = __ddc__item_id(894);
-		_PC0Ref_1[0] = (uint) 0;
+		itemIds[0] = __ddc__item_id(894);
+		memberIds[0] = (uint) 0;
 		// The limit is staged here without its own send_value. It goes to the device with the
 		// send_all_values call at the end of this block.
-		_return_code = put_float_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], _buffer_limit_value);
+		_return_code = put_float_value ( m_MethodContext, itemIds[0], memberIds[0], _buffer_limit_value);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
@@ -574,31 +574,31 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 		}
 		// The writes run in this order: item 892, then direction item 893, and each one is sent to
 		// the device on its own before the final send_all_values.
-		_LOC0Ref_1[0] = __ddc__item_id(892);
-		_PC0Ref_1[0] = (uint) 0;
-		_return_code = put_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], (uint) _enable);
+		itemIds[0] = __ddc__item_id(892);
+		memberIds[0] = (uint) 0;
+		_return_code = put_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], (uint) _enable);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
 			"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
-		_return_code = send_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+		_return_code = send_value ( m_MethodContext, itemIds[0], memberIds[0]);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
 			"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
-		_LOC0Ref_1[0] = __ddc__item_id(893);
-		_PC0Ref_1[0] = (uint) 0;
+		itemIds[0] = __ddc__item_id(893);
+		memberIds[0] = (uint) 0;
 		// _buffer_choice is 0 unless Undershooting was picked, so a disabled or overshooting setup
 		// writes 0 here.
-		_return_code = put_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], _buffer_choice);
+		_return_code = put_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], _buffer_choice);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
 			"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
-		_return_code = send_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+		_return_code = send_value ( m_MethodContext, itemIds[0], memberIds[0]);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
@@ -617,12 +617,12 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 	// set _ABORT_ to 1, and the summary below depends on that.
 	if ( _ABORT_ == (byte) 0) 
 	{
-		// _device_mode_varibale is set only to 0 in this routine, so this restore prompt runs only
+		// deviceMode is set only to 0 in this routine, so this restore prompt runs only
 		// if that changes.
-		if ( _device_mode_varibale  != (byte) 0) 
+		if ( deviceMode  != (byte) 0) 
 		{
 			_return_code = select_from_menu ( m_MethodContext, 
-			"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", _PB0Str1  , _PB0Str2  , 0, "Yes;No", ref _choice );
+			"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", promptIds  , promptMemberIds  , 0, "Yes;No", ref _choice );
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -633,15 +633,15 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 				case (byte)1:
 					_return_code = display_message ( m_MethodContext, 
 					 
-					"\r\n        Reading actual mode....\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+					"\r\n        Reading actual mode....\r\n        ", promptIds  , promptMemberIds  , 0);
 					if ( _return_code != 0) 
 					{
 						method_abort ( m_MethodContext, 
 						"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					}
-					_LOC0Ref_1[0] = __ddc__item_id(242);
-					_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-					_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+					itemIds[0] = __ddc__item_id(242);
+					memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+					_return_code = read_value ( m_MethodContext, itemIds[0], memberIds[0]);
 					if ( _return_code != 0)
 					{
 						method_abort ( m_MethodContext,
@@ -649,7 +649,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 					}
 					// _choice is reused to hold the actual mode read from the device, so the menu
 					// answer is overwritten at this point.
-					_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _choice);
+					_return_code = get_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], ref _choice);
 					if ( _return_code != 0)  
 					{
 						method_abort ( m_MethodContext, 
@@ -664,9 +664,9 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 					// a bounded poll of up to 15 reads.
 					if ( _choice  != (byte) 8) 
 					{
-						_LOC0Ref_1[0] = __ddc__item_id(242);
-						_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-						_return_code = put_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], (uint)8);
+						itemIds[0] = __ddc__item_id(242);
+						memberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+						_return_code = put_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], (uint)8);
 						if ( _return_code != 0) 
 						{
 							method_abort ( m_MethodContext, 
@@ -674,50 +674,50 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 						}
 						_return_code = display_message ( m_MethodContext, 
 						 
-						"\r\n        Sending auto mode to device...\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+						"\r\n        Sending auto mode to device...\r\n        ", promptIds  , promptMemberIds  , 0);
 						if ( _return_code != 0) 
 						{
 							method_abort ( m_MethodContext, 
 							"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						}
-						_return_code = send_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+						_return_code = send_value ( m_MethodContext, itemIds[0], memberIds[0]);
 						if ( _return_code != 0) 
 						{
 							method_abort ( m_MethodContext, 
 							"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						}
-						_temp_1 = (short) 0;
+						pollCount = (short) 0;
 						do 
 						{
-							_temp_1  =  (short) (_temp_1  + (short)1);
-								_LOC0Ref_1[0] = __ddc__item_id(242);
-							_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-							_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+							pollCount  =  (short) (pollCount  + (short)1);
+								itemIds[0] = __ddc__item_id(242);
+							memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+							_return_code = read_value ( m_MethodContext, itemIds[0], memberIds[0]);
 							if ( _return_code != 0) 
 							{
 								method_abort ( m_MethodContext, 
 								"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
-							_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN32);
+							_return_code = get_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], ref polledMode);
 							if ( _return_code != 0) 
 							{
 								method_abort ( m_MethodContext, 
 								"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
-								_____wrk_UNSIGN32  = (uint) ((_____wrk_UNSIGN32  ) & (uint)255); 							_return_code = delayfor ( m_MethodContext, 
+								polledMode  = (uint) ((polledMode  ) & (uint)255); 							_return_code = delayfor ( m_MethodContext, 
 							1, 
-							"Checking device...\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+							"Checking device...\r\n        ", promptIds  , promptMemberIds  , 0);
 							if ( _return_code != 0) 
 							{
 								method_abort ( m_MethodContext, 
 								"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
 						}
-						while((_____wrk_UNSIGN32  != (uint) 8) && (_temp_1  < (short) 15));
-						if ( _temp_1  == (short) 15) 
+						while((polledMode  != (uint) 8) && (pollCount  < (short) 15));
+						if ( pollCount  == (short) 15) 
 						{
 							_return_code = get_acknowledgement ( m_MethodContext, 
-							"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", _PB0Str1  , _PB0Str2  , 0);
+							"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", promptIds  , promptMemberIds  , 0);
 							if ( _return_code != 0) 
 							{
 								method_abort ( m_MethodContext, 
@@ -730,7 +730,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 						else
 						{
 							_return_code = get_acknowledgement ( m_MethodContext, 
-							"Completed:\r\n        Block is set to auto mode.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+							"Completed:\r\n        Block is set to auto mode.\r\n        ", promptIds  , promptMemberIds  , 0);
 							if ( _return_code != 0) 
 							{
 								method_abort ( m_MethodContext, 
@@ -742,7 +742,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 					{
 						_return_code = get_acknowledgement ( m_MethodContext, 
 						 
-						"Completed:\r\n        Block was already in auto mode.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+						"Completed:\r\n        Block was already in auto mode.\r\n        ", promptIds  , promptMemberIds  , 0);
 					}
 					break;
 				case (byte)2:
@@ -756,7 +756,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 		{
 			_return_code = get_acknowledgement ( m_MethodContext, 
 			 
-			"------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+			"------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -770,7 +770,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 			_ABORT_ = (byte) 0;
 			_return_code = get_acknowledgement ( m_MethodContext, 
 			 
-			"------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+			"------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -793,18 +793,18 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 		}
 		_return_code = get_acknowledgement ( m_MethodContext, 
 		 
-		"------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+		"------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", promptIds  , promptMemberIds  , 0);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
 			"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
 		// This is the same optional restore of auto mode as above, offered after an abort. It runs
-		// only if _device_mode_varibale is non-zero.
-		if ( _device_mode_varibale  != (byte) 0) 
+		// only if deviceMode is non-zero.
+		if ( deviceMode  != (byte) 0) 
 		{
 			_return_code = select_from_menu ( m_MethodContext, 
-			"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", _PB0Str1  , _PB0Str2  , 0, "Yes;No", ref _choice );
+			"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", promptIds  , promptMemberIds  , 0, "Yes;No", ref _choice );
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -815,15 +815,15 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 				case (byte)1:
 					_return_code = display_message ( m_MethodContext, 
 					 
-					"\r\n        Reading actual mode....\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+					"\r\n        Reading actual mode....\r\n        ", promptIds  , promptMemberIds  , 0);
 					if ( _return_code != 0) 
 					{
 						method_abort ( m_MethodContext, 
 						"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					}
-					_LOC0Ref_1[0] = __ddc__item_id(242);
-					_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-					_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+					itemIds[0] = __ddc__item_id(242);
+					memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+					_return_code = read_value ( m_MethodContext, itemIds[0], memberIds[0]);
 					if ( _return_code != 0)
 					{
 						method_abort ( m_MethodContext,
@@ -831,7 +831,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 					}
 					// The menu answer in _choice is overwritten with the actual mode read from
 					// item 242.
-					_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _choice);
+					_return_code = get_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], ref _choice);
 					if ( _return_code != 0)  
 					{
 						method_abort ( m_MethodContext, 
@@ -844,9 +844,9 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 					}
 					if ( _choice  != (byte) 8) 
 					{
-						_LOC0Ref_1[0] = __ddc__item_id(242);
-						_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-						_return_code = put_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], (uint)8);
+						itemIds[0] = __ddc__item_id(242);
+						memberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+						_return_code = put_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], (uint)8);
 						if ( _return_code != 0) 
 						{
 							method_abort ( m_MethodContext, 
@@ -854,13 +854,13 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 						}
 						_return_code = display_message ( m_MethodContext, 
 						 
-						"\r\n        Sending auto mode to device...\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+						"\r\n        Sending auto mode to device...\r\n        ", promptIds  , promptMemberIds  , 0);
 						if ( _return_code != 0) 
 						{
 							method_abort ( m_MethodContext, 
 							"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						}
-						_return_code = send_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+						_return_code = send_value ( m_MethodContext, itemIds[0], memberIds[0]);
 						if ( _return_code != 0) 
 						{
 							method_abort ( m_MethodContext, 
@@ -868,38 +868,38 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 						}
 						// This is the same poll as above: at most 15 reads of ACTUAL, stopping as
 						// soon as the mode reads 8.
-						_temp_1 = (short) 0;
+						pollCount = (short) 0;
 						do 
 						{
-							_temp_1  =  (short) (_temp_1  + (short)1);
-								_LOC0Ref_1[0] = __ddc__item_id(242);
-							_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-							_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+							pollCount  =  (short) (pollCount  + (short)1);
+								itemIds[0] = __ddc__item_id(242);
+							memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+							_return_code = read_value ( m_MethodContext, itemIds[0], memberIds[0]);
 							if ( _return_code != 0) 
 							{
 								method_abort ( m_MethodContext, 
 								"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
-							_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN32);
+							_return_code = get_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], ref polledMode);
 							if ( _return_code != 0) 
 							{
 								method_abort ( m_MethodContext, 
 								"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
-								_____wrk_UNSIGN32  = (uint) ((_____wrk_UNSIGN32  ) & (uint)255); 							_return_code = delayfor ( m_MethodContext, 
+								polledMode  = (uint) ((polledMode  ) & (uint)255); 							_return_code = delayfor ( m_MethodContext, 
 							1, 
-							"Checking device...\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+							"Checking device...\r\n        ", promptIds  , promptMemberIds  , 0);
 							if ( _return_code != 0) 
 							{
 								method_abort ( m_MethodContext, 
 								"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
 						}
-						while((_____wrk_UNSIGN32  != (uint) 8) && (_temp_1  < (short) 15));
-						if ( _temp_1  == (short) 15) 
+						while((polledMode  != (uint) 8) && (pollCount  < (short) 15));
+						if ( pollCount  == (short) 15) 
 						{
 							_return_code = get_acknowledgement ( m_MethodContext, 
-							"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", _PB0Str1  , _PB0Str2  , 0);
+							"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", promptIds  , promptMemberIds  , 0);
 							if ( _return_code != 0) 
 							{
 								method_abort ( m_MethodContext, 
@@ -910,7 +910,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 						else
 						{
 							_return_code = get_acknowledgement ( m_MethodContext, 
-							"Completed:\r\n        Block is set to auto mode.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+							"Completed:\r\n        Block is set to auto mode.\r\n        ", promptIds  , promptMemberIds  , 0);
 							if ( _return_code != 0) 
 							{
 								method_abort ( m_MethodContext, 
@@ -922,7 +922,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 					{
 						_return_code = get_acknowledgement ( m_MethodContext, 
 						 
-						"Completed:\r\n        Block was already in auto mode.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+						"Completed:\r\n        Block was already in auto mode.\r\n        ", promptIds  , promptMemberIds  , 0);
 					}
 					break;
 				case (byte)2:
@@ -965,17 +965,17 @@ internal static void DDMethod_attrIdx___analog_input_block_0_METHOD1_method_set_
 	try
 	{
 //@_DECLARATIONS_BEGIN
-	byte _____wrk_UNSIGN8 = (byte)0;
+	byte actualMode = (byte)0;
 	int _return_code = 0;
 	byte _ABORT_ = (byte)0;
-	short _temp_1 = (short)0;
-	byte _device_mode_varibale = (byte)0;
-	uint _____wrk_UNSIGN32 = (uint)0;
+	short pollCount = (short)0;
+	byte deviceMode = (byte)0;
+	uint polledMode = (uint)0;
 	
-	uint[] _PB0Str1 = new uint[ 1 ] ; _PB0Str1[0] = (uint) 0;
-	uint[] _PB0Str2 = new uint[ 1 ] ; _PB0Str2[0] = (uint) 0;
-	uint[] _LOC0Ref_1 = new uint[ 1 ] ;
-	uint[] _PC0Ref_1 = new uint[ 1 ] ;
+	uint[] promptIds = new uint[ 1 ] ; promptIds[0] = (uint) 0;
+	uint[] promptMemberIds = new uint[ 1 ] ; promptMemberIds[0] = (uint) 0;
+	uint[] itemIds = new uint[ 1 ] ;
+	uint[] memberIds = new uint[ 1 ] ;
 	uint _ID_0 = (uint)0;
 	uint _ID_1 = (uint)0;
 	uint[] _eda_temp_arr_3 = new uint[ 2 ];
@@ -985,15 +985,15 @@ internal static void DDMethod_attrIdx___analog_input_block_0_METHOD1_method_set_
 	uint _uic_temp_var_1 = (uint)0;
 //@_DECLARATIONS_END
 //@_SOURCE_BEGIN
-	_device_mode_varibale = 0;
+	deviceMode = 0;
 	_ABORT_ = 0;
 	// The result of this acknowledgement is overwritten by display_message before it is checked,
 	// so only the display result can abort here.
 	_return_code = get_acknowledgement ( m_MethodContext, 
-	"Press NEXT to set this block to out of service (OOS) mode", _PB0Str1  , _PB0Str2  , 0);
+	"Press NEXT to set this block to out of service (OOS) mode", promptIds  , promptMemberIds  , 0);
 	_return_code = display_message ( m_MethodContext, 
 	 
-	"\r\n        Reading actual mode....\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+	"\r\n        Reading actual mode....\r\n        ", promptIds  , promptMemberIds  , 0);
 	if ( _return_code != 0) 
 	{
 		method_abort ( m_MethodContext, 
@@ -1001,46 +1001,46 @@ internal static void DDMethod_attrIdx___analog_input_block_0_METHOD1_method_set_
 	}
 	// Item 248 holds this block's mode. Its ACTUAL member is read and its TARGET member is
 	// written, as with item 242.
-	_LOC0Ref_1[0] = __ddc__item_id(248);
-	_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-	_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+	itemIds[0] = __ddc__item_id(248);
+	memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+	_return_code = read_value ( m_MethodContext, itemIds[0], memberIds[0]);
 	if ( _return_code != 0)
 	{
 		method_abort ( m_MethodContext,
 		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	}
-	_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN8);
+	_return_code = get_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], ref actualMode);
 	if ( _return_code != 0)  
 	{
 		method_abort ( m_MethodContext, 
 		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	}
-		_____wrk_UNSIGN8  = (byte) ((_____wrk_UNSIGN8  ) & (byte)255); 	if ( _return_code != 0) 
+		actualMode  = (byte) ((actualMode  ) & (byte)255); 	if ( _return_code != 0) 
 	{
 		method_abort ( m_MethodContext, 
 		"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	}
 	// A value of 128 means out of service. If the block is already at 128, it is not written
 	// again.
-	if ( _____wrk_UNSIGN8  != (byte) 128) 
+	if ( actualMode  != (byte) 128) 
 	{
-		_LOC0Ref_1[0] = __ddc__item_id(248);
-		_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-		_return_code = put_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], (uint)128);
+		itemIds[0] = __ddc__item_id(248);
+		memberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+		_return_code = put_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], (uint)128);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
 			"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
 		_return_code = display_message ( m_MethodContext, 
-		"Sending OOS mode to device...\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+		"Sending OOS mode to device...\r\n        ", promptIds  , promptMemberIds  , 0);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
 			"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
 		// The TARGET value staged on the line above reaches the device only through this call.
-		_return_code = send_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+		_return_code = send_value ( m_MethodContext, itemIds[0], memberIds[0]);
 		if ( _return_code != 0) 
 		{
 			method_abort ( m_MethodContext, 
@@ -1048,19 +1048,19 @@ internal static void DDMethod_attrIdx___analog_input_block_0_METHOD1_method_set_
 		}
 		// This is a bounded poll: up to 15 reads of ACTUAL with one delay step each, stopping as
 		// soon as the low byte equals 128.
-		_temp_1 = (short) 0;
+		pollCount = (short) 0;
 		do 
 		{
-			_temp_1  =  (short) (_temp_1  + (short)1);
-				_LOC0Ref_1[0] = __ddc__item_id(248);
-			_PC0Ref_1[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-			_return_code = read_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0]);
+			pollCount  =  (short) (pollCount  + (short)1);
+				itemIds[0] = __ddc__item_id(248);
+			memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+			_return_code = read_value ( m_MethodContext, itemIds[0], memberIds[0]);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
 				"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			}
-			_return_code = get_unsigned_value ( m_MethodContext, _LOC0Ref_1[0], _PC0Ref_1[0], ref _____wrk_UNSIGN32);
+			_return_code = get_unsigned_value ( m_MethodContext, itemIds[0], memberIds[0], ref polledMode);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -1068,22 +1068,22 @@ internal static void DDMethod_attrIdx___analog_input_block_0_METHOD1_method_set_
 			}
 				// Only the low 8 bits are compared. For example, 0x280 masks to 0x80, which is
 				// 128.
-				_____wrk_UNSIGN32  = (uint) ((_____wrk_UNSIGN32  ) & (uint)255); 			_return_code = delayfor ( m_MethodContext, 
+				polledMode  = (uint) ((polledMode  ) & (uint)255); 			_return_code = delayfor ( m_MethodContext, 
 			1, 
-			"Checking device...\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+			"Checking device...\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
 				"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			}
 		}
-		while((_____wrk_UNSIGN32  != (uint) 128) && (_temp_1  < (short) 15));
+		while((polledMode  != (uint) 128) && (pollCount  < (short) 15));
 		// A counter of 15 means the retries ran out. Any lower value means the device confirmed
 		// the mode earlier.
-		if ( _temp_1  == (short) 15) 
+		if ( pollCount  == (short) 15) 
 		{
 			_return_code = get_acknowledgement ( m_MethodContext, 
-			"Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", _PB0Str1  , _PB0Str2  , 0);
+			"Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -1094,7 +1094,7 @@ internal static void DDMethod_attrIdx___analog_input_block_0_METHOD1_method_set_
 		else
 		{
 			_return_code = get_acknowledgement ( m_MethodContext, 
-			"Completed:\r\n        Block is set to out of service mode.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+			"Completed:\r\n        Block is set to out of service mode.\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
 			{
 				method_abort ( m_MethodContext, 
@@ -1106,7 +1106,7 @@ internal static void DDMethod_attrIdx___analog_input_block_0_METHOD1_method_set_
 	{
 		_return_code = get_acknowledgement ( m_MethodContext, 
 		 
-		"Completed:\r\n        Block was already in out of service mode.\r\n        ", _PB0Str1  , _PB0Str2  , 0);
+		"Completed:\r\n        Block was already in out of service mode.\r\n        ", promptIds  , promptMemberIds  , 0);
 	}
 //@_SOURCE_END
 	}

@@ -93,15 +93,15 @@ namespace DeviceDriver.DDMethods
 			{
 				byte		local_actualmode = 0;
 				int 		local_error_code;
-				byte		ioss_trigger;
-				int 		ioss_count=0;
+				byte		mode_change_failed;
+				int 		poll_count=0;
 			
 				byte		local_byte;
 				uint		local_ulong;
 				uint[] 		methods_acknowledge1 = new uint[1];
 				uint[] 		methods_acknowledge2 = new uint[1];
-				uint[]		vars1 = new uint[1];
-				uint[]		vars2 = new uint[1];
+				uint[]		item_ids = new uint[1];
+				uint[]		member_ids = new uint[1];
 		
 				uint		local_uint;
 				uint		local_uint1;
@@ -109,14 +109,14 @@ namespace DeviceDriver.DDMethods
 				uint[]		v2 = new uint[2];
 		
 				uint		localactual;
-				uint		_actual = 0;
+				uint		polled_mode = 0;
 				uint		sp_indices;
 		
 				methods_acknowledge1[0] = 0;
 				methods_acknowledge2[0] = 0;
 		
 				local_byte		= 0;
-				ioss_trigger	= 0; 
+				mode_change_failed	= 0; 
 		
 				// The operator must confirm before anything is read or written.
 				local_error_code = get_acknowledgement 	(ctx_m, "Press NEXT to set this block to auto mode",
@@ -138,15 +138,15 @@ namespace DeviceDriver.DDMethods
     
 				// Item 248 is used for the ACTUAL read, the TARGET write and every poll; all must
 				// use the same item.
-				vars1[0] = __ddc__item_id(248);			// Block Mode 
-				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+				item_ids[0] = __ddc__item_id(248);			// Block Mode 
+				member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
       
-				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+				local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);
 
 				if (local_error_code != 0)
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-				local_error_code = get_unsigned_value (ctx_m, vars1[0],vars2[0], ref local_actualmode);
+				local_error_code = get_unsigned_value (ctx_m, item_ids[0],member_ids[0], ref local_actualmode);
 			
 				if (local_error_code != 0) 
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -163,10 +163,10 @@ namespace DeviceDriver.DDMethods
 				if ( local_actualmode != 0x08)
 				{
 		
-					vars1[0] = __ddc__item_id(248);			// Block Mode 
-					vars2[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
+					item_ids[0] = __ddc__item_id(248);			// Block Mode 
+					member_ids[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
 		
-					local_error_code = put_unsigned_value(ctx_m, vars1[0], vars2[0], 0x08);
+					local_error_code = put_unsigned_value(ctx_m, item_ids[0], member_ids[0], 0x08);
 			
 					if (local_error_code != 0) 
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -183,31 +183,31 @@ namespace DeviceDriver.DDMethods
 			
 					// put_unsigned_value above only sets the TARGET value held by the method;
 					// send_value is the call that transmits it to the device.
-					local_error_code = send_value(ctx_m, vars1[0], vars2[0]);
+					local_error_code = send_value(ctx_m, item_ids[0], member_ids[0]);
 					if (local_error_code != 0) 
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					
 					// The count is reset here so the limit of 15 applies only to the polls after
 					// this send.
-					ioss_count = 0;
+					poll_count = 0;
 			
 					do
 					{
-            			ioss_count++;
+            			poll_count++;
 			
-						vars1[0] = __ddc__item_id(248);			// Block Mode 
-						vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+						item_ids[0] = __ddc__item_id(248);			// Block Mode 
+						member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 			
 						// read_value refreshes the value from the device; the get_unsigned_value
 						// that follows reads that refreshed value, so these two calls must stay in
 						// this order.
-						local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+						local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);
 			
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 			
-						local_error_code = get_unsigned_value(ctx_m, vars1[0], vars2[0], ref _actual);
+						local_error_code = get_unsigned_value(ctx_m, item_ids[0], member_ids[0], ref polled_mode);
 
    
 						if (local_error_code != 0) 
@@ -215,7 +215,7 @@ namespace DeviceDriver.DDMethods
 
 						// Only the low byte is compared, so a read such as 0x0108 is treated as
 						// 0x08 and ends the loop.
-						_actual &= 0xFF;
+						polled_mode &= 0xFF;
       
 						// One delayfor step between polls; with 15 polls this sets the longest
 						// wait before the routine reports failure.
@@ -229,10 +229,10 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-					} while ( _actual != 0x08 && ioss_count < 15);
+					} while ( polled_mode != 0x08 && poll_count < 15);
 			
 					// Reaching 15 is reported as a failure, even if the final poll read 0x08.
-					if ( ioss_count == 15 )
+					if ( poll_count == 15 )
 					{
 				
 						local_error_code=get_acknowledgement	( ctx_m, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....",
@@ -243,9 +243,9 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");			
 			
-						// ioss_trigger is set, but the routine still ends without calling
+						// mode_change_failed is set, but the routine still ends without calling
 						// method_abort.
-						ioss_trigger=1; 
+						mode_change_failed=1; 
 					}
 					else
 					{
@@ -318,15 +318,15 @@ namespace DeviceDriver.DDMethods
 			{
 				byte		local_actualmode = 0;
 				int 		local_error_code;
-				byte		ioss_trigger;
-				int 		ioss_count=0;
+				byte		mode_change_failed;
+				int 		poll_count=0;
 			
 				byte		local_byte;
 				uint		local_ulong;
 				uint[] 		methods_acknowledge1 = new uint[1];
 				uint[] 		methods_acknowledge2 = new uint[1];
-				uint[]		vars1 = new uint[1];
-				uint[]		vars2 = new uint[1];
+				uint[]		item_ids = new uint[1];
+				uint[]		member_ids = new uint[1];
 		
 				uint		local_uint;
 				uint		local_uint1;
@@ -334,14 +334,14 @@ namespace DeviceDriver.DDMethods
 				uint[]		v2 = new uint[2];
 		
 				uint		localactual;
-				uint		_actual = 0;
+				uint		polled_mode = 0;
 				uint		sp_indices;
 		
 				methods_acknowledge1[0] = 0;
 				methods_acknowledge2[0] = 0;
 		
 				local_byte		= 0;
-				ioss_trigger	= 0; 
+				mode_change_failed	= 0; 
 		
 				// The status of this prompt is overwritten by the next call before it is checked.
 				local_error_code = get_acknowledgement 	(ctx_m, "Press NEXT to set this block to out of service (OOS) mode",
@@ -359,15 +359,15 @@ namespace DeviceDriver.DDMethods
 
     
 				// Item 269 is used for the ACTUAL read, the TARGET write and every poll.
-				vars1[0] = __ddc__item_id(269);		// Block Mode 
-				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+				item_ids[0] = __ddc__item_id(269);		// Block Mode 
+				member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 
-				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+				local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);
 
 				if (local_error_code != 0)
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-				local_error_code = get_unsigned_value (ctx_m, vars1[0], vars2[0], ref local_actualmode);
+				local_error_code = get_unsigned_value (ctx_m, item_ids[0], member_ids[0], ref local_actualmode);
 
 				if (local_error_code != 0) 
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -381,10 +381,10 @@ namespace DeviceDriver.DDMethods
 				if ( local_actualmode != 0x80)
 				{
 
-					vars1[0] = __ddc__item_id(269);			// Block Mode 
-					vars2[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
+					item_ids[0] = __ddc__item_id(269);			// Block Mode 
+					member_ids[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
 		
-					local_error_code = put_unsigned_value(ctx_m, vars1[0], vars2[0], 0x80);
+					local_error_code = put_unsigned_value(ctx_m, item_ids[0], member_ids[0], 0x80);
 			
 					if (local_error_code != 0) method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						
@@ -397,33 +397,33 @@ namespace DeviceDriver.DDMethods
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			
 					// This sends the TARGET value set by put_unsigned_value above to the device.
-					local_error_code = send_value(ctx_m, vars1[0], vars2[0]);
+					local_error_code = send_value(ctx_m, item_ids[0], member_ids[0]);
 					if (local_error_code != 0) method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				
-					ioss_count = 0;
+					poll_count = 0;
 			
 					do
 					{
-            			ioss_count++;
+            			poll_count++;
 			
-						vars1[0] = __ddc__item_id(269);			// Block Mode 
-						vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+						item_ids[0] = __ddc__item_id(269);			// Block Mode 
+						member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 			
 						// This refreshes ACTUAL from the device before the get_unsigned_value call
 						// that follows reads it.
-						local_error_code = read_value(ctx_m, vars1[0], vars2[0]);		
+						local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);		
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 			
-						local_error_code = get_unsigned_value(ctx_m, vars1[0], vars2[0], ref _actual);
+						local_error_code = get_unsigned_value(ctx_m, item_ids[0], member_ids[0], ref polled_mode);
 
    
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 						// Only the low byte is compared against 0x80.
-						_actual &= 0xFF;
+						polled_mode &= 0xFF;
       
 						local_error_code = delayfor(ctx_m, 1,
 														"Checking device...\r\n        ",
@@ -435,10 +435,10 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-					} while ( _actual != 0x80 && ioss_count < 15);
+					} while ( polled_mode != 0x80 && poll_count < 15);
 			
 					// Reaching 15 counts as failure, even when the 15th poll matched.
-					if ( ioss_count == 15 )
+					if ( poll_count == 15 )
 					{
 				
 						local_error_code=get_acknowledgement	( ctx_m, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....",
@@ -449,7 +449,7 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			
-						ioss_trigger=1; 
+						mode_change_failed=1; 
 					}
 					else
 					{
@@ -516,15 +516,15 @@ namespace DeviceDriver.DDMethods
 			{
 				byte		local_actualmode = 0;
 				int 		local_error_code;
-				byte		ioss_trigger;
-				int 		ioss_count=0;
+				byte		mode_change_failed;
+				int 		poll_count=0;
 			
 				byte		local_byte;
 				uint		local_ulong;
 				uint[] 		methods_acknowledge1 = new uint[1];
 				uint[] 		methods_acknowledge2 = new uint[1];
-				uint[]		vars1 = new uint[1];
-				uint[]		vars2 = new uint[1];
+				uint[]		item_ids = new uint[1];
+				uint[]		member_ids = new uint[1];
 		
 				uint		local_uint;
 				uint		local_uint1;
@@ -532,14 +532,14 @@ namespace DeviceDriver.DDMethods
 				uint[]		v2 = new uint[2];
 		
 				uint		localactual;
-				uint		_actual = 0;
+				uint		polled_mode = 0;
 				uint		sp_indices;
 		
 				methods_acknowledge1[0] = 0;
 				methods_acknowledge2[0] = 0;
 		
 				local_byte		= 0;
-				ioss_trigger	= 0; 
+				mode_change_failed	= 0; 
 		
 				local_error_code = get_acknowledgement 	(ctx_m, "Press NEXT to set this block to auto mode",
 															methods_acknowledge1,
@@ -560,15 +560,15 @@ namespace DeviceDriver.DDMethods
     
 				// Item 269 is shared by the read, the write and the poll; changing one means
 				// changing all three.
-				vars1[0] = __ddc__item_id(269);	// Block Mode 
-				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+				item_ids[0] = __ddc__item_id(269);	// Block Mode 
+				member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
       
-				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+				local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);
 
 				if (local_error_code != 0)
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-				local_error_code = get_unsigned_value (ctx_m, vars1[0], vars2[0], ref local_actualmode);
+				local_error_code = get_unsigned_value (ctx_m, item_ids[0], member_ids[0], ref local_actualmode);
 			
 				if (local_error_code != 0) 
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -582,10 +582,10 @@ namespace DeviceDriver.DDMethods
 				if ( local_actualmode != 0x08)
 				{
 		
-					vars1[0] = __ddc__item_id(269);	// Block Mode 
-					vars2[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
+					item_ids[0] = __ddc__item_id(269);	// Block Mode 
+					member_ids[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
 		
-					local_error_code = put_unsigned_value(ctx_m, vars1[0], vars2[0], 0x08);
+					local_error_code = put_unsigned_value(ctx_m, item_ids[0], member_ids[0], 0x08);
 			
 					if (local_error_code != 0) 
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -600,35 +600,35 @@ namespace DeviceDriver.DDMethods
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			
 					// Transmits the TARGET value that put_unsigned_value stored locally.
-					local_error_code = send_value(ctx_m, vars1[0], vars2[0]);
+					local_error_code = send_value(ctx_m, item_ids[0], member_ids[0]);
 					if (local_error_code != 0) 
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					
-					ioss_count = 0;
+					poll_count = 0;
 			
 					do
 					{
-            			ioss_count++;
+            			poll_count++;
 			
-						vars1[0] = __ddc__item_id(269);			// Block Mode 
-						vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+						item_ids[0] = __ddc__item_id(269);			// Block Mode 
+						member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 			
 						// This refresh must come before get_unsigned_value, or the loop would
 						// compare the same stored value each time.
-						local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+						local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);
 			
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 			
-						local_error_code = get_unsigned_value(ctx_m, vars1[0], vars2[0], ref _actual);
+						local_error_code = get_unsigned_value(ctx_m, item_ids[0], member_ids[0], ref polled_mode);
 
    
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 						// Only the low byte of the uint is kept, so 0x0108 matches 0x08.
-						_actual &= 0xFF;
+						polled_mode &= 0xFF;
       
 						local_error_code = delayfor(ctx_m, 1,
 													"Checking device...\r\n        ",
@@ -640,9 +640,9 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-					} while ( _actual != 0x08 && ioss_count < 15);
+					} while ( polled_mode != 0x08 && poll_count < 15);
 			
-					if ( ioss_count == 15 )
+					if ( poll_count == 15 )
 					{
 				
 						local_error_code=get_acknowledgement	( ctx_m, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....",
@@ -653,7 +653,7 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");			
 			
-						ioss_trigger=1; 
+						mode_change_failed=1; 
 					}
 					else
 					{
@@ -718,15 +718,15 @@ namespace DeviceDriver.DDMethods
 			{
 				byte		local_actualmode = 0;
 				int 		local_error_code;
-				byte		ioss_trigger;
-				int 		ioss_count=0;
+				byte		mode_change_failed;
+				int 		poll_count=0;
 			
 				byte		local_byte;
 				uint		local_ulong;
 				uint[] 		methods_acknowledge1 = new uint[1];
 				uint[] 		methods_acknowledge2 = new uint[1];
-				uint[]		vars1 = new uint[1];
-				uint[]		vars2 = new uint[1];
+				uint[]		item_ids = new uint[1];
+				uint[]		member_ids = new uint[1];
 		
 				uint		local_uint;
 				uint		local_uint1;
@@ -734,14 +734,14 @@ namespace DeviceDriver.DDMethods
 				uint[]		v2 = new uint[2];
 		
 				uint		localactual;
-				uint		_actual = 0;
+				uint		polled_mode = 0;
 				uint		sp_indices;
 		
 				methods_acknowledge1[0] = 0;
 				methods_acknowledge2[0] = 0;
 		
 				local_byte		= 0;
-				ioss_trigger	= 0; 
+				mode_change_failed	= 0; 
 		
 				// The status of this prompt is overwritten by display_message before it is
 				// checked.
@@ -760,15 +760,15 @@ namespace DeviceDriver.DDMethods
 
     
 				// Item 290 is used for the read, the write and every poll.
-				vars1[0] = __ddc__item_id(290);		// Block Mode 
-				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+				item_ids[0] = __ddc__item_id(290);		// Block Mode 
+				member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 
-				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+				local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);
 
 				if (local_error_code != 0)
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-				local_error_code = get_unsigned_value (ctx_m, vars1[0], vars2[0], ref local_actualmode);
+				local_error_code = get_unsigned_value (ctx_m, item_ids[0], member_ids[0], ref local_actualmode);
 
 				if (local_error_code != 0) 
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -782,10 +782,10 @@ namespace DeviceDriver.DDMethods
 				if ( local_actualmode != 0x80)
 				{
 
-					vars1[0] = __ddc__item_id(290);			// Block Mode 
-					vars2[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
+					item_ids[0] = __ddc__item_id(290);			// Block Mode 
+					member_ids[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
 		
-					local_error_code = put_unsigned_value(ctx_m, vars1[0], vars2[0], 0x80);
+					local_error_code = put_unsigned_value(ctx_m, item_ids[0], member_ids[0], 0x80);
 			
 					if (local_error_code != 0) method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						
@@ -798,32 +798,32 @@ namespace DeviceDriver.DDMethods
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			
 					// Sends the locally stored TARGET value to the device.
-					local_error_code = send_value(ctx_m, vars1[0], vars2[0]);
+					local_error_code = send_value(ctx_m, item_ids[0], member_ids[0]);
 					if (local_error_code != 0) method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				
-					ioss_count = 0;
+					poll_count = 0;
 			
 					do
 					{
-            			ioss_count++;
+            			poll_count++;
 			
-						vars1[0] = __ddc__item_id(290);			// Block Mode 
-						vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+						item_ids[0] = __ddc__item_id(290);			// Block Mode 
+						member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 			
 						// This refreshes ACTUAL from the device so the next read sees the current
 						// mode.
-						local_error_code = read_value(ctx_m, vars1[0], vars2[0]);		
+						local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);		
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 			
-						local_error_code = get_unsigned_value(ctx_m, vars1[0], vars2[0], ref _actual);
+						local_error_code = get_unsigned_value(ctx_m, item_ids[0], member_ids[0], ref polled_mode);
 
    
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-						_actual &= 0xFF;
+						polled_mode &= 0xFF;
       
 						local_error_code = delayfor(ctx_m, 1,
 													"Checking device...\r\n        ",
@@ -835,10 +835,10 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-					} while ( _actual != 0x80 && ioss_count < 15);
+					} while ( polled_mode != 0x80 && poll_count < 15);
 			
 					// A count of 15 is reported as failure, even if the last poll matched.
-					if ( ioss_count == 15 )
+					if ( poll_count == 15 )
 					{
 				
 						local_error_code=get_acknowledgement	( ctx_m, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....",
@@ -849,7 +849,7 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			
-						ioss_trigger=1; 
+						mode_change_failed=1; 
 					}
 					else
 					{
@@ -914,15 +914,15 @@ namespace DeviceDriver.DDMethods
 			{
 				byte		local_actualmode = 0;
 				int 		local_error_code;
-				byte		ioss_trigger;
-				int 		ioss_count=0;
+				byte		mode_change_failed;
+				int 		poll_count=0;
 			
 				byte		local_byte;
 				uint		local_ulong;
 				uint[] 		methods_acknowledge1 = new uint[1];
 				uint[] 		methods_acknowledge2 = new uint[1];
-				uint[]		vars1 = new uint[1];
-				uint[]		vars2 = new uint[1];
+				uint[]		item_ids = new uint[1];
+				uint[]		member_ids = new uint[1];
 		
 				uint		local_uint;
 				uint		local_uint1;
@@ -930,14 +930,14 @@ namespace DeviceDriver.DDMethods
 				uint[]		v2 = new uint[2];
 		
 				uint		localactual;
-				uint		_actual = 0;
+				uint		polled_mode = 0;
 				uint		sp_indices;
 		
 				methods_acknowledge1[0] = 0;
 				methods_acknowledge2[0] = 0;
 		
 				local_byte		= 0;
-				ioss_trigger	= 0; 
+				mode_change_failed	= 0; 
 		
 				local_error_code = get_acknowledgement 	(ctx_m, "Press NEXT to set this block to auto mode",
 															methods_acknowledge1,
@@ -957,15 +957,15 @@ namespace DeviceDriver.DDMethods
 
     
 				// Item 290 is shared by the read, the write and the poll.
-				vars1[0] = __ddc__item_id(290);	// Block Mode 
-				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+				item_ids[0] = __ddc__item_id(290);	// Block Mode 
+				member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
       
-				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+				local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);
 
 				if (local_error_code != 0)
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-				local_error_code = get_unsigned_value (ctx_m, vars1[0], vars2[0], ref local_actualmode);
+				local_error_code = get_unsigned_value (ctx_m, item_ids[0], member_ids[0], ref local_actualmode);
 			
 				if (local_error_code != 0) 
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -979,10 +979,10 @@ namespace DeviceDriver.DDMethods
 				if ( local_actualmode != 0x08)
 				{
 		
-					vars1[0] = __ddc__item_id(290);			// Block Mode 
-					vars2[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
+					item_ids[0] = __ddc__item_id(290);			// Block Mode 
+					member_ids[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
 		
-					local_error_code = put_unsigned_value(ctx_m, vars1[0], vars2[0], 0x08);
+					local_error_code = put_unsigned_value(ctx_m, item_ids[0], member_ids[0], 0x08);
 			
 					if (local_error_code != 0) 
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -997,35 +997,35 @@ namespace DeviceDriver.DDMethods
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			
 					// Transmits the TARGET value that put_unsigned_value stored locally.
-					local_error_code = send_value(ctx_m, vars1[0], vars2[0]);
+					local_error_code = send_value(ctx_m, item_ids[0], member_ids[0]);
 					if (local_error_code != 0) 
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					
-					ioss_count = 0;
+					poll_count = 0;
 			
 					do
 					{
-            			ioss_count++;
+            			poll_count++;
 			
-						vars1[0] = __ddc__item_id(290);			// Block Mode 
-						vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+						item_ids[0] = __ddc__item_id(290);			// Block Mode 
+						member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 			
 						// This refresh comes before get_unsigned_value so each poll sees new
 						// device data.
-						local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+						local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);
 			
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 			
-						local_error_code = get_unsigned_value(ctx_m, vars1[0], vars2[0], ref _actual);
+						local_error_code = get_unsigned_value(ctx_m, item_ids[0], member_ids[0], ref polled_mode);
 
    
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 						// Only the low byte is compared against 0x08.
-						_actual &= 0xFF;
+						polled_mode &= 0xFF;
       
 						local_error_code = delayfor(ctx_m, 1,
 													"Checking device...\r\n        ",
@@ -1037,10 +1037,10 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-					} while ( _actual != 0x08 && ioss_count < 15);
+					} while ( polled_mode != 0x08 && poll_count < 15);
 			
 					// Reaching 15 polls is reported as failure.
-					if ( ioss_count == 15 )
+					if ( poll_count == 15 )
 					{
 				
 						local_error_code=get_acknowledgement	( ctx_m, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....",
@@ -1051,7 +1051,7 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");			
 			
-						ioss_trigger=1; 
+						mode_change_failed=1; 
 					}
 					else
 					{
@@ -1115,15 +1115,15 @@ namespace DeviceDriver.DDMethods
 			{
 				byte		local_actualmode = 0;
 				int 		local_error_code;
-				byte		ioss_trigger;
-				int 		ioss_count=0;
+				byte		mode_change_failed;
+				int 		poll_count=0;
 			
 				byte		local_byte;
 				uint		local_ulong;
 				uint[] 		methods_acknowledge1 = new uint[1];
 				uint[] 		methods_acknowledge2 = new uint[1];
-				uint[]		vars1 = new uint[1];
-				uint[]		vars2 = new uint[1];
+				uint[]		item_ids = new uint[1];
+				uint[]		member_ids = new uint[1];
 		
 				uint		local_uint;
 				uint		local_uint1;
@@ -1131,14 +1131,14 @@ namespace DeviceDriver.DDMethods
 				uint[]		v2 = new uint[2];
 		
 				uint		localactual;
-				uint		_actual = 0;
+				uint		polled_mode = 0;
 				uint		sp_indices;
 		
 				methods_acknowledge1[0] = 0;
 				methods_acknowledge2[0] = 0;
 		
 				local_byte		= 0;
-				ioss_trigger	= 0; 
+				mode_change_failed	= 0; 
 		
 				// The status of this prompt is overwritten by display_message before it is
 				// checked.
@@ -1157,15 +1157,15 @@ namespace DeviceDriver.DDMethods
 
     
 				// Item 311 is used for the read, the write and every poll.
-				vars1[0] = __ddc__item_id(311);		// Block Mode 
-				vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+				item_ids[0] = __ddc__item_id(311);		// Block Mode 
+				member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 
-				local_error_code = read_value(ctx_m, vars1[0], vars2[0]);
+				local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);
 
 				if (local_error_code != 0)
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-				local_error_code = get_unsigned_value (ctx_m, vars1[0], vars2[0], ref local_actualmode);
+				local_error_code = get_unsigned_value (ctx_m, item_ids[0], member_ids[0], ref local_actualmode);
 
 				if (local_error_code != 0) 
 					method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -1179,10 +1179,10 @@ namespace DeviceDriver.DDMethods
 				if ( local_actualmode != 0x80)
 				{
 
-					vars1[0] = __ddc__item_id(311);			// Block Mode 
-					vars2[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
+					item_ids[0] = __ddc__item_id(311);			// Block Mode 
+					member_ids[0] = __ddc__member_id(eUsedMemberIds.TARGET);	
 		
-					local_error_code = put_unsigned_value(ctx_m, vars1[0], vars2[0], 0x80);
+					local_error_code = put_unsigned_value(ctx_m, item_ids[0], member_ids[0], 0x80);
 			
 					if (local_error_code != 0) method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						
@@ -1195,31 +1195,31 @@ namespace DeviceDriver.DDMethods
 						method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			
 					// Sends the locally stored TARGET value to the device.
-					local_error_code = send_value(ctx_m, vars1[0], vars2[0]);
+					local_error_code = send_value(ctx_m, item_ids[0], member_ids[0]);
 					if (local_error_code != 0) method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				
-					ioss_count = 0;
+					poll_count = 0;
 			
 					do
 					{
-            			ioss_count++;
+            			poll_count++;
 			
-						vars1[0] = __ddc__item_id(311);			// Block Mode 
-						vars2[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
+						item_ids[0] = __ddc__item_id(311);			// Block Mode 
+						member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);	
 			
 						// This refreshes ACTUAL from the device before the read that follows.
-						local_error_code = read_value(ctx_m, vars1[0], vars2[0]);		
+						local_error_code = read_value(ctx_m, item_ids[0], member_ids[0]);		
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 			
-						local_error_code = get_unsigned_value(ctx_m, vars1[0], vars2[0], ref _actual);
+						local_error_code = get_unsigned_value(ctx_m, item_ids[0], member_ids[0], ref polled_mode);
 
    
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-						_actual &= 0xFF;
+						polled_mode &= 0xFF;
       
 						local_error_code = delayfor(ctx_m, 1,
 													"Checking device...\r\n        ",
@@ -1231,10 +1231,10 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-					} while ( _actual != 0x80 && ioss_count < 15);
+					} while ( polled_mode != 0x80 && poll_count < 15);
 			
 					// A count of 15 is reported as failure, even if the last poll matched.
-					if ( ioss_count == 15 )
+					if ( poll_count == 15 )
 					{
 				
 						local_error_code=get_acknowledgement	( ctx_m, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....",
@@ -1245,7 +1245,7 @@ namespace DeviceDriver.DDMethods
 						if (local_error_code != 0) 
 							method_abort(ctx_m, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			
-						ioss_trigger=1; 
+						mode_change_failed=1; 
 					}
 					else
 					{

@@ -57,7 +57,7 @@ namespace DeviceDriver.DDMethods
 					uint[] wanted_item_id = new uint[1];
 					uint[] wanted_member_id = new uint[1];
 					uint buttons = 0;
-					uint default_button = 0;
+					uint polled_mode = 0;
 					uint[] wanted_item_id_2 = new uint[2];
 					uint[] wanted_member_id_2 = new uint[2];
 					uint CLOCK_NO_VALUE = 0;
@@ -132,18 +132,18 @@ namespace DeviceDriver.DDMethods
 							status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref default_button);
+							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref polled_mode);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							// Only the low byte counts as the mode. For example, a raw 0x108 masks
 							// to 0x08, which is 8, auto.
-							default_button = (default_button & 0xff);
+							polled_mode = (polled_mode & 0xff);
 							// The pause comes after the read, so the device gets a delay between
 							// successive polls.
 							status = delayfor(ctx, 1, "Checking device...\r\n        ", errid, response, 0);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							} while ( (default_button != 8) && (poll_count < 15));
+							} while ( (polled_mode != 8) && (poll_count < 15));
 						// Reaching 15 polls is treated as the timeout: the operator sees the error
 						// text and the routine ends without raising an exception.
 						if (poll_count == 15)
@@ -233,7 +233,7 @@ namespace DeviceDriver.DDMethods
 					uint[] wanted_item_id = new uint[1];
 					uint[] wanted_member_id = new uint[1];
 					uint buttons = 0;
-					uint default_button = 0;
+					uint polled_mode = 0;
 					uint[] wanted_item_id_2 = new uint[2];
 					uint[] wanted_member_id_2 = new uint[2];
 					uint CLOCK_NO_VALUE = 0;
@@ -292,16 +292,16 @@ namespace DeviceDriver.DDMethods
 							status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref default_button);
+							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref polled_mode);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							// Only the low byte is compared. For example, a raw 0x180 masks to
 							// 0x80, which is 128.
-							default_button = (default_button & 0xff);
+							polled_mode = (polled_mode & 0xff);
 							status = delayfor(ctx, 1, "Checking device...\r\n        ", errid, response, 0);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							} while ( (default_button != 128) && (poll_count < 15));
+							} while ( (polled_mode != 128) && (poll_count < 15));
 						// 15 polls without the mode reaching 128 is the timeout path. It ends with
 						// a message, not with an exception.
 						if (poll_count == 15)
@@ -384,7 +384,7 @@ namespace DeviceDriver.DDMethods
 					uint[] wanted_item_id = new uint[1];
 					uint[] wanted_member_id = new uint[1];
 					uint buttons = 0;
-					uint default_button = 0;
+					uint polled_mode = 0;
 					uint[] wanted_item_id_2 = new uint[2];
 					uint[] wanted_member_id_2 = new uint[2];
 					uint CLOCK_NO_VALUE = 0;
@@ -444,15 +444,15 @@ namespace DeviceDriver.DDMethods
 							status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref default_button);
+							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref polled_mode);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							// The low byte of the mode is kept. For example, 0x208 becomes 8.
-							default_button = (default_button & 0xff);
+							polled_mode = (polled_mode & 0xff);
 							status = delayfor(ctx, 1, "Checking device...\r\n        ", errid, response, 0);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							} while ( (default_button != 8) && (poll_count < 15));
+							} while ( (polled_mode != 8) && (poll_count < 15));
 						// A count of 15 is treated as the timeout.
 						if (poll_count == 15)
 						{
@@ -532,7 +532,7 @@ namespace DeviceDriver.DDMethods
 					uint[] wanted_item_id = new uint[1];
 					uint[] wanted_member_id = new uint[1];
 					uint buttons = 0;
-					uint default_button = 0;
+					uint polled_mode = 0;
 					uint[] wanted_item_id_2 = new uint[2];
 					uint[] wanted_member_id_2 = new uint[2];
 					uint CLOCK_NO_VALUE = 0;
@@ -585,16 +585,16 @@ namespace DeviceDriver.DDMethods
 							status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref default_button);
+							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref polled_mode);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							// Masking keeps the low byte. For example, 0x380 gives 0x80, which is
 							// 128.
-							default_button = (default_button & 0xff);
+							polled_mode = (polled_mode & 0xff);
 							status = delayfor(ctx, 1, "Checking device...\r\n        ", errid, response, 0);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							} while ( (default_button != 128) && (poll_count < 15));
+							} while ( (polled_mode != 128) && (poll_count < 15));
 						if (poll_count == 15)
 						{
 							status = get_acknowledgement(ctx, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", errid, response, 0);
@@ -673,7 +673,7 @@ namespace DeviceDriver.DDMethods
 					uint[] wanted_item_id = new uint[1];
 					uint[] wanted_member_id = new uint[1];
 					uint buttons = 0;
-					uint default_button = 0;
+					uint polled_mode = 0;
 					uint[] wanted_item_id_2 = new uint[2];
 					uint[] wanted_member_id_2 = new uint[2];
 					uint CLOCK_NO_VALUE = 0;
@@ -731,15 +731,15 @@ namespace DeviceDriver.DDMethods
 							status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref default_button);
+							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref polled_mode);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							// Only the low byte is compared against 8.
-							default_button = (default_button & 0xff);
+							polled_mode = (polled_mode & 0xff);
 							status = delayfor(ctx, 1, "Checking device...\r\n        ", errid, response, 0);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							} while ( (default_button != 8) && (poll_count < 15));
+							} while ( (polled_mode != 8) && (poll_count < 15));
 						if (poll_count == 15)
 						{
 							status = get_acknowledgement(ctx, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", errid, response, 0);
@@ -818,7 +818,7 @@ namespace DeviceDriver.DDMethods
 					uint[] wanted_item_id = new uint[1];
 					uint[] wanted_member_id = new uint[1];
 					uint buttons = 0;
-					uint default_button = 0;
+					uint polled_mode = 0;
 					uint[] wanted_item_id_2 = new uint[2];
 					uint[] wanted_member_id_2 = new uint[2];
 					uint CLOCK_NO_VALUE = 0;
@@ -873,15 +873,15 @@ namespace DeviceDriver.DDMethods
 							status = read_value(ctx, wanted_item_id[0], wanted_member_id[0]);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref default_button);
+							status = get_unsigned_value(ctx, wanted_item_id[0], wanted_member_id[0], ref polled_mode);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							// The low byte holds the mode. For example, 0x180 masks to 128.
-							default_button = (default_button & 0xff);
+							polled_mode = (polled_mode & 0xff);
 							status = delayfor(ctx, 1, "Checking device...\r\n        ", errid, response, 0);
 							if (status != 0)
 								method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							} while ( (default_button != 128) && (poll_count < 15));
+							} while ( (polled_mode != 128) && (poll_count < 15));
 						// Reaching 15 polls is the timeout path, and it ends with a message.
 						if (poll_count == 15)
 						{

@@ -35,7 +35,7 @@ namespace DeviceDriver.DDMethods
 				// step sets element 0 just before its call.
 				UInt32[] item_ids = new UInt32[1] { 0 };
 				UInt32[] member_ids = new UInt32[1] { 0 };
-				UInt32 temp_unsigned = 0;
+				UInt32 polled_mode = 0;
 				byte channels = 0;
 				byte curr_channel = 0;
 
@@ -158,20 +158,20 @@ namespace DeviceDriver.DDMethods
 									{
 										method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									}
-									tmp_result = get_unsigned_value(ctx, item_ids[0], member_ids[0], ref temp_unsigned);
+									tmp_result = get_unsigned_value(ctx, item_ids[0], member_ids[0], ref polled_mode);
 									if (tmp_result != 0)
 									{
 										method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									}
 									// Only the low byte holds the mode bits compared below, so the
 									// wider read value is masked to it first.
-									temp_unsigned = (UInt32)((temp_unsigned & 255));
+									polled_mode = (UInt32)((polled_mode & 255));
 									tmp_result = delayfor(ctx, 1, "Checking device...\r\n        ", method_handles, block_handles, 0);
 									if (tmp_result != 0)
 									{
 										method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									}
-								} while (!(temp_unsigned == 128 || check_counter >= 15));
+								} while (!(polled_mode == 128 || check_counter >= 15));
 
 								//4. check if block changes to mode OOS
 								if (check_counter == 15)
@@ -705,18 +705,18 @@ namespace DeviceDriver.DDMethods
 										{
 											method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-										tmp_result = get_unsigned_value(ctx, item_ids[0], member_ids[0], ref temp_unsigned);
+										tmp_result = get_unsigned_value(ctx, item_ids[0], member_ids[0], ref polled_mode);
 										if (tmp_result != 0)
 										{
 											method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-										temp_unsigned = (UInt32)((temp_unsigned & 255));
+										polled_mode = (UInt32)((polled_mode & 255));
 										tmp_result = delayfor(ctx, 1, "Checking device...\r\n        ", method_handles, block_handles, 0);
 										if (tmp_result != 0)
 										{
 											method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-									} while (!(temp_unsigned == 8 || check_counter >= 15));
+									} while (!(polled_mode == 8 || check_counter >= 15));
 
 									//4. check if block changes to auto mode
 									if (check_counter == 15)
@@ -861,18 +861,18 @@ namespace DeviceDriver.DDMethods
 										{
 											method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-										tmp_result = get_unsigned_value(ctx, item_ids[0], member_ids[0], ref temp_unsigned);
+										tmp_result = get_unsigned_value(ctx, item_ids[0], member_ids[0], ref polled_mode);
 										if (tmp_result != 0)
 										{
 											method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-										temp_unsigned = (UInt32)((temp_unsigned & 255));
+										polled_mode = (UInt32)((polled_mode & 255));
 										tmp_result = delayfor(ctx, 1, "Checking device...\r\n        ", method_handles, block_handles, 0);
 										if (tmp_result != 0)
 										{
 											method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-									} while (!(temp_unsigned == 8 || check_counter >= 15));
+									} while (!(polled_mode == 8 || check_counter >= 15));
 
 									//4. check if block changes to auto mode
 									if (check_counter == 15)

@@ -15,42 +15,42 @@ namespace DeviceDriver.DDMethods {
             CDDMethodContext DDMethodContext = new CDDMethodContext(iMyInterface,attr,OnOffl,"__DDC_ADDONS.0.METHOD.__DDC__METHOD_DOWNLOAD_SET_DEVICE_OUT_OF_SERVICE");
             try {
 
-                    byte true_value = 0;
+                    byte oos_mode = 0;
                     uint tmp_value1 = 0;
                     uint tmp_value2 = 0;
                     uint tmp_value3 = 0;
                     // Written to each block's TARGET member, and expected back in its ACTUAL
                     // member, before the block counts as switched.
-                    true_value = (byte)(0x80);
+                    oos_mode = (byte)(0x80);
                     uint used_item = 0;
                     uint used_member = 0;
                     uint count = 0;
                     uint count_max = 0;
-                    uint read_value2 = 0;
+                    uint actual_mode = 0;
 
                     int cname1_size = 0;
                     sbyte[] cname1 = new sbyte[256];
                     uint tmp1 = 0;
-                    uint tmp2 = 0;
-                    uint tmp3 = 0;
+                    uint saved_target = 0;
+                    uint block_reference = 0;
 
                     // get the LEG reference
-                    get_unsigned_value ( DDMethodContext, __ddc__item_id(693), 0, ref tmp3 );
+                    get_unsigned_value ( DDMethodContext, __ddc__item_id(693), 0, ref block_reference );
                     // A block is handled only when its reference reads exactly 1. Any other value,
                     // including 0, skips the block with no device traffic.
-                    if( tmp3 == 1 )
+                    if( block_reference == 1 )
                     { 
                         // get the read item 
                         used_item = __ddc__item_id(213);
                         // used member = write_mode
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
                         // store the current mode of the relevant block
-                        tmp2 = 0;
+                        saved_target = 0;
                         // Keeps the current TARGET so it can be written back after the check. It
                         // must be read before the put below overwrites the same member.
-                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref tmp2 );
+                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref saved_target );
                         // overwrite the bOOS flag to allow the switching
-                        put_unsigned_value ( DDMethodContext, used_item, used_member, true_value);
+                        put_unsigned_value ( DDMethodContext, used_item, used_member, oos_mode);
                         // send the new value
                         send_value ( DDMethodContext, used_item, used_member );
                         // initial val = 0 for counting
@@ -63,15 +63,15 @@ namespace DeviceDriver.DDMethods {
                         // used member = test_value
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
                         // init the value with 0
-                        read_value2 = 0;
+                        actual_mode = 0;
                         // start for a maximum of 3 times to get the all ok - bit 
-                        for (; ((count++ < count_max) && (read_value2 != true_value)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref read_value2 ) )
+                        for (; ((count++ < count_max) && (actual_mode != oos_mode)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref actual_mode ) )
                         {
                             // read now the ST_MODE_BLOCK - register
                             read_value ( DDMethodContext, used_item, used_member);
                         }
                         // check the all ok bit - field
-                        if( read_value2 != true_value )
+                        if( actual_mode != oos_mode )
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(680), 0,  cname1, ref cname1_size );
@@ -80,7 +80,7 @@ namespace DeviceDriver.DDMethods {
                             method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname1,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
-                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), tmp2 );
+                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
                         // store it 
                         save_on_exit ( DDMethodContext );
 
@@ -91,21 +91,21 @@ namespace DeviceDriver.DDMethods {
                     sbyte[] cname2 = new sbyte[256];
 
                     // get the LEG reference
-                    tmp3 = 0;
-                    // tmp3 is cleared before each reference read, so a failed read cannot reuse
+                    block_reference = 0;
+                    // block_reference is cleared before each reference read, so a failed read cannot reuse
                     // the previous block's value.
-                    get_unsigned_value ( DDMethodContext, __ddc__item_id(783), 0, ref tmp3 );
-                    if( tmp3 == 1 )
+                    get_unsigned_value ( DDMethodContext, __ddc__item_id(783), 0, ref block_reference );
+                    if( block_reference == 1 )
                     { 
                         // get the read item 
                         used_item = __ddc__item_id(222);
                         // used member = write_mode
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
                         // store the current mode of the relevant block
-                        tmp2 = 0;
-                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref tmp2 );
+                        saved_target = 0;
+                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref saved_target );
                         // overwrite the bOOS flag to allow the switching
-                        put_unsigned_value ( DDMethodContext, used_item, used_member, true_value);
+                        put_unsigned_value ( DDMethodContext, used_item, used_member, oos_mode);
                         // send the new value
                         send_value ( DDMethodContext, used_item, used_member );
                         // initial val = 0 for counting
@@ -118,22 +118,22 @@ namespace DeviceDriver.DDMethods {
                         // used member = test_value
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
                         // init the value with 0
-                        read_value2 = 0;
+                        actual_mode = 0;
                         // start for a maximum of 3 times to get the all ok - bit 
-                        for (; ((count++ < count_max) && (read_value2 != true_value)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref read_value2 ) )
+                        for (; ((count++ < count_max) && (actual_mode != oos_mode)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref actual_mode ) )
                         {
                             // read now the ST_MODE_BLOCK - register
                             read_value ( DDMethodContext, used_item, used_member);
                         }
                         // check the all ok bit - field
-                        if( read_value2 != true_value )
+                        if( actual_mode != oos_mode )
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(770), 0,  cname2, ref cname2_size );
                             method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname2,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
-                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), tmp2 );
+                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
                         // store it 
                         save_on_exit ( DDMethodContext );
 
@@ -144,19 +144,19 @@ namespace DeviceDriver.DDMethods {
                     sbyte[] cname3 = new sbyte[256];
 
                     // get the LEG reference
-                    tmp3 = 0;
-                    get_unsigned_value ( DDMethodContext, __ddc__item_id(864), 0, ref tmp3 );
-                    if( tmp3 == 1 )
+                    block_reference = 0;
+                    get_unsigned_value ( DDMethodContext, __ddc__item_id(864), 0, ref block_reference );
+                    if( block_reference == 1 )
                     { 
                         // get the read item 
                         used_item = __ddc__item_id(231);
                         // used member = write_mode
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
                         // store the current mode of the relevant block
-                        tmp2 = 0;
-                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref tmp2 );
+                        saved_target = 0;
+                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref saved_target );
                         // overwrite the bOOS flag to allow the switching
-                        put_unsigned_value ( DDMethodContext, used_item, used_member, true_value);
+                        put_unsigned_value ( DDMethodContext, used_item, used_member, oos_mode);
                         // send the new value
                         send_value ( DDMethodContext, used_item, used_member );
                         // initial val = 0 for counting
@@ -169,22 +169,22 @@ namespace DeviceDriver.DDMethods {
                         // used member = test_value
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
                         // init the value with 0
-                        read_value2 = 0;
+                        actual_mode = 0;
                         // start for a maximum of 3 times to get the all ok - bit 
-                        for (; ((count++ < count_max) && (read_value2 != true_value)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref read_value2 ) )
+                        for (; ((count++ < count_max) && (actual_mode != oos_mode)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref actual_mode ) )
                         {
                             // read now the ST_MODE_BLOCK - register
                             read_value ( DDMethodContext, used_item, used_member);
                         }
                         // check the all ok bit - field
-                        if( read_value2 != true_value )
+                        if( actual_mode != oos_mode )
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(851), 0,  cname3, ref cname3_size );
                             method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname3,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
-                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), tmp2 );
+                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
                         // store it 
                         save_on_exit ( DDMethodContext );
 
@@ -195,19 +195,19 @@ namespace DeviceDriver.DDMethods {
                     sbyte[] cname4 = new sbyte[256];
 
                     // get the LEG reference
-                    tmp3 = 0;
-                    get_unsigned_value ( DDMethodContext, __ddc__item_id(958), 0, ref tmp3 );
-                    if( tmp3 == 1 )
+                    block_reference = 0;
+                    get_unsigned_value ( DDMethodContext, __ddc__item_id(958), 0, ref block_reference );
+                    if( block_reference == 1 )
                     { 
                         // get the read item 
                         used_item = __ddc__item_id(242);
                         // used member = write_mode
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
                         // store the current mode of the relevant block
-                        tmp2 = 0;
-                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref tmp2 );
+                        saved_target = 0;
+                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref saved_target );
                         // overwrite the bOOS flag to allow the switching
-                        put_unsigned_value ( DDMethodContext, used_item, used_member, true_value);
+                        put_unsigned_value ( DDMethodContext, used_item, used_member, oos_mode);
                         // send the new value
                         send_value ( DDMethodContext, used_item, used_member );
                         // initial val = 0 for counting
@@ -220,22 +220,22 @@ namespace DeviceDriver.DDMethods {
                         // used member = test_value
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
                         // init the value with 0
-                        read_value2 = 0;
+                        actual_mode = 0;
                         // start for a maximum of 3 times to get the all ok - bit 
-                        for (; ((count++ < count_max) && (read_value2 != true_value)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref read_value2 ) )
+                        for (; ((count++ < count_max) && (actual_mode != oos_mode)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref actual_mode ) )
                         {
                             // read now the ST_MODE_BLOCK - register
                             read_value ( DDMethodContext, used_item, used_member);
                         }
                         // check the all ok bit - field
-                        if( read_value2 != true_value )
+                        if( actual_mode != oos_mode )
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(945), 0,  cname4, ref cname4_size );
                             method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname4,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
-                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), tmp2 );
+                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
                         // store it 
                         save_on_exit ( DDMethodContext );
 
@@ -246,19 +246,19 @@ namespace DeviceDriver.DDMethods {
                     sbyte[] cname5 = new sbyte[256];
 
                     // get the LEG reference
-                    tmp3 = 0;
-                    get_unsigned_value ( DDMethodContext, __ddc__item_id(1606), 0, ref tmp3 );
-                    if( tmp3 == 1 )
+                    block_reference = 0;
+                    get_unsigned_value ( DDMethodContext, __ddc__item_id(1606), 0, ref block_reference );
+                    if( block_reference == 1 )
                     { 
                         // get the read item 
                         used_item = __ddc__item_id(248);
                         // used member = write_mode
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
                         // store the current mode of the relevant block
-                        tmp2 = 0;
-                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref tmp2 );
+                        saved_target = 0;
+                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref saved_target );
                         // overwrite the bOOS flag to allow the switching
-                        put_unsigned_value ( DDMethodContext, used_item, used_member, true_value);
+                        put_unsigned_value ( DDMethodContext, used_item, used_member, oos_mode);
                         // send the new value
                         send_value ( DDMethodContext, used_item, used_member );
                         // initial val = 0 for counting
@@ -271,22 +271,22 @@ namespace DeviceDriver.DDMethods {
                         // used member = test_value
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
                         // init the value with 0
-                        read_value2 = 0;
+                        actual_mode = 0;
                         // start for a maximum of 3 times to get the all ok - bit 
-                        for (; ((count++ < count_max) && (read_value2 != true_value)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref read_value2 ) )
+                        for (; ((count++ < count_max) && (actual_mode != oos_mode)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref actual_mode ) )
                         {
                             // read now the ST_MODE_BLOCK - register
                             read_value ( DDMethodContext, used_item, used_member);
                         }
                         // check the all ok bit - field
-                        if( read_value2 != true_value )
+                        if( actual_mode != oos_mode )
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(1053), 0,  cname5, ref cname5_size );
                             method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname5,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
-                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), tmp2 );
+                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
                         // store it 
                         save_on_exit ( DDMethodContext );
 
@@ -297,19 +297,19 @@ namespace DeviceDriver.DDMethods {
                     sbyte[] cname6 = new sbyte[256];
 
                     // get the LEG reference
-                    tmp3 = 0;
-                    get_unsigned_value ( DDMethodContext, __ddc__item_id(1605), 0, ref tmp3 );
-                    if( tmp3 == 1 )
+                    block_reference = 0;
+                    get_unsigned_value ( DDMethodContext, __ddc__item_id(1605), 0, ref block_reference );
+                    if( block_reference == 1 )
                     { 
                         // get the read item 
                         used_item = __ddc__item_id(269);
                         // used member = write_mode
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
                         // store the current mode of the relevant block
-                        tmp2 = 0;
-                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref tmp2 );
+                        saved_target = 0;
+                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref saved_target );
                         // overwrite the bOOS flag to allow the switching
-                        put_unsigned_value ( DDMethodContext, used_item, used_member, true_value);
+                        put_unsigned_value ( DDMethodContext, used_item, used_member, oos_mode);
                         // send the new value
                         send_value ( DDMethodContext, used_item, used_member );
                         // initial val = 0 for counting
@@ -322,22 +322,22 @@ namespace DeviceDriver.DDMethods {
                         // used member = test_value
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
                         // init the value with 0
-                        read_value2 = 0;
+                        actual_mode = 0;
                         // start for a maximum of 3 times to get the all ok - bit 
-                        for (; ((count++ < count_max) && (read_value2 != true_value)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref read_value2 ) )
+                        for (; ((count++ < count_max) && (actual_mode != oos_mode)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref actual_mode ) )
                         {
                             // read now the ST_MODE_BLOCK - register
                             read_value ( DDMethodContext, used_item, used_member);
                         }
                         // check the all ok bit - field
-                        if( read_value2 != true_value )
+                        if( actual_mode != oos_mode )
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(1160), 0,  cname6, ref cname6_size );
                             method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname6,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
-                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), tmp2 );
+                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
                         // store it 
                         save_on_exit ( DDMethodContext );
 
@@ -348,19 +348,19 @@ namespace DeviceDriver.DDMethods {
                     sbyte[] cname7 = new sbyte[256];
 
                     // get the LEG reference
-                    tmp3 = 0;
-                    get_unsigned_value ( DDMethodContext, __ddc__item_id(1604), 0, ref tmp3 );
-                    if( tmp3 == 1 )
+                    block_reference = 0;
+                    get_unsigned_value ( DDMethodContext, __ddc__item_id(1604), 0, ref block_reference );
+                    if( block_reference == 1 )
                     { 
                         // get the read item 
                         used_item = __ddc__item_id(290);
                         // used member = write_mode
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
                         // store the current mode of the relevant block
-                        tmp2 = 0;
-                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref tmp2 );
+                        saved_target = 0;
+                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref saved_target );
                         // overwrite the bOOS flag to allow the switching
-                        put_unsigned_value ( DDMethodContext, used_item, used_member, true_value);
+                        put_unsigned_value ( DDMethodContext, used_item, used_member, oos_mode);
                         // send the new value
                         send_value ( DDMethodContext, used_item, used_member );
                         // initial val = 0 for counting
@@ -373,22 +373,22 @@ namespace DeviceDriver.DDMethods {
                         // used member = test_value
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
                         // init the value with 0
-                        read_value2 = 0;
+                        actual_mode = 0;
                         // start for a maximum of 3 times to get the all ok - bit 
-                        for (; ((count++ < count_max) && (read_value2 != true_value)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref read_value2 ) )
+                        for (; ((count++ < count_max) && (actual_mode != oos_mode)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref actual_mode ) )
                         {
                             // read now the ST_MODE_BLOCK - register
                             read_value ( DDMethodContext, used_item, used_member);
                         }
                         // check the all ok bit - field
-                        if( read_value2 != true_value )
+                        if( actual_mode != oos_mode )
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(1267), 0,  cname7, ref cname7_size );
                             method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname7,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
-                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), tmp2 );
+                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
                         // store it 
                         save_on_exit ( DDMethodContext );
 
@@ -399,19 +399,19 @@ namespace DeviceDriver.DDMethods {
                     sbyte[] cname8 = new sbyte[256];
 
                     // get the LEG reference
-                    tmp3 = 0;
-                    get_unsigned_value ( DDMethodContext, __ddc__item_id(602), 0, ref tmp3 );
-                    if( tmp3 == 1 )
+                    block_reference = 0;
+                    get_unsigned_value ( DDMethodContext, __ddc__item_id(602), 0, ref block_reference );
+                    if( block_reference == 1 )
                     { 
                         // get the read item 
                         used_item = __ddc__item_id(200);
                         // used member = write_mode
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
                         // store the current mode of the relevant block
-                        tmp2 = 0;
-                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref tmp2 );
+                        saved_target = 0;
+                        get_unsigned_value ( DDMethodContext, used_item, used_member, ref saved_target );
                         // overwrite the bOOS flag to allow the switching
-                        put_unsigned_value ( DDMethodContext, used_item, used_member, true_value);
+                        put_unsigned_value ( DDMethodContext, used_item, used_member, oos_mode);
                         // send the new value
                         send_value ( DDMethodContext, used_item, used_member );
                         // initial val = 0 for counting
@@ -424,22 +424,22 @@ namespace DeviceDriver.DDMethods {
                         // used member = test_value
                         used_member = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
                         // init the value with 0
-                        read_value2 = 0;
+                        actual_mode = 0;
                         // start for a maximum of 3 times to get the all ok - bit 
-                        for (; ((count++ < count_max) && (read_value2 != true_value)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref read_value2 ) )
+                        for (; ((count++ < count_max) && (actual_mode != oos_mode)); get_unsigned_value ( DDMethodContext,used_item, used_member, ref actual_mode ) )
                         {
                             // read now the ST_MODE_BLOCK - register
                             read_value ( DDMethodContext, used_item, used_member);
                         }
                         // check the all ok bit - field
-                        if( read_value2 != true_value )
+                        if( actual_mode != oos_mode )
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(589), 0,  cname8, ref cname8_size );
                             method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname8,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
-                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), tmp2 );
+                        put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
                         // store it 
                         save_on_exit ( DDMethodContext );
 
@@ -494,7 +494,7 @@ namespace DeviceDriver.DDMethods {
                     byte val = 0;
                     byte IGNORED = 0;
                     int comm_stat = 0;
-                    int expected_value = 0;
+                    int comm_error_status = 0;
 
                     CHECK_OK = (byte) 1;
                     ERR_MANUFAC_ID_NOT_RIGHT = (byte) 2;
@@ -503,7 +503,7 @@ namespace DeviceDriver.DDMethods {
                     ERR_COMMUNICATION = (byte) 5;
                     IGNORED = (byte) 6;
                     // communication status that marks a failed read
-                    expected_value = (int) 0x716;
+                    comm_error_status = (int) 0x716;
                     // Set before any read or write, so the value stored below is kept when the
                     // method ends.
                     save_on_exit ( DDMethodContext );
@@ -519,58 +519,58 @@ namespace DeviceDriver.DDMethods {
                     } 
                     else 
                     { 
-                        uint cachevar0 = 0;
+                        uint manufacturer_id = 0;
                         comm_stat = read_value ( DDMethodContext, __ddc__item_id(485), 0 );
                         // A read that returns 0x716 yields ERR_COMMUNICATION without comparing the
                         // cached value. Any other status is treated as a successful read.
-                        if ( comm_stat == expected_value ) 
+                        if ( comm_stat == comm_error_status ) 
                         { 
                             result = ERR_COMMUNICATION;
                         } 
                         else 
                         { 
                             // get the value of the device 
-                            get_unsigned_value ( DDMethodContext, __ddc__item_id(485), 0, ref cachevar0 );
+                            get_unsigned_value ( DDMethodContext, __ddc__item_id(485), 0, ref manufacturer_id );
                             // The value just read is compared with the identity this driver was
                             // built for. A mismatch stops the chain, so type and revision are
                             // never read.
-                            if ( cachevar0 != __DDC__DD_MANUFAC_ID(DDMethodContext) ) 
+                            if ( manufacturer_id != __DDC__DD_MANUFAC_ID(DDMethodContext) ) 
                             { 
                                 result = ERR_MANUFAC_ID_NOT_RIGHT;
                             } 
                             else 
                             { 
-                                uint cachevar1 = 0;
+                                uint device_type = 0;
                                 comm_stat = read_value ( DDMethodContext, __ddc__item_id(486), 0 );
-                                if ( comm_stat == expected_value ) 
+                                if ( comm_stat == comm_error_status ) 
                                 { 
                                     result = ERR_COMMUNICATION;
                                 } 
                                 else 
                                 { 
                                     // get the value of the device 
-                                    get_unsigned_value ( DDMethodContext, __ddc__item_id(486), 0, ref cachevar1 );
+                                    get_unsigned_value ( DDMethodContext, __ddc__item_id(486), 0, ref device_type );
                                     // Reached only when the manufacturer matched.
-                                    if ( cachevar1 != __DDC__DD_DEV_TYPE(DDMethodContext) ) 
+                                    if ( device_type != __DDC__DD_DEV_TYPE(DDMethodContext) ) 
                                     { 
                                         result = ERR_DEVTYPE_NOT_RIGHT;
                                     } 
                                     else 
                                     { 
-                                        uint cachevar2 = 0;
+                                        uint device_revision = 0;
                                         comm_stat = read_value ( DDMethodContext, __ddc__item_id(487), 0 );
-                                        if ( comm_stat == expected_value ) 
+                                        if ( comm_stat == comm_error_status ) 
                                         { 
                                             result = ERR_COMMUNICATION;
                                         } 
                                         else 
                                         { 
                                             // get the value of the device 
-                                            get_unsigned_value ( DDMethodContext, __ddc__item_id(487), 0, ref cachevar2 );
+                                            get_unsigned_value ( DDMethodContext, __ddc__item_id(487), 0, ref device_revision );
                                             // Reached only when manufacturer and type both
                                             // matched. A match here is the only path that sets
                                             // CHECK_OK.
-                                            if ( cachevar2 != __DDC__DD_DEV_REV(DDMethodContext) ) 
+                                            if ( device_revision != __DDC__DD_DEV_REV(DDMethodContext) ) 
                                             { 
                                                 result = ERR_DEVREV_NOT_RIGHT;
                                             } 
@@ -668,13 +668,13 @@ namespace DeviceDriver.DDMethods {
             for ( int i = 0; i < context.m_ParamBackup.Count; i++ )
             {
                 CParamBackup backup = (CParamBackup) context.m_ParamBackup[i];
-                int m;
-                // m receives the extra output of the mapping and is not used further.
-                eParamIdx idx = mapItemXMember2Param( backup.itemId, backup.memberId, out m );
+                int index;
+                // index receives the extra output of the mapping and is not used further.
+                eParamIdx idx = mapItemXMember2Param( backup.itemId, backup.memberId, out index );
                 IParamValue val = context.m_AttributeComputation.DeviceInteraction.DevParameterGetValue( idx, context.m_OnOffl );
-                int i_value = 0;
+                int offset = 0;
                 // Each backup is written from offset 0 of its byte array.
-                val.SetValueBytes( backup.value, ref i_value );
+                val.SetValueBytes( backup.value, ref offset );
             }
         }
         #region __DDC__ToString
@@ -690,25 +690,25 @@ namespace DeviceDriver.DDMethods {
             if ( o is byte[] ) // Array of char
             {
                 // assuming that the array is 0-terminated
-                byte[] bb = ( byte[] ) o;
+                byte[] chars = ( byte[] ) o;
                 int len = 0;
-                for ( len = 0; len <bb.Length; len++ )
-                    if ( bb[len] == 0 )
+                for ( len = 0; len <chars.Length; len++ )
+                    if ( chars[len] == 0 )
                         break;
-                result = System.Text.Encoding.GetEncoding("windows-1252").GetString( bb, 0, len ); // handle NULL -TERMINATED STRINGS ONLY
+                result = System.Text.Encoding.GetEncoding("windows-1252").GetString( chars, 0, len ); // handle NULL -TERMINATED STRINGS ONLY
             }
             else if ( o is sbyte[] ) // Array of signed char
             {
                 // Signed bytes are copied into a new unsigned buffer so the encoder can read them.
                 // Each value keeps its bit pattern, for example -1 becomes 255.
-                sbyte[] sb = ( sbyte[] ) o;
-                byte[] bytes = new byte[sb.Length];
+                sbyte[] signedChars = ( sbyte[] ) o;
+                byte[] bytes = new byte[signedChars.Length];
                 int len = 0;
-                for ( len = 0; len <sb.Length; len++ )
+                for ( len = 0; len <signedChars.Length; len++ )
                 {
-                    if ( sb[len] == 0 )
+                    if ( signedChars[len] == 0 )
                         break;
-                    bytes[len] = (byte) sb[len];
+                    bytes[len] = (byte) signedChars[len];
                 }
                 result = System.Text.Encoding.GetEncoding("windows-1252").GetString( bytes, 0, len ); // handle NULL -TERMINATED STRINGS ONLY
             }

@@ -19,101 +19,101 @@ namespace DeviceDriver.DDMethods
             CProducerConsumer _me = (CProducerConsumer)me;
             // This name is repeated in both EmitError texts below. Keep the three identical when
             // renaming.
-            CDDMethodContext _mctxt = new CDDMethodContext(_me, attr, OnOffl, "__INPUT_SELECTOR.0.METHOD.METHOD_SET_TO_AUTO");
+            CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "__INPUT_SELECTOR.0.METHOD.METHOD_SET_TO_AUTO");
             try
             {
-                byte _mvar0 = 0;
-                int _R;
-                byte _mvar2 = 0;
-                short _mvar3 = 0;
+                byte actualMode = 0;
+                int status;
+                byte modeChangeFailed = 0;
+                short pollCount = 0;
                 byte _mvar7 = 0;
                 uint _mvar8 = 0;
                 uint[] _prompt = new uint[1];
                 uint[] _label = new uint[1];
-                uint[] _varid = new uint[1];
-                uint[] _memberid = new uint[1];
+                uint[] itemIds = new uint[1];
+                uint[] memberIds = new uint[1];
                 uint _mvar27 = 0;
                 uint _mvar28 = 0;
                 uint[] _reference_0 = new uint[2];
                 uint[] _reference_1 = new uint[2];
-                uint _mvar36 = 0;
+                uint polledMode = 0;
                 uint _mvar37 = 0;
                 uint _mvar39 = 0;
                 _prompt[0] = 0;
                 _label[0] = 0;
                 _mvar7 = 0; // Bool "abort"
-                _mvar2 = 0; // Bool "OK"
-                _R = get_acknowledgement(_mctxt, "Press NEXT to set this block to auto mode", _prompt, _label, 0);
+                modeChangeFailed = 0; // Bool "OK"
+                status = get_acknowledgement(context, "Press NEXT to set this block to auto mode", _prompt, _label, 0);
                 // A nonzero status from the opening prompt stops the routine before the device is
                 // read.
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");       
-                _R = display_message(_mctxt, "\r\n        " + "Reading actual mode...." + "\r\n        ", _prompt, _label, 0);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");               
-                _varid[0] = __ddc__item_id(374);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");       
+                status = display_message(context, "\r\n        " + "Reading actual mode...." + "\r\n        ", _prompt, _label, 0);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");               
+                itemIds[0] = __ddc__item_id(374);
                 // The first check calls read_value before get_unsigned_value, so ACTUAL is read
                 // anew from the device.
-                _memberid[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                _R = read_value(_mctxt, _varid[0], _memberid[0]);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                _R = get_unsigned_value(_mctxt, _varid[0], _memberid[0], ref _mvar0);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                _mvar0 = (byte)(((uint)(_mvar0)) & (byte)255);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                status = read_value(context, itemIds[0], memberIds[0]);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                status = get_unsigned_value(context, itemIds[0], memberIds[0], ref actualMode);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                actualMode = (byte)(((uint)(actualMode)) & (byte)255);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
 
                 // When ACTUAL already equals 8, nothing is written or sent and only a confirmation
                 // is shown.
-                if (_mvar0 != 8)
+                if (actualMode != 8)
                 {
-                    _varid[0] = __ddc__item_id(374);
-                    _memberid[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+                    itemIds[0] = __ddc__item_id(374);
+                    memberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
                     // 8 is the value written to TARGET and the value ACTUAL must show for success.
                     // The comparisons above and in the loop must change with it.
-                    _R = put_unsigned_value(_mctxt, _varid[0], _memberid[0], 8);
-                    if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    _R = display_message(_mctxt, "\r\n        " + "Sending auto mode to device..." + "\r\n        ", _prompt, _label, 0);
-                    if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    // send_value uses the same _varid[0] and _memberid[0] as the put above. Those
+                    status = put_unsigned_value(context, itemIds[0], memberIds[0], 8);
+                    if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    status = display_message(context, "\r\n        " + "Sending auto mode to device..." + "\r\n        ", _prompt, _label, 0);
+                    if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    // send_value uses the same itemIds[0] and memberIds[0] as the put above. Those
                     // ids must not change between the two calls.
-                    _R = send_value(_mctxt, _varid[0], _memberid[0]);
-                    if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    _mvar3 = 0;
+                    status = send_value(context, itemIds[0], memberIds[0]);
+                    if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    pollCount = 0;
                     // Polls at most 15 times, because the counter goes up before the test. The
                     // loop ends on the first read where ACTUAL equals 8, or after read 15. Each
                     // pass makes one delayfor call with a value of 1.
                     do
                     {
-                        _mvar3++;
-                        _varid[0] = __ddc__item_id(374);
-                        _memberid[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                        pollCount++;
+                        itemIds[0] = __ddc__item_id(374);
+                        memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
                         // Each poll calls read_value before get_unsigned_value, as the first
                         // check does.
-                        _R = read_value(_mctxt, _varid[0], _memberid[0]);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                        _R = get_unsigned_value(_mctxt, _varid[0], _memberid[0], ref _mvar36);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        status = read_value(context, itemIds[0], memberIds[0]);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        status = get_unsigned_value(context, itemIds[0], memberIds[0], ref polledMode);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                         // Keeps only the low 8 bits before comparing with 8. For example, a raw
                         // 0x108 becomes 8 and ends the loop.
-                        _mvar36 = (uint)(((uint)(_mvar36)) & (uint)255);
-                        _R = delayfor(_mctxt, 1, "Checking device...\r\n        ", _prompt, _label, 0);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    } while ((_mvar36 != 8) && (_mvar3 < 15));
+                        polledMode = (uint)(((uint)(polledMode)) & (uint)255);
+                        status = delayfor(context, 1, "Checking device...\r\n        ", _prompt, _label, 0);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    } while ((polledMode != 8) && (pollCount < 15));
                     // The counter only reaches 15 when all polls were used. Any earlier exit means
                     // ACTUAL matched 8.
-                    if (_mvar3 == 15)
+                    if (pollCount == 15)
                     {
-                        _R = get_acknowledgement(_mctxt, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", _prompt, _label, 0);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                        _mvar2 = 1;
+                        status = get_acknowledgement(context, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", _prompt, _label, 0);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        modeChangeFailed = 1;
                     }
                     else
                     {
-                        _R = get_acknowledgement(_mctxt, "Completed:\r\n        Block is set to auto mode.\r\n        ", _prompt, _label, 0);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        status = get_acknowledgement(context, "Completed:\r\n        Block is set to auto mode.\r\n        ", _prompt, _label, 0);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                     }
                 }
                 else
                 {
-                    _R = get_acknowledgement(_mctxt, "Completed:\r\n        Block was already in auto mode.\r\n        ", _prompt, _label, 0);
+                    status = get_acknowledgement(context, "Completed:\r\n        Block was already in auto mode.\r\n        ", _prompt, _label, 0);
                 }
             }
             catch (System.Threading.ThreadAbortException exThreadAbort)
@@ -122,25 +122,25 @@ namespace DeviceDriver.DDMethods
                 // the abort again at the end of this catch, and the check below that turns it into
                 // an ordinary exception would never run.
                 System.Threading.Thread.ResetAbort();
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method __INPUT_SELECTOR.0.METHOD.METHOD_SET_TO_AUTO:  " + exThreadAbort.Message);
             }
             catch (Exception exLocal)
             {
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method __INPUT_SELECTOR.0.METHOD.METHOD_SET_TO_AUTO:  " + exLocal.Message);
             }
             finally
             {
                 // Runs on success, on an exception and on a reset thread abort alike.
-                _mctxt.TerminateMethod();
+                context.TerminateMethod();
             }
 
 
             // This runs only after finally, so TerminateMethod has already closed the context when
             // the caller sees the failure. The caller gets a plain Exception; the original message
             // reaches it only through EmitError.
-            if (_mctxt.m_Aborting)
+            if (context.m_Aborting)
             {
                 throw new Exception("Method Aborted !!!");
             }
@@ -152,103 +152,103 @@ namespace DeviceDriver.DDMethods
         internal static void DDMethod_attrIdx___proportional_integral_derivative_block_0_METHOD1_method_set_to_oos_cil_method_definition_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl)
         {
             CProducerConsumer _me = (CProducerConsumer)me;
-            CDDMethodContext _mctxt = new CDDMethodContext(_me, attr, OnOffl, "__PROPORTIONAL_INTEGRAL_DERIVATIVE_BLOCK.0.METHOD.METHOD_SET_TO_OOS");
+            CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "__PROPORTIONAL_INTEGRAL_DERIVATIVE_BLOCK.0.METHOD.METHOD_SET_TO_OOS");
             try
             {
-                byte _mvar0 = 0;
-                int _R;
-                byte _mvar2 = 0;
-                short _mvar3 = 0;
+                byte actualMode = 0;
+                int status;
+                byte modeChangeFailed = 0;
+                short pollCount = 0;
                 byte _mvar7 = 0;
                 uint _mvar8 = 0;
                 uint[] _prompt = new uint[1];
                 uint[] _label = new uint[1];
-                uint[] _varid = new uint[1];
-                uint[] _memberid = new uint[1];
+                uint[] itemIds = new uint[1];
+                uint[] memberIds = new uint[1];
                 uint _mvar27 = 0;
                 uint _mvar28 = 0;
                 uint[] _reference_0 = new uint[2];
                 uint[] _reference_1 = new uint[2];
-                uint _mvar36 = 0;
+                uint polledMode = 0;
                 uint _mvar37 = 0;
                 uint _mvar39 = 0;
                 _prompt[0] = 0;
                 _label[0] = 0;
                 _mvar7 = 0; // Bool "abort"
-                _mvar2 = 0; // Bool "OK"
-                _R = get_acknowledgement(_mctxt, "Press NEXT to set this block to out of service (OOS) mode", _prompt, _label, 0);
-                _R = display_message(_mctxt, "\r\n        " + "Reading actual mode...." + "\r\n        ", _prompt, _label, 0);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                _varid[0] = __ddc__item_id(391);
-                _memberid[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                _R = read_value(_mctxt, _varid[0], _memberid[0]);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                _R = get_unsigned_value(_mctxt, _varid[0], _memberid[0], ref _mvar0);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                _mvar0 = (byte)(((uint)(_mvar0)) & (byte)255);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                modeChangeFailed = 0; // Bool "OK"
+                status = get_acknowledgement(context, "Press NEXT to set this block to out of service (OOS) mode", _prompt, _label, 0);
+                status = display_message(context, "\r\n        " + "Reading actual mode...." + "\r\n        ", _prompt, _label, 0);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                itemIds[0] = __ddc__item_id(391);
+                memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                status = read_value(context, itemIds[0], memberIds[0]);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                status = get_unsigned_value(context, itemIds[0], memberIds[0], ref actualMode);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                actualMode = (byte)(((uint)(actualMode)) & (byte)255);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                 // 128 is both the value compared here and the value written to TARGET and awaited
                 // in the poll. All three must change together.
-                if (_mvar0 != 128)
+                if (actualMode != 128)
                 {
-                    _varid[0] = __ddc__item_id(391);
-                    _memberid[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-                    _R = put_unsigned_value(_mctxt, _varid[0], _memberid[0], 128);
-                    if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    _R = display_message(_mctxt, "Sending OOS mode to device...\r\n        ", _prompt, _label, 0);
-                    if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    _R = send_value(_mctxt, _varid[0], _memberid[0]);
-                    if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    _mvar3 = 0;
+                    itemIds[0] = __ddc__item_id(391);
+                    memberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+                    status = put_unsigned_value(context, itemIds[0], memberIds[0], 128);
+                    if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    status = display_message(context, "Sending OOS mode to device...\r\n        ", _prompt, _label, 0);
+                    if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    status = send_value(context, itemIds[0], memberIds[0]);
+                    if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    pollCount = 0;
                     // Same bound as the other routines: at most 15 reads of ACTUAL, ending early
                     // when the low byte equals 128.
                     do
                     {
-                        _mvar3++;
-                        _varid[0] = __ddc__item_id(391);
-                        _memberid[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                        _R = read_value(_mctxt, _varid[0], _memberid[0]);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                        _R = get_unsigned_value(_mctxt, _varid[0], _memberid[0], ref _mvar36);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        pollCount++;
+                        itemIds[0] = __ddc__item_id(391);
+                        memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                        status = read_value(context, itemIds[0], memberIds[0]);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        status = get_unsigned_value(context, itemIds[0], memberIds[0], ref polledMode);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                         // Masks to the low byte; a raw 0x180 becomes 128.
-                        _mvar36 = (uint)(((uint)(_mvar36)) & (uint)255);
-                        _R = delayfor(_mctxt, 1, "Checking device...\r\n        ", _prompt, _label, 0);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    } while ((_mvar36 != 128) && (_mvar3 < 15));
-                    if (_mvar3 == 15)
+                        polledMode = (uint)(((uint)(polledMode)) & (uint)255);
+                        status = delayfor(context, 1, "Checking device...\r\n        ", _prompt, _label, 0);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    } while ((polledMode != 128) && (pollCount < 15));
+                    if (pollCount == 15)
                     {
-                        _R = get_acknowledgement(_mctxt, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", _prompt, _label, 0);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                        _mvar2 = 1;
+                        status = get_acknowledgement(context, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", _prompt, _label, 0);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        modeChangeFailed = 1;
                     }
                     else
                     {
-                        _R = get_acknowledgement(_mctxt, "Completed:\r\n        Block is set to out of service mode.\r\n        ", _prompt, _label, 0);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        status = get_acknowledgement(context, "Completed:\r\n        Block is set to out of service mode.\r\n        ", _prompt, _label, 0);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                     }
                 }
                 else
                 {
-                    _R = get_acknowledgement(_mctxt, "Completed:\r\n        Block was already in out of service mode.\r\n        ", _prompt, _label, 0);
+                    status = get_acknowledgement(context, "Completed:\r\n        Block was already in out of service mode.\r\n        ", _prompt, _label, 0);
                 }
             }
             catch (System.Threading.ThreadAbortException exThreadAbort)
             {
                 System.Threading.Thread.ResetAbort();
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method __PROPORTIONAL_INTEGRAL_DERIVATIVE_BLOCK.0.METHOD.METHOD_SET_TO_OOS:  " + exThreadAbort.Message);
             }
             catch (Exception exLocal)
             {
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method __PROPORTIONAL_INTEGRAL_DERIVATIVE_BLOCK.0.METHOD.METHOD_SET_TO_OOS:  " + exLocal.Message);
             }
             finally
             {
-                _mctxt.TerminateMethod();
+                context.TerminateMethod();
             }
-            if (_mctxt.m_Aborting)
+            if (context.m_Aborting)
             {
                 throw new Exception("Method Aborted !!!");
             }
@@ -261,101 +261,101 @@ namespace DeviceDriver.DDMethods
         internal static void DDMethod_attrIdx___proportional_integral_derivative_block_0_METHOD2_method_set_to_auto_cil_method_definition_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl)
         {
             CProducerConsumer _me = (CProducerConsumer)me;
-            CDDMethodContext _mctxt = new CDDMethodContext(_me, attr, OnOffl, "__PROPORTIONAL_INTEGRAL_DERIVATIVE_BLOCK.0.METHOD.METHOD_SET_TO_AUTO");
+            CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "__PROPORTIONAL_INTEGRAL_DERIVATIVE_BLOCK.0.METHOD.METHOD_SET_TO_AUTO");
             try
             {
-                byte _mvar0 = 0;
-                int _R;
-                byte _mvar2 = 0;
-                short _mvar3 = 0;
+                byte actualMode = 0;
+                int status;
+                byte modeChangeFailed = 0;
+                short pollCount = 0;
                 byte _mvar7 = 0;
                 uint _mvar8 = 0;
                 uint[] _prompt = new uint[1];
                 uint[] _label = new uint[1];
-                uint[] _varid = new uint[1];
-                uint[] _memberid = new uint[1];
+                uint[] itemIds = new uint[1];
+                uint[] memberIds = new uint[1];
                 uint _mvar27 = 0;
                 uint _mvar28 = 0;
                 uint[] _reference_0 = new uint[2];
                 uint[] _reference_1 = new uint[2];
-                uint _mvar36 = 0;
+                uint polledMode = 0;
                 uint _mvar37 = 0;
                 uint _mvar39 = 0;
                 _prompt[0] = 0;
                 _label[0] = 0;
                 _mvar7 = 0; // Bool "abort"
-                _mvar2 = 0; // Bool "OK"
-                _R = get_acknowledgement(_mctxt, "Press NEXT to set this block to auto mode", _prompt, _label, 0);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                _R = display_message(_mctxt, "\r\n        " + "Reading actual mode...." + "\r\n        ", _prompt, _label, 0);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                _varid[0] = __ddc__item_id(391);
-                _memberid[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                _R = read_value(_mctxt, _varid[0], _memberid[0]);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                _R = get_unsigned_value(_mctxt, _varid[0], _memberid[0], ref _mvar0);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                _mvar0 = (byte)(((uint)(_mvar0)) & (byte)255);
-                if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                if (_mvar0 != 8)
+                modeChangeFailed = 0; // Bool "OK"
+                status = get_acknowledgement(context, "Press NEXT to set this block to auto mode", _prompt, _label, 0);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                status = display_message(context, "\r\n        " + "Reading actual mode...." + "\r\n        ", _prompt, _label, 0);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                itemIds[0] = __ddc__item_id(391);
+                memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                status = read_value(context, itemIds[0], memberIds[0]);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                status = get_unsigned_value(context, itemIds[0], memberIds[0], ref actualMode);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                actualMode = (byte)(((uint)(actualMode)) & (byte)255);
+                if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                if (actualMode != 8)
                 {
-                    _varid[0] = __ddc__item_id(391);
-                    _memberid[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-                    _R = put_unsigned_value(_mctxt, _varid[0], _memberid[0], 8);
-                    if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    _R = display_message(_mctxt, "\r\n        " + "Sending auto mode to device..." + "\r\n        ", _prompt, _label, 0);
-                    if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    _R = send_value(_mctxt, _varid[0], _memberid[0]);
-                    if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    _mvar3 = 0;
+                    itemIds[0] = __ddc__item_id(391);
+                    memberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+                    status = put_unsigned_value(context, itemIds[0], memberIds[0], 8);
+                    if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    status = display_message(context, "\r\n        " + "Sending auto mode to device..." + "\r\n        ", _prompt, _label, 0);
+                    if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    status = send_value(context, itemIds[0], memberIds[0]);
+                    if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    pollCount = 0;
                     // Up to 15 polls. The loop ends when the low byte of ACTUAL equals 8.
                     do
                     {
-                        _mvar3++;
-                        _varid[0] = __ddc__item_id(391);
-                        _memberid[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                        _R = read_value(_mctxt, _varid[0], _memberid[0]);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                        _R = get_unsigned_value(_mctxt, _varid[0], _memberid[0], ref _mvar36);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                        _mvar36 = (uint)((uint)(_mvar36) & (uint)255);
-                        _R = delayfor(_mctxt, 1, "Checking device...\r\n        ", _prompt, _label, 0);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                    } while ((_mvar36 != 8) && (_mvar3 < 15));
+                        pollCount++;
+                        itemIds[0] = __ddc__item_id(391);
+                        memberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                        status = read_value(context, itemIds[0], memberIds[0]);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        status = get_unsigned_value(context, itemIds[0], memberIds[0], ref polledMode);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        polledMode = (uint)((uint)(polledMode) & (uint)255);
+                        status = delayfor(context, 1, "Checking device...\r\n        ", _prompt, _label, 0);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                    } while ((polledMode != 8) && (pollCount < 15));
                     // Reached with 15 only when every poll ran.
-                    if (_mvar3 == 15)
+                    if (pollCount == 15)
                     {
-                        _R = get_acknowledgement(_mctxt, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", _prompt, _label, 0);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                        _mvar2 = 1;
+                        status = get_acknowledgement(context, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", _prompt, _label, 0);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        modeChangeFailed = 1;
                     }
                     else
                     {
-                        _R = get_acknowledgement(_mctxt, "Completed:\r\n        Block is set to auto mode.\r\n        ", _prompt, _label, 0);
-                        if (_R != 0) method_abort(_mctxt, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
+                        status = get_acknowledgement(context, "Completed:\r\n        Block is set to auto mode.\r\n        ", _prompt, _label, 0);
+                        if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                     }
                 }
                 else
                 {
-                    _R = get_acknowledgement(_mctxt, "Completed:\r\n        Block was already in auto mode.\r\n        ", _prompt, _label, 0);
+                    status = get_acknowledgement(context, "Completed:\r\n        Block was already in auto mode.\r\n        ", _prompt, _label, 0);
                 }
             }
             catch (System.Threading.ThreadAbortException exThreadAbort)
             {
                 System.Threading.Thread.ResetAbort();
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method __PROPORTIONAL_INTEGRAL_DERIVATIVE_BLOCK.0.METHOD.METHOD_SET_TO_AUTO:  " + exThreadAbort.Message);
             }
             catch (Exception exLocal)
             {
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method __PROPORTIONAL_INTEGRAL_DERIVATIVE_BLOCK.0.METHOD.METHOD_SET_TO_AUTO:  " + exLocal.Message);
             }
             finally
             {
-                _mctxt.TerminateMethod();
+                context.TerminateMethod();
             }
-            if (_mctxt.m_Aborting)
+            if (context.m_Aborting)
             {
                 throw new Exception("Method Aborted !!!");
             }
@@ -368,30 +368,30 @@ namespace DeviceDriver.DDMethods
         internal static void DDMethod_attrIdx_DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl)
         {
             CProducerConsumer _me = (CProducerConsumer)me;
-            CDDMethodContext _mctxt = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE");
+            CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE");
             try
             {
                 uint _mvar2184 = 1;
                 // The return status is not checked here, unlike in the guided routines.
-                put_unsigned_value(_mctxt, __ddc__item_id(1817), 0, _mvar2184);
-                save_on_exit(_mctxt);
+                put_unsigned_value(context, __ddc__item_id(1817), 0, _mvar2184);
+                save_on_exit(context);
             }
             catch (System.Threading.ThreadAbortException exThreadAbort)
             {
                 System.Threading.Thread.ResetAbort();
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE:  " + exThreadAbort.Message);
             }
             catch (Exception exLocal)
             {
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE:  " + exLocal.Message);
             }
             finally
             {
-                _mctxt.TerminateMethod();
+                context.TerminateMethod();
             }
-            if (_mctxt.m_Aborting)
+            if (context.m_Aborting)
             {
                 throw new Exception("Method Aborted !!!");
             }
@@ -404,29 +404,29 @@ namespace DeviceDriver.DDMethods
         internal static void DDMethod_attrIdx_DTMObjects_0_METHOD2_SetDownloadInactive_cil_method_definition_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl)
         {
             CProducerConsumer _me = (CProducerConsumer)me;
-            CDDMethodContext _mctxt = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADINACTIVE");
+            CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADINACTIVE");
             try
             {
                 uint _mvar2185 = 0;
-                put_unsigned_value(_mctxt, __ddc__item_id(1817), 0, _mvar2185);
-                save_on_exit(_mctxt);
+                put_unsigned_value(context, __ddc__item_id(1817), 0, _mvar2185);
+                save_on_exit(context);
             }
             catch (System.Threading.ThreadAbortException exThreadAbort)
             {
                 System.Threading.Thread.ResetAbort();
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method DTMOBJECTS.0.METHOD.SETDOWNLOADINACTIVE:  " + exThreadAbort.Message);
             }
             catch (Exception exLocal)
             {
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method DTMOBJECTS.0.METHOD.SETDOWNLOADINACTIVE:  " + exLocal.Message);
             }
             finally
             {
-                _mctxt.TerminateMethod();
+                context.TerminateMethod();
             }
-            if (_mctxt.m_Aborting)
+            if (context.m_Aborting)
             {
                 throw new Exception("Method Aborted !!!");
             }
@@ -442,204 +442,204 @@ namespace DeviceDriver.DDMethods
         internal static void DDMethod_attrIdx_DTMObjects_0_METHOD3_DownloadSendParameters_cil_method_definition_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl)
         {
             CProducerConsumer _me = (CProducerConsumer)me;
-            CDDMethodContext _mctxt = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.DOWNLOADSENDPARAMETERS");
+            CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.DOWNLOADSENDPARAMETERS");
             try
             {
-                uint _tmp0 = 0;
-                uint _varid0 = 0;
-                uint _tmp1 = 0;
-                uint _tmp2 = 0;
+                uint flag0 = 0;
+                uint itemId0 = 0;
+                uint value0 = 0;
+                uint memberId0 = 0;
                 // The flag is read from member 0 and compared with 1 only.
-                get_unsigned_value(_mctxt, __ddc__item_id(1606), 0, ref _tmp0);
-                if (_tmp0 == 1)
+                get_unsigned_value(context, __ddc__item_id(1606), 0, ref flag0);
+                if (flag0 == 1)
                 {
-                    _varid0 = __ddc__item_id(962);
-                    // _tmp2 stays 0 throughout, so each item is read and sent as member 0.
-                    get_unsigned_value(_mctxt, _varid0, _tmp2, ref _tmp1);
+                    itemId0 = __ddc__item_id(962);
+                    // memberId0 stays 0 throughout, so each item is read and sent as member 0.
+                    get_unsigned_value(context, itemId0, memberId0, ref value0);
                     // A zero value is skipped and not sent to the device.
-                    if (_tmp1 != 0)
+                    if (value0 != 0)
                     {
-                        send_value(_mctxt, _varid0, _tmp2);
+                        send_value(context, itemId0, memberId0);
                     }
-                    _varid0 = __ddc__item_id(989);
-                    get_unsigned_value(_mctxt, _varid0, _tmp2, ref _tmp1);
-                    if (_tmp1 != 0)
+                    itemId0 = __ddc__item_id(989);
+                    get_unsigned_value(context, itemId0, memberId0, ref value0);
+                    if (value0 != 0)
                     {
-                        send_value(_mctxt, _varid0, _tmp2);
+                        send_value(context, itemId0, memberId0);
                     }
-                    _varid0 = __ddc__item_id(990);
-                    get_unsigned_value(_mctxt, _varid0, _tmp2, ref _tmp1);
-                    if (_tmp1 != 0)
+                    itemId0 = __ddc__item_id(990);
+                    get_unsigned_value(context, itemId0, memberId0, ref value0);
+                    if (value0 != 0)
                     {
-                        send_value(_mctxt, _varid0, _tmp2);
+                        send_value(context, itemId0, memberId0);
                     }
                     // Called once per enabled group. With no flag at 1, save_on_exit is never
                     // called in this routine.
-                    save_on_exit(_mctxt);
+                    save_on_exit(context);
                 }
                 // The same pattern follows: flag 1605 gates items 1069, 1096 and 1097 through
-                // member _tmp5, which stays 0.
-                uint _tmp3 = 0;
-                uint _varid1 = 0;
-                uint _tmp4 = 0;
-                uint _tmp5 = 0;
-                get_unsigned_value(_mctxt, __ddc__item_id(1605), 0, ref _tmp3);
-                if (_tmp3 == 1)
+                // member memberId1, which stays 0.
+                uint flag1 = 0;
+                uint itemId1 = 0;
+                uint value1 = 0;
+                uint memberId1 = 0;
+                get_unsigned_value(context, __ddc__item_id(1605), 0, ref flag1);
+                if (flag1 == 1)
                 {
-                    _varid1 = __ddc__item_id(1069);
-                    get_unsigned_value(_mctxt, _varid1, _tmp5, ref _tmp4);
-                    if (_tmp4 != 0)
+                    itemId1 = __ddc__item_id(1069);
+                    get_unsigned_value(context, itemId1, memberId1, ref value1);
+                    if (value1 != 0)
                     {
-                        send_value(_mctxt, _varid1, _tmp5);
+                        send_value(context, itemId1, memberId1);
                     }
-                    _varid1 = __ddc__item_id(1096);
-                    get_unsigned_value(_mctxt, _varid1, _tmp5, ref _tmp4);
-                    if (_tmp4 != 0)
+                    itemId1 = __ddc__item_id(1096);
+                    get_unsigned_value(context, itemId1, memberId1, ref value1);
+                    if (value1 != 0)
                     {
-                        send_value(_mctxt, _varid1, _tmp5);
+                        send_value(context, itemId1, memberId1);
                     }
-                    _varid1 = __ddc__item_id(1097);
-                    get_unsigned_value(_mctxt, _varid1, _tmp5, ref _tmp4);
-                    if (_tmp4 != 0)
+                    itemId1 = __ddc__item_id(1097);
+                    get_unsigned_value(context, itemId1, memberId1, ref value1);
+                    if (value1 != 0)
                     {
-                        send_value(_mctxt, _varid1, _tmp5);
+                        send_value(context, itemId1, memberId1);
                     }
 
-                    save_on_exit(_mctxt);
+                    save_on_exit(context);
                 }
-                // Flag 1604 gates items 1176, 1203 and 1204 through member _tmp8, which stays 0.
-                uint _tmp6 = 0;
-                uint _varid2 = 0;
-                uint _tmp7 = 0;
-                uint _tmp8 = 0;
-                get_unsigned_value(_mctxt, __ddc__item_id(1604), 0, ref _tmp6);
-                if (_tmp6 == 1)
+                // Flag 1604 gates items 1176, 1203 and 1204 through member memberId2, which stays 0.
+                uint flag2 = 0;
+                uint itemId2 = 0;
+                uint value2 = 0;
+                uint memberId2 = 0;
+                get_unsigned_value(context, __ddc__item_id(1604), 0, ref flag2);
+                if (flag2 == 1)
                 {
-                    _varid2 = __ddc__item_id(1176);
-                    get_unsigned_value(_mctxt, _varid2, _tmp8, ref _tmp7);
-                    if (_tmp7 != 0)
+                    itemId2 = __ddc__item_id(1176);
+                    get_unsigned_value(context, itemId2, memberId2, ref value2);
+                    if (value2 != 0)
                     {
-                        send_value(_mctxt, _varid2, _tmp8);
+                        send_value(context, itemId2, memberId2);
                     }
-                    _varid2 = __ddc__item_id(1203);
-                    get_unsigned_value(_mctxt, _varid2, _tmp8, ref _tmp7);
-                    if (_tmp7 != 0)
+                    itemId2 = __ddc__item_id(1203);
+                    get_unsigned_value(context, itemId2, memberId2, ref value2);
+                    if (value2 != 0)
                     {
-                        send_value(_mctxt, _varid2, _tmp8);
+                        send_value(context, itemId2, memberId2);
                     }
-                    _varid2 = __ddc__item_id(1204);
-                    get_unsigned_value(_mctxt, _varid2, _tmp8, ref _tmp7);
-                    if (_tmp7 != 0)
+                    itemId2 = __ddc__item_id(1204);
+                    get_unsigned_value(context, itemId2, memberId2, ref value2);
+                    if (value2 != 0)
                     {
-                        send_value(_mctxt, _varid2, _tmp8);
+                        send_value(context, itemId2, memberId2);
                     }
 
-                    save_on_exit(_mctxt);
+                    save_on_exit(context);
                 }
-                // Flag 1603 gates items 1283, 1310 and 1311 through member _tmp11, which stays 0.
-                uint _tmp9 = 0;
-                uint _varid3 = 0;
-                uint _tmp10 = 0;
-                uint _tmp11 = 0;
-                get_unsigned_value(_mctxt, __ddc__item_id(1603), 0, ref _tmp9);
-                if (_tmp9 == 1)
+                // Flag 1603 gates items 1283, 1310 and 1311 through member memberId3, which stays 0.
+                uint flag3 = 0;
+                uint itemId3 = 0;
+                uint value3 = 0;
+                uint memberId3 = 0;
+                get_unsigned_value(context, __ddc__item_id(1603), 0, ref flag3);
+                if (flag3 == 1)
                 {
-                    _varid3 = __ddc__item_id(1283);
-                    get_unsigned_value(_mctxt, _varid3, _tmp11, ref _tmp10);
-                    if (_tmp10 != 0)
+                    itemId3 = __ddc__item_id(1283);
+                    get_unsigned_value(context, itemId3, memberId3, ref value3);
+                    if (value3 != 0)
                     {
-                        send_value(_mctxt, _varid3, _tmp11);
+                        send_value(context, itemId3, memberId3);
                     }
-                    _varid3 = __ddc__item_id(1310);
-                    get_unsigned_value(_mctxt, _varid3, _tmp11, ref _tmp10);
-                    if (_tmp10 != 0)
+                    itemId3 = __ddc__item_id(1310);
+                    get_unsigned_value(context, itemId3, memberId3, ref value3);
+                    if (value3 != 0)
                     {
-                        send_value(_mctxt, _varid3, _tmp11);
+                        send_value(context, itemId3, memberId3);
                     }
-                    _varid3 = __ddc__item_id(1311);
-                    get_unsigned_value(_mctxt, _varid3, _tmp11, ref _tmp10);
-                    if (_tmp10 != 0)
+                    itemId3 = __ddc__item_id(1311);
+                    get_unsigned_value(context, itemId3, memberId3, ref value3);
+                    if (value3 != 0)
                     {
-                        send_value(_mctxt, _varid3, _tmp11);
+                        send_value(context, itemId3, memberId3);
                     }
 
-                    save_on_exit(_mctxt);
+                    save_on_exit(context);
                 }
-                // Flag 1602 gates items 1390, 1417 and 1418 through member _tmp14, which stays 0.
-                uint _tmp12 = 0;
-                uint _varid4 = 0;
-                uint _tmp13 = 0;
-                uint _tmp14 = 0;
-                get_unsigned_value(_mctxt, __ddc__item_id(1602), 0, ref _tmp12);
-                if (_tmp12 == 1)
+                // Flag 1602 gates items 1390, 1417 and 1418 through member memberId4, which stays 0.
+                uint flag4 = 0;
+                uint itemId4 = 0;
+                uint value4 = 0;
+                uint memberId4 = 0;
+                get_unsigned_value(context, __ddc__item_id(1602), 0, ref flag4);
+                if (flag4 == 1)
                 {
-                    _varid4 = __ddc__item_id(1390);
-                    get_unsigned_value(_mctxt, _varid4, _tmp14, ref _tmp13);
-                    if (_tmp13 != 0)
+                    itemId4 = __ddc__item_id(1390);
+                    get_unsigned_value(context, itemId4, memberId4, ref value4);
+                    if (value4 != 0)
                     {
-                        send_value(_mctxt, _varid4, _tmp14);
+                        send_value(context, itemId4, memberId4);
                     }
-                    _varid4 = __ddc__item_id(1417);
-                    get_unsigned_value(_mctxt, _varid4, _tmp14, ref _tmp13);
-                    if (_tmp13 != 0)
+                    itemId4 = __ddc__item_id(1417);
+                    get_unsigned_value(context, itemId4, memberId4, ref value4);
+                    if (value4 != 0)
                     {
-                        send_value(_mctxt, _varid4, _tmp14);
+                        send_value(context, itemId4, memberId4);
                     }
-                    _varid4 = __ddc__item_id(1418);
-                    get_unsigned_value(_mctxt, _varid4, _tmp14, ref _tmp13);
-                    if (_tmp13 != 0)
+                    itemId4 = __ddc__item_id(1418);
+                    get_unsigned_value(context, itemId4, memberId4, ref value4);
+                    if (value4 != 0)
                     {
-                        send_value(_mctxt, _varid4, _tmp14);
+                        send_value(context, itemId4, memberId4);
                     }
 
-                    save_on_exit(_mctxt);
+                    save_on_exit(context);
                 }
-                // Flag 1601 gates items 1497, 1524 and 1525 through member _tmp17, which stays 0.
-                uint _tmp15 = 0;
-                uint _varid5 = 0;
-                uint _tmp16 = 0;
-                uint _tmp17 = 0;
-                get_unsigned_value(_mctxt, __ddc__item_id(1601), 0, ref _tmp15);
-                if (_tmp15 == 1)
+                // Flag 1601 gates items 1497, 1524 and 1525 through member memberId5, which stays 0.
+                uint flag5 = 0;
+                uint itemId5 = 0;
+                uint value5 = 0;
+                uint memberId5 = 0;
+                get_unsigned_value(context, __ddc__item_id(1601), 0, ref flag5);
+                if (flag5 == 1)
                 {
-                    _varid5 = __ddc__item_id(1497);
-                    get_unsigned_value(_mctxt, _varid5, _tmp17, ref _tmp16);
-                    if (_tmp16 != 0)
+                    itemId5 = __ddc__item_id(1497);
+                    get_unsigned_value(context, itemId5, memberId5, ref value5);
+                    if (value5 != 0)
                     {
-                        send_value(_mctxt, _varid5, _tmp17);
+                        send_value(context, itemId5, memberId5);
                     }
-                    _varid5 = __ddc__item_id(1524);
-                    get_unsigned_value(_mctxt, _varid5, _tmp17, ref _tmp16);
-                    if (_tmp16 != 0)
+                    itemId5 = __ddc__item_id(1524);
+                    get_unsigned_value(context, itemId5, memberId5, ref value5);
+                    if (value5 != 0)
                     {
-                        send_value(_mctxt, _varid5, _tmp17);
+                        send_value(context, itemId5, memberId5);
                     }
-                    _varid5 = __ddc__item_id(1525);
-                    get_unsigned_value(_mctxt, _varid5, _tmp17, ref _tmp16);
-                    if (_tmp16 != 0)
+                    itemId5 = __ddc__item_id(1525);
+                    get_unsigned_value(context, itemId5, memberId5, ref value5);
+                    if (value5 != 0)
                     {
-                        send_value(_mctxt, _varid5, _tmp17);
+                        send_value(context, itemId5, memberId5);
                     }
 
-                    save_on_exit(_mctxt);
+                    save_on_exit(context);
                 }
             }
             catch (System.Threading.ThreadAbortException exThreadAbort)
             {
                 System.Threading.Thread.ResetAbort();
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method DTMOBJECTS.0.METHOD.DOWNLOADSENDPARAMETERS:  " + exThreadAbort.Message);
             }
             catch (Exception exLocal)
             {
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method DTMOBJECTS.0.METHOD.DOWNLOADSENDPARAMETERS:  " + exLocal.Message);
             }
             finally
             {
-                _mctxt.TerminateMethod();
+                context.TerminateMethod();
             }
-            if (_mctxt.m_Aborting)
+            if (context.m_Aborting)
             {
                 throw new Exception("Method Aborted !!!");
             }
@@ -652,29 +652,29 @@ namespace DeviceDriver.DDMethods
         internal static void DDMethod_attrIdx_DTMObjects_0_METHOD4_SetUploadReady_cil_method_definition_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl)
         {
             CProducerConsumer _me = (CProducerConsumer)me;
-            CDDMethodContext _mctxt = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETUPLOADREADY");
+            CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETUPLOADREADY");
             try
             {
                 // The status of this write is not checked before save_on_exit runs.
-                put_unsigned_value(_mctxt, __ddc__item_id(604), 0, 0);
-                save_on_exit(_mctxt);
+                put_unsigned_value(context, __ddc__item_id(604), 0, 0);
+                save_on_exit(context);
             }
             catch (System.Threading.ThreadAbortException exThreadAbort)
             {
                 System.Threading.Thread.ResetAbort();
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method DTMOBJECTS.0.METHOD.SETUPLOADREADY:  " + exThreadAbort.Message);
             }
             catch (Exception exLocal)
             {
-                _mctxt.m_Aborting = true;
+                context.m_Aborting = true;
                 me.DeviceInteraction.EmitError("abort DD-Method DTMOBJECTS.0.METHOD.SETUPLOADREADY:  " + exLocal.Message);
             }
             finally
             {
-                _mctxt.TerminateMethod();
+                context.TerminateMethod();
             }
-            if (_mctxt.m_Aborting)
+            if (context.m_Aborting)
             {
                 throw new Exception("Method Aborted !!!");
             }
