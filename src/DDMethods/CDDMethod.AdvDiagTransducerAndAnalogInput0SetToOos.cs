@@ -129,7 +129,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD1_method_set_t
 			}
 				// Only the low byte of the 32-bit value counts as the mode. For example, 0x180
 				// masks to 0x80, which is 128.
-				polledMode  = (uint) ((polledMode  ) & (uint)255); 			_return_code = delayfor ( m_MethodContext, 
+				polledMode  = (polledMode  ) & (uint)255; 			_return_code = delayfor ( m_MethodContext, 
 			1, 
 			"Checking device...\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
@@ -314,7 +314,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD2_method_set_t
 				"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			}
 				// Only the low byte is compared against 8. For example, 0x108 masks to 8.
-				polledMode  = (uint) ((polledMode  ) & (uint)255); 			_return_code = delayfor ( m_MethodContext, 
+				polledMode  = (polledMode  ) & (uint)255; 			_return_code = delayfor ( m_MethodContext, 
 			1, 
 			"Checking device...\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 
@@ -704,7 +704,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 								method_abort ( m_MethodContext, 
 								"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
-								polledMode  = (uint) ((polledMode  ) & (uint)255); 							_return_code = delayfor ( m_MethodContext, 
+								polledMode  = (polledMode  ) & (uint)255; 							_return_code = delayfor ( m_MethodContext, 
 							1, 
 							"Checking device...\r\n        ", promptIds  , promptMemberIds  , 0);
 							if ( _return_code != 0) 
@@ -886,7 +886,7 @@ internal static void DDMethod_attrIdx_adv_diag_transducer_0_METHOD3_method_senso
 								method_abort ( m_MethodContext, 
 								"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
-								polledMode  = (uint) ((polledMode  ) & (uint)255); 							_return_code = delayfor ( m_MethodContext, 
+								polledMode  = (polledMode  ) & (uint)255; 							_return_code = delayfor ( m_MethodContext, 
 							1, 
 							"Checking device...\r\n        ", promptIds  , promptMemberIds  , 0);
 							if ( _return_code != 0) 
@@ -1068,7 +1068,7 @@ internal static void DDMethod_attrIdx___analog_input_block_0_METHOD1_method_set_
 			}
 				// Only the low 8 bits are compared. For example, 0x280 masks to 0x80, which is
 				// 128.
-				polledMode  = (uint) ((polledMode  ) & (uint)255); 			_return_code = delayfor ( m_MethodContext, 
+				polledMode  = (polledMode  ) & (uint)255; 			_return_code = delayfor ( m_MethodContext, 
 			1, 
 			"Checking device...\r\n        ", promptIds  , promptMemberIds  , 0);
 			if ( _return_code != 0) 

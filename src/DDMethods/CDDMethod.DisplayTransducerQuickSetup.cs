@@ -165,7 +165,7 @@ namespace DeviceDriver.DDMethods
 									}
 									// Only the low byte holds the mode bits compared below, so the
 									// wider read value is masked to it first.
-									polled_mode = (UInt32)((polled_mode & 255));
+									polled_mode = (polled_mode & 255);
 									tmp_result = delayfor(ctx, 1, "Checking device...\r\n        ", method_handles, block_handles, 0);
 									if (tmp_result != 0)
 									{
@@ -323,7 +323,7 @@ namespace DeviceDriver.DDMethods
 						// edit_device_value receives the one-element id arrays and the same id and
 						// member again as the item to edit, so the prompt is shown for that single
 						// parameter.
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString(curr_channel, "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -333,7 +333,7 @@ namespace DeviceDriver.DDMethods
 						member_ids[0] = (UInt32)(0);
 						// The prompt tells the user to avoid lower case letters; the entry itself
 						// is not converted here.
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString((object)(curr_channel), "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString(curr_channel, "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -341,7 +341,7 @@ namespace DeviceDriver.DDMethods
 						//Decimal places
 						item_ids[0] = __ddc__item_id(813);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString((object)(curr_channel), "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString(curr_channel, "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -351,7 +351,7 @@ namespace DeviceDriver.DDMethods
 						member_ids[0] = (UInt32)(0);
 						// The bargraph maximum is entered before the minimum, and their order
 						// relative to each other is not checked here.
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -359,7 +359,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph LOW
 						item_ids[0] = __ddc__item_id(815);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -374,7 +374,7 @@ namespace DeviceDriver.DDMethods
 						//Source
 						item_ids[0] = __ddc__item_id(818);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString(curr_channel, "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -382,7 +382,7 @@ namespace DeviceDriver.DDMethods
 						//Text
 						item_ids[0] = __ddc__item_id(819);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString((object)(curr_channel), "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString(curr_channel, "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -390,7 +390,7 @@ namespace DeviceDriver.DDMethods
 						//Decimal places
 						item_ids[0] = __ddc__item_id(820);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString((object)(curr_channel), "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString(curr_channel, "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -398,7 +398,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph HIGH
 						item_ids[0] = __ddc__item_id(821);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -406,7 +406,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph LOW
 						item_ids[0] = __ddc__item_id(822);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -421,7 +421,7 @@ namespace DeviceDriver.DDMethods
 						//Source
 						item_ids[0] = __ddc__item_id(825);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString(curr_channel, "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -429,7 +429,7 @@ namespace DeviceDriver.DDMethods
 						//Text
 						item_ids[0] = __ddc__item_id(826);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString((object)(curr_channel), "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString(curr_channel, "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -437,7 +437,7 @@ namespace DeviceDriver.DDMethods
 						//Decimal places
 						item_ids[0] = __ddc__item_id(827);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString((object)(curr_channel), "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString(curr_channel, "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -445,7 +445,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph HIGH
 						item_ids[0] = __ddc__item_id(828);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -453,7 +453,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph LOW
 						item_ids[0] = __ddc__item_id(829);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -468,7 +468,7 @@ namespace DeviceDriver.DDMethods
 						//Source
 						item_ids[0] = __ddc__item_id(832);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString(curr_channel, "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -476,7 +476,7 @@ namespace DeviceDriver.DDMethods
 						//Text
 						item_ids[0] = __ddc__item_id(833);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString((object)(curr_channel), "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString(curr_channel, "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -484,7 +484,7 @@ namespace DeviceDriver.DDMethods
 						//Decimal places
 						item_ids[0] = __ddc__item_id(834);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString((object)(curr_channel), "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString(curr_channel, "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -492,7 +492,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph HIGH
 						item_ids[0] = __ddc__item_id(835);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -500,7 +500,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph LOW
 						item_ids[0] = __ddc__item_id(836);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -515,7 +515,7 @@ namespace DeviceDriver.DDMethods
 						//Source
 						item_ids[0] = __ddc__item_id(839);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString(curr_channel, "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -523,7 +523,7 @@ namespace DeviceDriver.DDMethods
 						//Text
 						item_ids[0] = __ddc__item_id(840);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString((object)(curr_channel), "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString(curr_channel, "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -531,7 +531,7 @@ namespace DeviceDriver.DDMethods
 						//Decimal places
 						item_ids[0] = __ddc__item_id(841);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString((object)(curr_channel), "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString(curr_channel, "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -539,7 +539,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph HIGH
 						item_ids[0] = __ddc__item_id(842);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -547,7 +547,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph LOW
 						item_ids[0] = __ddc__item_id(843);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -562,7 +562,7 @@ namespace DeviceDriver.DDMethods
 						//Source
 						item_ids[0] = __ddc__item_id(846);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Select the display source for channel " + __ddc__ToString(curr_channel, "") + ":\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -570,7 +570,7 @@ namespace DeviceDriver.DDMethods
 						//Text
 						item_ids[0] = __ddc__item_id(847);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString((object)(curr_channel), "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        \r\n        Enter the displayed text for channel " + __ddc__ToString(curr_channel, "") + ". Do not use lower case letters!\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -578,7 +578,7 @@ namespace DeviceDriver.DDMethods
 						//Decimal places
 						item_ids[0] = __ddc__item_id(848);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString((object)(curr_channel), "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the number of displayed decimal places for channel " + __ddc__ToString(curr_channel, "") + ".\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -586,7 +586,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph HIGH
 						item_ids[0] = __ddc__item_id(849);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph maximal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -594,7 +594,7 @@ namespace DeviceDriver.DDMethods
 						//Bargraph LOW
 						item_ids[0] = __ddc__item_id(850);
 						member_ids[0] = (UInt32)(0);
-						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString((object)(curr_channel), "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
+						tmp_result = edit_device_value(ctx, "Configuration of display channel " + __ddc__ToString(curr_channel, "") + ":\r\n        \r\n        Enter the value for the bargraph minimal value.\r\n        ", item_ids, member_ids, 1, item_ids[0], member_ids[0]);
 						if (tmp_result != 0)
 						{
 							method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -710,7 +710,7 @@ namespace DeviceDriver.DDMethods
 										{
 											method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-										polled_mode = (UInt32)((polled_mode & 255));
+										polled_mode = (polled_mode & 255);
 										tmp_result = delayfor(ctx, 1, "Checking device...\r\n        ", method_handles, block_handles, 0);
 										if (tmp_result != 0)
 										{
@@ -866,7 +866,7 @@ namespace DeviceDriver.DDMethods
 										{
 											method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-										polled_mode = (UInt32)((polled_mode & 255));
+										polled_mode = (polled_mode & 255);
 										tmp_result = delayfor(ctx, 1, "Checking device...\r\n        ", method_handles, block_handles, 0);
 										if (tmp_result != 0)
 										{

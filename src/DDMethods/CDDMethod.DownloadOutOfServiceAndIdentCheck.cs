@@ -77,7 +77,7 @@ namespace DeviceDriver.DDMethods {
                             get_string_value ( DDMethodContext, __ddc__item_id(680), 0,  cname1, ref cname1_size );
                             // If method_abort returns, the restore and save below still run for
                             // this block.
-                            method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname1,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
+                            method_abort ( DDMethodContext, ( "Block \"" + __ddc__ToString(cname1,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
                         put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
@@ -130,7 +130,7 @@ namespace DeviceDriver.DDMethods {
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(770), 0,  cname2, ref cname2_size );
-                            method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname2,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
+                            method_abort ( DDMethodContext, ( "Block \"" + __ddc__ToString(cname2,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
                         put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
@@ -181,7 +181,7 @@ namespace DeviceDriver.DDMethods {
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(851), 0,  cname3, ref cname3_size );
-                            method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname3,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
+                            method_abort ( DDMethodContext, ( "Block \"" + __ddc__ToString(cname3,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
                         put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
@@ -232,7 +232,7 @@ namespace DeviceDriver.DDMethods {
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(945), 0,  cname4, ref cname4_size );
-                            method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname4,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
+                            method_abort ( DDMethodContext, ( "Block \"" + __ddc__ToString(cname4,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
                         put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
@@ -283,7 +283,7 @@ namespace DeviceDriver.DDMethods {
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(1053), 0,  cname5, ref cname5_size );
-                            method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname5,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
+                            method_abort ( DDMethodContext, ( "Block \"" + __ddc__ToString(cname5,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
                         put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
@@ -334,7 +334,7 @@ namespace DeviceDriver.DDMethods {
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(1160), 0,  cname6, ref cname6_size );
-                            method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname6,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
+                            method_abort ( DDMethodContext, ( "Block \"" + __ddc__ToString(cname6,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
                         put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
@@ -385,7 +385,7 @@ namespace DeviceDriver.DDMethods {
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(1267), 0,  cname7, ref cname7_size );
-                            method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname7,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
+                            method_abort ( DDMethodContext, ( "Block \"" + __ddc__ToString(cname7,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
                         put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
@@ -436,7 +436,7 @@ namespace DeviceDriver.DDMethods {
                         {
                             // read the block tag
                             get_string_value ( DDMethodContext, __ddc__item_id(589), 0,  cname8, ref cname8_size );
-                            method_abort ( DDMethodContext, ( String ) ( "Block \"" + __ddc__ToString(cname8,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
+                            method_abort ( DDMethodContext, ( "Block \"" + __ddc__ToString(cname8,"") + "\" (parBlock parInstance) can not be set to OOS." ) );
                         }
                         // restore the old value
                         put_unsigned_value ( DDMethodContext, used_item, __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET), saved_target );
@@ -503,7 +503,7 @@ namespace DeviceDriver.DDMethods {
                     ERR_COMMUNICATION = (byte) 5;
                     IGNORED = (byte) 6;
                     // communication status that marks a failed read
-                    comm_error_status = (int) 0x716;
+                    comm_error_status = 0x716;
                     // Set before any read or write, so the value stored below is kept when the
                     // method ends.
                     save_on_exit ( DDMethodContext );

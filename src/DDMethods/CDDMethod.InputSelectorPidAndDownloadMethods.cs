@@ -93,7 +93,7 @@ namespace DeviceDriver.DDMethods
                         if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                         // Keeps only the low 8 bits before comparing with 8. For example, a raw
                         // 0x108 becomes 8 and ends the loop.
-                        polledMode = (uint)(((uint)(polledMode)) & (uint)255);
+                        polledMode = (polledMode) & (uint)255;
                         status = delayfor(context, 1, "Checking device...\r\n        ", _prompt, _label, 0);
                         if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                     } while ((polledMode != 8) && (pollCount < 15));
@@ -212,7 +212,7 @@ namespace DeviceDriver.DDMethods
                         status = get_unsigned_value(context, itemIds[0], memberIds[0], ref polledMode);
                         if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                         // Masks to the low byte; a raw 0x180 becomes 128.
-                        polledMode = (uint)(((uint)(polledMode)) & (uint)255);
+                        polledMode = (polledMode) & (uint)255;
                         status = delayfor(context, 1, "Checking device...\r\n        ", _prompt, _label, 0);
                         if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                     } while ((polledMode != 128) && (pollCount < 15));
@@ -318,7 +318,7 @@ namespace DeviceDriver.DDMethods
                         if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                         status = get_unsigned_value(context, itemIds[0], memberIds[0], ref polledMode);
                         if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
-                        polledMode = (uint)((uint)(polledMode) & (uint)255);
+                        polledMode = polledMode & (uint)255;
                         status = delayfor(context, 1, "Checking device...\r\n        ", _prompt, _label, 0);
                         if (status != 0) method_abort(context, "\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        ");
                     } while ((polledMode != 8) && (pollCount < 15));
@@ -371,9 +371,8 @@ namespace DeviceDriver.DDMethods
             CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE");
             try
             {
-                uint _mvar2184 = 1;
                 // The return status is not checked here, unlike in the guided routines.
-                put_unsigned_value(context, __ddc__item_id(1817), 0, _mvar2184);
+                put_unsigned_value(context, __ddc__item_id(1817), 0, 1);
                 save_on_exit(context);
             }
             catch (System.Threading.ThreadAbortException exThreadAbort)
@@ -407,8 +406,7 @@ namespace DeviceDriver.DDMethods
             CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADINACTIVE");
             try
             {
-                uint _mvar2185 = 0;
-                put_unsigned_value(context, __ddc__item_id(1817), 0, _mvar2185);
+                put_unsigned_value(context, __ddc__item_id(1817), 0, 0);
                 save_on_exit(context);
             }
             catch (System.Threading.ThreadAbortException exThreadAbort)

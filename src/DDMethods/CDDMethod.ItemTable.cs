@@ -159,14 +159,13 @@ namespace DeviceDriver.DDMethods
             // noParamIdx here.
             case eLanguageMemberID.VL_STATUS:
                 switch (ItemID)
-                {	//VerificationLogCI_4#186 Begin
+                {
                 case 217:	ParamIndex = eParamIdx.idxParam_sensor_transducer_1_0_PARAM15_PRIMARY_VALUE1_STATUS; break;
                 case 218:	ParamIndex = eParamIdx.idxParam_sensor_transducer_1_0_PARAM20_SENSOR_VALUE1_STATUS; break;
                 case 220:	ParamIndex = eParamIdx.idxParam_sensor_transducer_1_0_PARAM50_DEVTEMP_VALUE1_STATUS; break;
                 case 226:	ParamIndex = eParamIdx.idxParam_sensor_transducer_2_0_PARAM15_PRIMARY_VALUE1_STATUS; break;
                 case 227:	ParamIndex = eParamIdx.idxParam_sensor_transducer_2_0_PARAM20_SENSOR_VALUE1_STATUS; break;
                 case 229:	ParamIndex = eParamIdx.idxParam_sensor_transducer_2_0_PARAM50_DEVTEMP_VALUE1_STATUS; break;
-                        //VerificationLogCI_4#186 End	 
                 case 235: ParamIndex = eParamIdx.idxParam_display_transducer_0_PARAM15_DISP_VALUE_11_STATUS;                                   break;
                 // The display transducer's six DISP_VALUE records sit on consecutive items 235 to
                 // 240, while their parameter numbers step by six.
