@@ -25,8 +25,8 @@ namespace DeviceDriver.DDMethods
             // here, or a failure while building CDDMethodContext, therefore skips EmitError,
             // TerminateMethod and the "Method Aborted" wrapping. The caller sees that exception
             // directly.
-            var obj = (CProducerConsumer)me;
-            var __context = new CDDMethodContext(obj, attr, OnOffl, @"SENSOR_TRANSDUCER_1.0.METHOD.METHOD_CONVERT_UNIT_RELATED_VALUES_OFFLINE");
+            var producerConsumer = (CProducerConsumer)me;
+            var context = new CDDMethodContext(producerConsumer, attr, OnOffl, @"SENSOR_TRANSDUCER_1.0.METHOD.METHOD_CONVERT_UNIT_RELATED_VALUES_OFFLINE");
             try
             {
                 {
@@ -38,51 +38,51 @@ namespace DeviceDriver.DDMethods
                     // is read, convert, round, write.
                     float VALUE_FLOAT = 0f;
                     Int32 VALUE_INT = 0;
-                    byte VALUE_BYTE = 0;
+                    byte TRANSDUCER_NUMBER = 0;
                     // new UInt32() and new byte() both start at zero. These variables are passed
                     // by ref, so their declared types decide which get_unsigned_value is bound.
-                    var SOURCE_VALUE = new UInt32();
-                    var DD_VALUE = new UInt32();
-                    var CACHED_DISPLAY_VALUE = new byte();
+                    var TARGET_CODE = new UInt32();
+                    var CURRENT_CODE = new UInt32();
+                    var DOWNLOADING = new byte();
                     // Read into a byte. Only whether it is zero is used.
-                    RESULT_VARIABLE = get_unsigned_value(__context, __ddc__item_id(604), 0, ref CACHED_DISPLAY_VALUE);
+                    RESULT_VARIABLE = get_unsigned_value(context, __ddc__item_id(604), 0, ref DOWNLOADING);
                     // Item 604 gates the whole method. Any non-zero value skips every conversion,
                     // the item 603 write and save_on_exit, so the run changes nothing and only
                     // passes through TerminateMethod.
-                    if (CACHED_DISPLAY_VALUE == 0)
+                    if (DOWNLOADING == 0)
                     {
                         // Read once before any conversion. Only the value 1 lets item 894 be
                         // converted in whichever branch runs. Any other value leaves item 894
                         // untouched.
-                        RESULT_VARIABLE = get_unsigned_value(__context, __ddc__item_id(677), 0, ref VALUE_BYTE);
+                        RESULT_VARIABLE = get_unsigned_value(context, __ddc__item_id(677), 0, ref TRANSDUCER_NUMBER);
                         // Item 632 supplies the target code and item 603 the code the stored
                         // values use now. Both are read as unsigned 32-bit. After the conversion,
                         // item 632's code is written into item 603, so a second run with the same
                         // codes finds them equal and converts nothing.
-                        RESULT_VARIABLE = get_unsigned_value(__context, __ddc__item_id(632), 0, ref SOURCE_VALUE);
-                        RESULT_VARIABLE = get_unsigned_value(__context, __ddc__item_id(603), 0, ref DD_VALUE);
+                        RESULT_VARIABLE = get_unsigned_value(context, __ddc__item_id(632), 0, ref TARGET_CODE);
+                        RESULT_VARIABLE = get_unsigned_value(context, __ddc__item_id(603), 0, ref CURRENT_CODE);
                         // Equal codes mean the values already match, so nothing is converted or
                         // cleared. Item 603 is still rewritten with the same code and save_on_exit
                         // still runs.
-                        if (SOURCE_VALUE != DD_VALUE)
+                        if (TARGET_CODE != CURRENT_CODE)
                         {
-                            // The outer if-chain selects on the current code (DD_VALUE) and each
-                            // switch selects on the target code (SOURCE_VALUE). A current code
+                            // The outer if-chain selects on the current code (CURRENT_CODE) and each
+                            // switch selects on the target code (TARGET_CODE). A current code
                             // outside the chain, or a target code with no case, converts nothing
                             // and falls through to the item 603 write. Item 603 can therefore
                             // change without any value being converted.
-                            if (DD_VALUE == 1000)
+                            if (CURRENT_CODE == 1000)
                             {
-                                // SOURCE_VALUE is unsigned. In an unchecked context the (int) cast
+                                // TARGET_CODE is unsigned. In an unchecked context the (int) cast
                                 // wraps values above int.MaxValue to negative numbers, which land
                                 // in default.
-                                switch ((int)SOURCE_VALUE)
+                                switch ((int)TARGET_CODE)
                                 {
                                     // 1001 and 1342 are handled as the same scale throughout: they
-                                    // share a case here and share the DD_VALUE test further down.
+                                    // share a case here and share the CURRENT_CODE test further down.
                                     case 1001:
                                     case 1342:
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                         // Subtracting 273.15 is the Kelvin-to-Celsius step: 300
                                         // becomes 26.85, and 0 becomes -273.15, which then takes
                                         // the negative rounding branch.
@@ -129,8 +129,8 @@ namespace DeviceDriver.DDMethods
                                         // before it. Otherwise the converted value lands
                                         // elsewhere, and the source item stays in the old scale
                                         // while item 603 records the new code.
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                         // Item 644 is handled as a temperature difference: only
                                         // the scale factor applies, never the offset. Between
                                         // these two scales the factor is one, so the value only
@@ -149,12 +149,12 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
                                         // The EU_0 and EU_100 members of item 219 are converted as
                                         // two separate get/put pairs, each with the full offset
                                         // formula. The member id passed to the get and to the put
                                         // must match.
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                         // The range members take the same shift as item 633:
                                         // 273.15 to 373.15 becomes 0 to 100.
                                         VALUE_FLOAT -= 273.15f;
@@ -170,11 +170,11 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
                                         // Every formula in this method is increasing. If EU_0 was
                                         // below EU_100 before the conversion it stays below after
                                         // it, unless rounding makes two very close values equal.
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                         VALUE_FLOAT -= 273.15f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -188,8 +188,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT -= 273.15f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -208,8 +208,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT -= 273.15f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -223,8 +223,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT -= 273.15f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -238,8 +238,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT -= 273.15f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -253,9 +253,9 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
                                         // Item 674 gets the same offset conversion as item 633.
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT -= 273.15f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -269,7 +269,7 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                         // Items 906 to 915 are not converted but set to 0 whenever
                                         // a conversion branch runs. The zero has to be loaded
                                         // first because VALUE_FLOAT still holds item 674's
@@ -277,22 +277,22 @@ namespace DeviceDriver.DDMethods
                                         // pair, or a 1281/1243 current code leave these ten items
                                         // as they were.
                                         VALUE_FLOAT = 0f;
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
                                         // Item 894 is converted only when item 677 read 1. Like
                                         // item 644, it takes the factor alone, which here is one,
                                         // so it is only re-rounded.
-                                        if (VALUE_BYTE == 1)
+                                        if (TRANSDUCER_NUMBER == 1)
                                         {
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = VALUE_FLOAT;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -306,13 +306,13 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                         }
                                         // The break ends this pair, and control continues at the
                                         // item 603 write after the if-chain.
                                         break;
                                     case 1002:
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                         // Kelvin to Fahrenheit subtracts 273.15, scales by 1.8 and
                                         // adds 32. 300 gives 26.85 × 1.8 = 48.33, plus 32 = 80.33.
                                         // 0 gives -459.67.
@@ -329,8 +329,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                         // Item 644 takes only the 1.8 factor with no offset, so a
                                         // difference of 10 becomes 18.
                                         VALUE_FLOAT *= 1.8f;
@@ -346,8 +346,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                         // Range members follow item 633's formula: an EU_0 of
                                         // 273.15 becomes 32, and an EU_100 of 373.15 becomes 212.
                                         VALUE_FLOAT = (VALUE_FLOAT - 273.15f) * 1.8f + 32f;
@@ -363,8 +363,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                         VALUE_FLOAT = (VALUE_FLOAT - 273.15f) * 1.8f + 32f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -378,8 +378,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT = (VALUE_FLOAT - 273.15f) * 1.8f + 32f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -393,8 +393,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT = (VALUE_FLOAT - 273.15f) * 1.8f + 32f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -408,8 +408,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT = (VALUE_FLOAT - 273.15f) * 1.8f + 32f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -423,8 +423,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT = (VALUE_FLOAT - 273.15f) * 1.8f + 32f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -438,8 +438,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT = (VALUE_FLOAT - 273.15f) * 1.8f + 32f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -453,21 +453,21 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                         VALUE_FLOAT = 0f;
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                        if (VALUE_BYTE == 1)
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                        if (TRANSDUCER_NUMBER == 1)
                                         {
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                             // Item 894 is scaled by 1.8 alone, so 2.5 becomes 4.5.
                                             VALUE_FLOAT *= 1.8f;
                                             if (VALUE_FLOAT >= 0f)
@@ -482,11 +482,11 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                         }
                                         break;
                                     case 1003:
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                         // Kelvin to Rankine is the factor alone with no offset,
                                         // because both scales start at absolute zero. 300 becomes
                                         // 540, and 0 stays 0.
@@ -503,8 +503,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                         // Item 644 gets the same factor as the absolute items
                                         // here, because the offset between these two scales is
                                         // zero.
@@ -521,8 +521,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                         // 273.15 to 373.15 becomes 491.67 to 671.67.
                                         VALUE_FLOAT *= 1.8f;
                                         if (VALUE_FLOAT >= 0f)
@@ -537,8 +537,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                         VALUE_FLOAT *= 1.8f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -552,8 +552,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT *= 1.8f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -567,8 +567,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT *= 1.8f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -582,8 +582,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT *= 1.8f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -597,8 +597,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT *= 1.8f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -612,8 +612,8 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 1000f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                         VALUE_FLOAT *= 1.8f;
                                         if (VALUE_FLOAT >= 0f)
                                         {
@@ -627,21 +627,21 @@ namespace DeviceDriver.DDMethods
                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                             VALUE_FLOAT = VALUE_INT / 100f;
                                         }
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                         VALUE_FLOAT = 0f;
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                        if (VALUE_BYTE == 1)
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                        if (TRANSDUCER_NUMBER == 1)
                                         {
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT *= 1.8f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -655,7 +655,7 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                         }
                                         break;
                                     // A target code with no case converts nothing, and item 603 is
@@ -669,12 +669,12 @@ namespace DeviceDriver.DDMethods
                                 // 1001 and 1342 are tested together. A change between those two
                                 // codes reaches the switch below with no matching case: nothing is
                                 // converted or cleared, and only the code in item 603 changes.
-                                if (DD_VALUE == 1001 || DD_VALUE == 1342)
+                                if (CURRENT_CODE == 1001 || CURRENT_CODE == 1342)
                                 {
-                                    switch ((int)SOURCE_VALUE)
+                                    switch ((int)TARGET_CODE)
                                     {
                                         case 1000:
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                             // Celsius to Kelvin adds 273.15: 25 gives 298.15, and
                                             // -273.15 gives 0.
                                             VALUE_FLOAT += 273.15f;
@@ -690,8 +690,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                             // Item 644 keeps its size between these scales and is
                                             // only re-rounded. Once it holds two decimals,
                                             // switching back and forth leaves it unchanged.
@@ -708,8 +708,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                             // An EU_0 of 0 becomes 273.15, and an EU_100 of 100
                                             // becomes 373.15.
                                             VALUE_FLOAT += 273.15f;
@@ -725,8 +725,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                             VALUE_FLOAT += 273.15f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -740,8 +740,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT += 273.15f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -755,8 +755,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT += 273.15f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -770,8 +770,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT += 273.15f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -785,8 +785,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT += 273.15f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -800,8 +800,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT += 273.15f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -815,21 +815,21 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                             VALUE_FLOAT = 0f;
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                            if (VALUE_BYTE == 1)
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                            if (TRANSDUCER_NUMBER == 1)
                                             {
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                                 // Item 894 likewise passes only through the rounding
                                                 // here.
                                                 VALUE_FLOAT = VALUE_FLOAT;
@@ -845,11 +845,11 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                             }
                                             break;
                                         case 1002:
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                             // Celsius to Fahrenheit scales by 1.8 and then adds
                                             // 32, so 25 gives 77. -40 gives -40, which takes the
                                             // negative branch: -4000 minus 0.5 is -4000.5, the
@@ -867,8 +867,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                             // Differences scale without the +32, so 10 becomes 18.
                                             VALUE_FLOAT *= 1.8f;
                                             if (VALUE_FLOAT >= 0f)
@@ -883,8 +883,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                             // A 0 to 100 range becomes 32 to 212.
                                             VALUE_FLOAT = VALUE_FLOAT * 1.8f + 32f;
                                             if (VALUE_FLOAT >= 0f)
@@ -899,8 +899,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                             VALUE_FLOAT = VALUE_FLOAT * 1.8f + 32f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -914,8 +914,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = VALUE_FLOAT * 1.8f + 32f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -929,8 +929,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = VALUE_FLOAT * 1.8f + 32f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -944,8 +944,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = VALUE_FLOAT * 1.8f + 32f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -959,8 +959,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = VALUE_FLOAT * 1.8f + 32f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -974,8 +974,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = VALUE_FLOAT * 1.8f + 32f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -989,21 +989,21 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                             VALUE_FLOAT = 0f;
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                            if (VALUE_BYTE == 1)
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                            if (TRANSDUCER_NUMBER == 1)
                                             {
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                                 // Item 894 takes the same 1.8 factor as item 644 in
                                                 // this branch.
                                                 VALUE_FLOAT *= 1.8f;
@@ -1019,11 +1019,11 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                             }
                                             break;
                                         case 1003:
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                             // Celsius to Rankine adds 273.15 first and scales
                                             // afterwards, so the offset is applied in Celsius
                                             // degrees. 25 gives 298.15 × 1.8 = 536.67. Scaling
@@ -1042,8 +1042,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                             // Only the factor applies to item 644. The 273.15
                                             // shift is never applied to differences.
                                             VALUE_FLOAT *= 1.8f;
@@ -1059,8 +1059,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                             // A 0 to 100 range becomes 491.67 to 671.67.
                                             VALUE_FLOAT = (VALUE_FLOAT + 273.15f) * 1.8f;
                                             if (VALUE_FLOAT >= 0f)
@@ -1075,8 +1075,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                             VALUE_FLOAT = (VALUE_FLOAT + 273.15f) * 1.8f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -1090,8 +1090,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = (VALUE_FLOAT + 273.15f) * 1.8f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -1105,8 +1105,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = (VALUE_FLOAT + 273.15f) * 1.8f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -1120,8 +1120,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = (VALUE_FLOAT + 273.15f) * 1.8f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -1135,8 +1135,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = (VALUE_FLOAT + 273.15f) * 1.8f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -1150,8 +1150,8 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 1000f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                             VALUE_FLOAT = (VALUE_FLOAT + 273.15f) * 1.8f;
                                             if (VALUE_FLOAT >= 0f)
                                             {
@@ -1165,21 +1165,21 @@ namespace DeviceDriver.DDMethods
                                                 VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                 VALUE_FLOAT = VALUE_INT / 100f;
                                             }
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                             VALUE_FLOAT = 0f;
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                            RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                            if (VALUE_BYTE == 1)
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                            RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                            if (TRANSDUCER_NUMBER == 1)
                                             {
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT *= 1.8f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1193,7 +1193,7 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                             }
                                             break;
                                         default:
@@ -1204,12 +1204,12 @@ namespace DeviceDriver.DDMethods
                                 {
                                     // Reached only when the current code is neither 1000 nor
                                     // 1001/1342.
-                                    if (DD_VALUE == 1002)
+                                    if (CURRENT_CODE == 1002)
                                     {
-                                        switch ((int)SOURCE_VALUE)
+                                        switch ((int)TARGET_CODE)
                                         {
                                             case 1000:
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                                 // Fahrenheit to Kelvin removes the 32 offset,
                                                 // divides by 1.8, then adds 273.15. The subtraction
                                                 // must come before the division. 77 gives 45 / 1.8 =
@@ -1230,8 +1230,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                                 // Dividing by 1.8 is the inverse of the factor used
                                                 // for differences, so 18 becomes 10. A value rounded
                                                 // on an earlier conversion does not always come back
@@ -1251,8 +1251,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                                 // An EU_0 of 32 becomes 273.15, and an EU_100 of 212
                                                 // becomes 373.15.
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f + 273.15f;
@@ -1268,8 +1268,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f + 273.15f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1283,8 +1283,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f + 273.15f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1298,8 +1298,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f + 273.15f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1313,8 +1313,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f + 273.15f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1328,8 +1328,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f + 273.15f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1343,8 +1343,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f + 273.15f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1358,21 +1358,21 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                                 VALUE_FLOAT = 0f;
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                                if (VALUE_BYTE == 1)
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                                if (TRANSDUCER_NUMBER == 1)
                                                 {
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                                     // Item 894 follows item 644: it is divided by 1.8
                                                     // with no offset.
                                                     VALUE_FLOAT /= 1.8f;
@@ -1388,12 +1388,12 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                                 }
                                                 break;
                                             case 1001:
                                             case 1342:
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                                 // Fahrenheit to Celsius subtracts 32 and then
                                                 // divides by 1.8. 0 gives -17.777…, scaled -1777.78,
                                                 // minus 0.5 is -1778.28, the cast gives -1778,
@@ -1411,8 +1411,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT /= 1.8f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1426,8 +1426,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                                 // A 32 to 212 range becomes 0 to 100.
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f;
                                                 if (VALUE_FLOAT >= 0f)
@@ -1442,8 +1442,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1457,8 +1457,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                                 // At three decimals the same formula keeps one more
                                                 // digit. 1 gives -17.2222…, scaled -17222.2, minus
                                                 // 0.5 is -17222.7, the cast gives -17222, stored
@@ -1476,8 +1476,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1491,8 +1491,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1506,8 +1506,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1521,8 +1521,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT = (VALUE_FLOAT - 32f) / 1.8f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1536,21 +1536,21 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                                 VALUE_FLOAT = 0f;
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                                if (VALUE_BYTE == 1)
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                                if (TRANSDUCER_NUMBER == 1)
                                                 {
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                                     // Item 894 is divided by 1.8 only, so a 9-degree
                                                     // difference becomes 5.
                                                     VALUE_FLOAT /= 1.8f;
@@ -1566,13 +1566,13 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                                 }
                                                 break;
                                             case 1002:
                                                 break;
                                             case 1003:
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                                 // Fahrenheit to Rankine is a pure shift by 459.67
                                                 // with no scaling: 77 gives 536.67, and -459.67
                                                 // gives 0.
@@ -1589,8 +1589,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                                 // Degree size is the same between these scales, so
                                                 // item 644 is only re-rounded.
                                                 VALUE_FLOAT = VALUE_FLOAT;
@@ -1606,8 +1606,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                                 // A 32 to 212 range becomes 491.67 to 671.67.
                                                 VALUE_FLOAT += 459.67f;
                                                 if (VALUE_FLOAT >= 0f)
@@ -1622,8 +1622,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                                 VALUE_FLOAT += 459.67f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1637,8 +1637,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT += 459.67f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1652,8 +1652,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT += 459.67f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1667,8 +1667,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT += 459.67f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1682,8 +1682,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT += 459.67f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1697,8 +1697,8 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 1000f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                                 VALUE_FLOAT += 459.67f;
                                                 if (VALUE_FLOAT >= 0f)
                                                 {
@@ -1712,21 +1712,21 @@ namespace DeviceDriver.DDMethods
                                                     VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                     VALUE_FLOAT = VALUE_INT / 100f;
                                                 }
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                                 VALUE_FLOAT = 0f;
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                                RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                                if (VALUE_BYTE == 1)
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                                RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                                if (TRANSDUCER_NUMBER == 1)
                                                 {
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                                     // Item 894 also keeps its size here and is only
                                                     // rounded.
                                                     VALUE_FLOAT = VALUE_FLOAT;
@@ -1742,7 +1742,7 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                                 }
                                                 break;
                                             default:
@@ -1754,12 +1754,12 @@ namespace DeviceDriver.DDMethods
                                         // Last tested code. Any current code other than 1000,
                                         // 1001, 1342, 1002 and 1003 goes to the else below and
                                         // converts nothing.
-                                        if (DD_VALUE == 1003)
+                                        if (CURRENT_CODE == 1003)
                                         {
-                                            switch ((int)SOURCE_VALUE)
+                                            switch ((int)TARGET_CODE)
                                             {
                                                 case 1000:
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                                     // Rankine to Kelvin is division by 1.8 with no
                                                     // offset. 540 gives 300. 500 gives 277.777…, scaled
                                                     // 27777.78, plus 0.5 is 27778.28, the cast gives
@@ -1777,8 +1777,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                                     // Item 644 is divided by the same 1.8 as the
                                                     // absolute values, since no offset separates these
                                                     // scales.
@@ -1795,8 +1795,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                                     // A 491.67 to 671.67 range becomes 273.15 to 373.15.
                                                     VALUE_FLOAT /= 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
@@ -1811,8 +1811,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                                     VALUE_FLOAT /= 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -1826,8 +1826,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT /= 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -1841,8 +1841,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT /= 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -1856,8 +1856,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT /= 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -1871,8 +1871,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT /= 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -1886,8 +1886,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT /= 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -1901,21 +1901,21 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                                     VALUE_FLOAT = 0f;
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                                    if (VALUE_BYTE == 1)
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                                    if (TRANSDUCER_NUMBER == 1)
                                                     {
-                                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                                         // Item 894 is divided by 1.8 as well.
                                                         VALUE_FLOAT /= 1.8f;
                                                         if (VALUE_FLOAT >= 0f)
@@ -1930,12 +1930,12 @@ namespace DeviceDriver.DDMethods
                                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                             VALUE_FLOAT = VALUE_INT / 100f;
                                                         }
-                                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                                     }
                                                     break;
                                                 case 1001:
                                                 case 1342:
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                                     // Rankine to Celsius subtracts 491.67 (273.15 × 1.8)
                                                     // before dividing by 1.8, so the constant is in
                                                     // Rankine degrees. 536.67 gives 45 / 1.8 = 25, and
@@ -1953,8 +1953,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                                     // Differences drop the 491.67 shift and are only
                                                     // divided, so 18 becomes 10.
                                                     VALUE_FLOAT /= 1.8f;
@@ -1970,8 +1970,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                                     // A 491.67 to 671.67 range becomes 0 to 100.
                                                     VALUE_FLOAT = (VALUE_FLOAT - 491.67f) / 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
@@ -1986,8 +1986,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                                     VALUE_FLOAT = (VALUE_FLOAT - 491.67f) / 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2001,8 +2001,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT = (VALUE_FLOAT - 491.67f) / 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2016,8 +2016,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT = (VALUE_FLOAT - 491.67f) / 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2031,8 +2031,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT = (VALUE_FLOAT - 491.67f) / 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2046,8 +2046,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT = (VALUE_FLOAT - 491.67f) / 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2061,8 +2061,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT = (VALUE_FLOAT - 491.67f) / 1.8f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2076,21 +2076,21 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                                     VALUE_FLOAT = 0f;
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                                    if (VALUE_BYTE == 1)
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                                    if (TRANSDUCER_NUMBER == 1)
                                                     {
-                                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                                         VALUE_FLOAT /= 1.8f;
                                                         if (VALUE_FLOAT >= 0f)
                                                         {
@@ -2104,11 +2104,11 @@ namespace DeviceDriver.DDMethods
                                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                             VALUE_FLOAT = VALUE_INT / 100f;
                                                         }
-                                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                                     }
                                                     break;
                                                 case 1002:
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(633), 0, ref VALUE_FLOAT);
                                                     // Rankine to Fahrenheit is a pure shift down by
                                                     // 459.67: 536.67 gives 77, and 0 gives -459.67.
                                                     VALUE_FLOAT -= 459.67f;
@@ -2124,8 +2124,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(633), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(633), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(644), 0, ref VALUE_FLOAT);
                                                     // Item 644 is only re-rounded, because the degree
                                                     // size does not change.
                                                     VALUE_FLOAT = VALUE_FLOAT;
@@ -2141,8 +2141,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(644), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(644), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), ref VALUE_FLOAT);
                                                     // A 491.67 to 671.67 range becomes 32 to 212.
                                                     VALUE_FLOAT -= 459.67f;
                                                     if (VALUE_FLOAT >= 0f)
@@ -2157,8 +2157,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_0), VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), ref VALUE_FLOAT);
                                                     VALUE_FLOAT -= 459.67f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2172,8 +2172,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(219), __ddc__member_id(eUsedMemberIds.EU_100), VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(662), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT -= 459.67f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2187,8 +2187,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(662), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(662), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(663), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT -= 459.67f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2202,8 +2202,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(663), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(663), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(668), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT -= 459.67f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2217,8 +2217,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(668), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(668), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(669), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT -= 459.67f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2232,8 +2232,8 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 1000f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(669), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(669), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = get_float_value(context, __ddc__item_id(674), 0, ref VALUE_FLOAT);
                                                     VALUE_FLOAT -= 459.67f;
                                                     if (VALUE_FLOAT >= 0f)
                                                     {
@@ -2247,21 +2247,21 @@ namespace DeviceDriver.DDMethods
                                                         VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                         VALUE_FLOAT = VALUE_INT / 100f;
                                                     }
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(674), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(674), 0, VALUE_FLOAT);
                                                     VALUE_FLOAT = 0f;
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(906), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(907), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(908), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(909), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(910), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(911), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(912), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(913), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(914), 0, VALUE_FLOAT);
-                                                    RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(915), 0, VALUE_FLOAT);
-                                                    if (VALUE_BYTE == 1)
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(906), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(907), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(908), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(909), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(910), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(911), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(912), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(913), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(914), 0, VALUE_FLOAT);
+                                                    RESULT_VARIABLE = put_float_value(context, __ddc__item_id(915), 0, VALUE_FLOAT);
+                                                    if (TRANSDUCER_NUMBER == 1)
                                                     {
-                                                        RESULT_VARIABLE = get_float_value(__context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
+                                                        RESULT_VARIABLE = get_float_value(context, __ddc__item_id(894), 0, ref VALUE_FLOAT);
                                                         // Item 894 keeps its size and is rewritten rounded
                                                         // to two decimals.
                                                         VALUE_FLOAT = VALUE_FLOAT;
@@ -2277,7 +2277,7 @@ namespace DeviceDriver.DDMethods
                                                             VALUE_INT = (int)(VALUE_FLOAT - 0.5f);
                                                             VALUE_FLOAT = VALUE_INT / 100f;
                                                         }
-                                                        RESULT_VARIABLE = put_float_value(__context, __ddc__item_id(894), 0, VALUE_FLOAT);
+                                                        RESULT_VARIABLE = put_float_value(context, __ddc__item_id(894), 0, VALUE_FLOAT);
                                                     }
                                                     break;
                                                 case 1003:
@@ -2292,12 +2292,12 @@ namespace DeviceDriver.DDMethods
                                             // Instead the target code is replaced by 1001, so item
                                             // 603 receives 1001 whatever item 632 held. The stored
                                             // values and items 906 to 915 are left as they were.
-                                            if (DD_VALUE == 1281)
-                                                SOURCE_VALUE = 1001;
+                                            if (CURRENT_CODE == 1281)
+                                                TARGET_CODE = 1001;
                                             else
                                             {
-                                                if (DD_VALUE == 1243)
-                                                    SOURCE_VALUE = 1001;
+                                                if (CURRENT_CODE == 1243)
+                                                    TARGET_CODE = 1001;
                                             }
                                         }
                                     }
@@ -2310,14 +2310,14 @@ namespace DeviceDriver.DDMethods
                         // If a get or put above throws, control never gets here. Item 603 then
                         // keeps the old code, while the items already written stay converted and
                         // are not rolled back by this method.
-                        RESULT_VARIABLE = put_unsigned_value(__context, __ddc__item_id(603), 0, SOURCE_VALUE);
+                        RESULT_VARIABLE = put_unsigned_value(context, __ddc__item_id(603), 0, TARGET_CODE);
                         // Called only after the item 603 write, so every put in this method comes
                         // before it. On the non-zero item 604 path it is never called.
-                        save_on_exit(__context);
+                        save_on_exit(context);
                     }
                 }
             }
-            catch (ThreadAbortException EabortEx)
+            catch (ThreadAbortException abortException)
             {
                 // A ThreadAbortException is raised again at the end of its catch block unless
                 // ResetAbort is called. Resetting here lets the method reach the m_Aborting check
@@ -2325,30 +2325,30 @@ namespace DeviceDriver.DDMethods
                 // Since ThreadAbortException derives from Exception, the reverse order does not
                 // compile.
                 System.Threading.Thread.ResetAbort();
-                __context.m_Aborting = true;
+                context.m_Aborting = true;
                 // The message carries the method's quoted name and the exception text. The
                 // exception object itself is not passed on.
-                me.DeviceInteraction.EmitError("abort DD-Method " + "SENSOR_TRANSDUCER_1.0.METHOD.METHOD_CONVERT_UNIT_RELATED_VALUES_OFFLINE" + ":  " + EabortEx.Message);
+                me.DeviceInteraction.EmitError("abort DD-Method " + "SENSOR_TRANSDUCER_1.0.METHOD.METHOD_CONVERT_UNIT_RELATED_VALUES_OFFLINE" + ":  " + abortException.Message);
             }
-            catch (Exception EgEx)
+            catch (Exception exception)
             {
                 // Every other exception ends the method the same way, including one thrown from a
                 // get or put: the flag is set, the message is emitted, and the items not yet
                 // reached keep their old values.
-                __context.m_Aborting = true;
-                me.DeviceInteraction.EmitError("abort DD-Method " + "SENSOR_TRANSDUCER_1.0.METHOD.METHOD_CONVERT_UNIT_RELATED_VALUES_OFFLINE" + ":  " + EgEx.Message);
+                context.m_Aborting = true;
+                me.DeviceInteraction.EmitError("abort DD-Method " + "SENSOR_TRANSDUCER_1.0.METHOD.METHOD_CONVERT_UNIT_RELATED_VALUES_OFFLINE" + ":  " + exception.Message);
             }
             finally
             {
                 // TerminateMethod runs on success, on any caught exception and on a reset abort,
                 // and always before the rethrow below.
-                __context.TerminateMethod();
+                context.TerminateMethod();
             }
             // Only the catch blocks above set this flag, so a run without an exception returns
             // normally. The thrown Exception carries a fixed message and no inner exception, so
             // every failure reaches the caller as the same type. The detail is available only
             // through the EmitError text.
-            if (__context.m_Aborting)
+            if (context.m_Aborting)
                 throw new Exception("Method Aborted !!!");
             return;
         }

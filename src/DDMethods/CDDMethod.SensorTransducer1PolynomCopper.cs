@@ -33,19 +33,19 @@ namespace DeviceDriver.DDMethods
                 // times out; every later stage is guarded by it, and a nonzero value at the end
                 // discards the edited values.
                 byte SelectionForCancel = 0;
-                ushort TempUSHORT = 0;
-                ushort Choice = 0;
-                uint PushSet = 0;
-                uint[] FirstEditLabel = {0};
-                uint[] ForErrorMessage = {0};
+                ushort Retries = 0;
+                ushort SensorType = 0;
+                uint PolledMode = 0;
+                uint[] DialogItemIds = {0};
+                uint[] DialogMemberIds = {0};
                 uint MemberId = 0;
                 uint ItemId = 0;
-                uint[] CombinedListRefBuiltin = new uint[1];
-                uint[] CombinedListMemberBuiltin = new uint[1];
+                uint[] ItemIds = new uint[1];
+                uint[] MemberIds = new uint[1];
                 uint Mode = 0;
-                // ConditionLoopVar is set to 1 only when the user agreed to switch the block to
+                // OfferAutoMode is set to 1 only when the user agreed to switch the block to
                 // out of service. It later decides whether the wizard offers to restore auto mode.
-                uint ConditionLoopVar = 0;
+                uint OfferAutoMode = 0;
                 uint TempIndex = 0;
                 ushort UnitIndex = 0;
                 ushort ActualUnits = 0;
@@ -57,25 +57,25 @@ namespace DeviceDriver.DDMethods
                 float MeasRangeMin = 0;
                 float TempFLOAT = 0;
 
-                FirstEditLabel[0] = 0;
-                ForErrorMessage[0] = 0;
-                ConditionLoopVar = 0;
+                DialogItemIds[0] = 0;
+                DialogMemberIds[0] = 0;
+                OfferAutoMode = 0;
                 Selection = 0;
                 TempFLOAT = (float)((double)0);
                 // R0 starts at zero, which is below the 40 Ohm minimum, so the R0 prompt always
                 // shows an out-of-range value until the user enters a valid one.
                 PolyCopperR0 = TempFLOAT;
                 // start of used menu
-                LastAccess = get_acknowledgement(Context, "Welcome to the setup wizard. This wizard will guide you through the configuration of the required parameters for a measurement that uses the \"RTD- Polynomial Copper\" sensor type.\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                LastAccess = get_acknowledgement(Context, "Welcome to the setup wizard. This wizard will guide you through the configuration of the required parameters for a measurement that uses the \"RTD- Polynomial Copper\" sensor type.\r\n        ", DialogItemIds, DialogMemberIds, 0);
                 if (LastAccess != 0)
                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                 // End of used menu
-                CombinedListRefBuiltin[0] = __ddc__item_id(213);
-                CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                ItemIds[0] = __ddc__item_id(213);
+                MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                LastAccess = read_value(Context, ItemIds[0], MemberIds[0]);
                 if (LastAccess != 0)
                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref Mode);
+                LastAccess = get_unsigned_value(Context, ItemIds[0], MemberIds[0], ref Mode);
                 if (LastAccess != 0)
                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                 // Only the low byte of the mode is compared, so higher bits are ignored. For
@@ -88,7 +88,7 @@ namespace DeviceDriver.DDMethods
                 if (Mode != 128)
                 {
                     // start of used menu
-                    LastAccess = select_from_menu(Context, "During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ", FirstEditLabel, ForErrorMessage, 0, "Yes;No", ref Selection);
+                    LastAccess = select_from_menu(Context, "During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ", DialogItemIds, DialogMemberIds, 0, "Yes;No", ref Selection);
                     if (LastAccess != 0)
                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     // Choices are 1-based in the order of the option string: 1 is "Yes", 2 is
@@ -97,18 +97,18 @@ namespace DeviceDriver.DDMethods
                     {
                         case 1:
                             // start of display
-                            LastAccess = display_message(Context, "\r\n        Reading actual mode....\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                            LastAccess = display_message(Context, "\r\n        Reading actual mode....\r\n        ", DialogItemIds, DialogMemberIds, 0);
                             if (LastAccess != 0)
                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             // End of display
-                            CombinedListRefBuiltin[0] = __ddc__item_id(213);
-                            CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                            ItemIds[0] = __ddc__item_id(213);
+                            MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
                             // The mode is read again after the prompt because the block may have
                             // changed mode while the user was answering.
-                            LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                            LastAccess = read_value(Context, ItemIds[0], MemberIds[0]);
                             if (LastAccess != 0)
                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                            LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref Mode);
+                            LastAccess = get_unsigned_value(Context, ItemIds[0], MemberIds[0], ref Mode);
                             if (LastAccess != 0)
                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             Mode = Mode & 0xff;
@@ -116,52 +116,52 @@ namespace DeviceDriver.DDMethods
                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             if (Mode != 128)
                             {
-                                CombinedListRefBuiltin[0] = __ddc__item_id(213);
-                                CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+                                ItemIds[0] = __ddc__item_id(213);
+                                MemberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
                                 // The requested mode is written to the TARGET member, while
                                 // success is judged by polling the ACTUAL member.
-                                LastAccess = put_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ((uint) (128)));
+                                LastAccess = put_unsigned_value(Context, ItemIds[0], MemberIds[0], ((uint) (128)));
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // start of display
-                                LastAccess = display_message(Context, "Sending OOS mode to device...\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                LastAccess = display_message(Context, "Sending OOS mode to device...\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // End of display
-                                LastAccess = send_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                                LastAccess = send_value(Context, ItemIds[0], MemberIds[0]);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // The counter limits polling to 15 rounds with a one-second delay
                                 // each, so the wait lasts about 15 seconds at most.
-                                TempUSHORT = 0;
+                                Retries = 0;
                                 do
                                 {
-                                    TempUSHORT += 1;
-                                    CombinedListRefBuiltin[0] = __ddc__item_id(213);
-                                    CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                    Retries += 1;
+                                    ItemIds[0] = __ddc__item_id(213);
+                                    MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
                                     // read_value refreshes the actual mode from the device before
                                     // it is fetched, so each round sees the current device state
                                     // rather than a cached value.
-                                    LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                                    LastAccess = read_value(Context, ItemIds[0], MemberIds[0]);
                                     if (LastAccess != 0)
                                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                                    LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref PushSet);
+                                    LastAccess = get_unsigned_value(Context, ItemIds[0], MemberIds[0], ref PolledMode);
                                     if (LastAccess != 0)
                                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                                    PushSet = PushSet & 0xff;
+                                    PolledMode = PolledMode & 0xff;
                                     // start of delay
-                                    LastAccess = delayfor(Context, 1, "Checking device...\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                    LastAccess = delayfor(Context, 1, "Checking device...\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                     if (LastAccess != 0)
                                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     // End of delay
-                                } while ((PushSet != 128) && (TempUSHORT < 15));
+                                } while ((PolledMode != 128) && (Retries < 15));
                                 // The count reaches 15 only when the last round also failed,
                                 // except that a success on the 15th round is still treated as a
                                 // timeout.
-                                if (TempUSHORT == 15)
+                                if (Retries == 15)
                                 {
                                     // start of used menu
-                                    LastAccess = get_acknowledgement(Context, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", FirstEditLabel, ForErrorMessage, 0);
+                                    LastAccess = get_acknowledgement(Context, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", DialogItemIds, DialogMemberIds, 0);
                                     if (LastAccess != 0)
                                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     // End of used menu
@@ -170,7 +170,7 @@ namespace DeviceDriver.DDMethods
                                 else
                                 {
                                     // start of used menu
-                                    LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block is set to out of service mode.\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                    LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block is set to out of service mode.\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                     if (LastAccess != 0)
                                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     // End of used menu
@@ -179,12 +179,12 @@ namespace DeviceDriver.DDMethods
                             else
                             {
                                 // start of used menu
-                                LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block was already in out of service mode.\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block was already in out of service mode.\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                 // End of used menu
                             }
                             // This also marks the run for the "restore auto mode" prompt, even
                             // when the block was already out of service and the user confirmed.
-                            ConditionLoopVar = 1;
+                            OfferAutoMode = 1;
                             break;
                         case 2:
                             SelectionForCancel = 1;
@@ -193,28 +193,28 @@ namespace DeviceDriver.DDMethods
                 }
                 if (SelectionForCancel == 0)
                 {
-                    CombinedListRefBuiltin[0] = __ddc__item_id(638);
-                    CombinedListMemberBuiltin[0] = 0;
+                    ItemIds[0] = __ddc__item_id(638);
+                    MemberIds[0] = 0;
                     // start of Xmit
-                    LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref Choice);
+                    LastAccess = get_unsigned_value(Context, ItemIds[0], MemberIds[0], ref SensorType);
                     if (LastAccess != 0)
                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     // End of Xmit
-                    if (Choice != 65533)
+                    if (SensorType != 65533)
                     {
                         // start of used menu
-                        LastAccess = select_from_menu(Context, "The selected sensor type is not \"RTD- Polynomial Copper\". Do you want to set the sensor type to \"RTD- Polynomial Copper\".\r\n        Otherwise the wizard will abort.\r\n        ", FirstEditLabel, ForErrorMessage, 0, "Yes;Abort wizard\r\n        ", ref Selection);
+                        LastAccess = select_from_menu(Context, "The selected sensor type is not \"RTD- Polynomial Copper\". Do you want to set the sensor type to \"RTD- Polynomial Copper\".\r\n        Otherwise the wizard will abort.\r\n        ", DialogItemIds, DialogMemberIds, 0, "Yes;Abort wizard\r\n        ", ref Selection);
                         if (LastAccess != 0)
                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         // End of used menu
                         switch (Selection & 0xff)
                         {
                             case 1:
-                                Choice = 65533;
-                                CombinedListRefBuiltin[0] = __ddc__item_id(638);
-                                CombinedListMemberBuiltin[0] = 0;
+                                SensorType = 65533;
+                                ItemIds[0] = __ddc__item_id(638);
+                                MemberIds[0] = 0;
                                 // start of Xmit
-                                LastAccess = put_unsigned_value (Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], Choice);
+                                LastAccess = put_unsigned_value (Context, ItemIds[0], MemberIds[0], SensorType);
                                 // End of Xmit
                                 break;
                             case 2:
@@ -226,7 +226,7 @@ namespace DeviceDriver.DDMethods
                 if (SelectionForCancel == 0)
                 {
                     // start of used menu
-                    LastAccess = select_from_menu(Context, "Select unit: (primary value unit & sensor value unit) \r\n        ", CombinedListRefBuiltin, CombinedListMemberBuiltin, 0, "Celsius (deg C);Fahrenheit (deg F);Rankine (deg R);Kelvin (K);Abort wizard\r\n        ", ref Selection);
+                    LastAccess = select_from_menu(Context, "Select unit: (primary value unit & sensor value unit) \r\n        ", ItemIds, MemberIds, 0, "Celsius (deg C);Fahrenheit (deg F);Rankine (deg R);Kelvin (K);Abort wizard\r\n        ", ref Selection);
                     if (LastAccess != 0)
                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     // End of used menu
@@ -251,18 +251,18 @@ namespace DeviceDriver.DDMethods
                     if (SelectionForCancel == 0)
                     {
                     //put PRIMARY_VALUE_UNITS
-                    CombinedListRefBuiltin[0] = __ddc__item_id(219);
-                    CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.UNITS_INDEX);
+                    ItemIds[0] = __ddc__item_id(219);
+                    MemberIds[0] = __ddc__member_id(eUsedMemberIds.UNITS_INDEX);
                     // The same unit code goes to both the primary value unit and the sensor value
                     // unit, so the two always match.
-                    LastAccess = put_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], UnitIndex);
+                    LastAccess = put_unsigned_value(Context, ItemIds[0], MemberIds[0], UnitIndex);
                     if (LastAccess != 0)
                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     // put SENSOR_VALUE_UNIT
-                    CombinedListRefBuiltin[0] = __ddc__item_id(632);
-                    CombinedListMemberBuiltin[0] = 0;
+                    ItemIds[0] = __ddc__item_id(632);
+                    MemberIds[0] = 0;
                     // start of Xmit
-                    LastAccess = put_unsigned_value (Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], UnitIndex);
+                    LastAccess = put_unsigned_value (Context, ItemIds[0], MemberIds[0], UnitIndex);
                     if (LastAccess != 0)
                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     // End of Xmit
@@ -275,42 +275,42 @@ namespace DeviceDriver.DDMethods
                     do
                     {
                         // start of editing
-                        LastAccess = edit_local_value(Context, "\r\n        Enter polynomial copper coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        ", FirstEditLabel, FirstEditLabel, 0, "poly_copper_R0" /* name of Variable to edit */, ref PolyCopperR0);
+                        LastAccess = edit_local_value(Context, "\r\n        Enter polynomial copper coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        ", DialogItemIds, DialogItemIds, 0, "poly_copper_R0" /* name of Variable to edit */, ref PolyCopperR0);
                         if (LastAccess != 0)
                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         // End of editing
                         if ((PolyCopperR0 < ((float) (40))) || (PolyCopperR0 > ((float) (1050))))
                         {
                             // start of used menu
-                            LastAccess = get_acknowledgement(Context, "\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                            LastAccess = get_acknowledgement(Context, "\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        ", DialogItemIds, DialogMemberIds, 0);
                             if (LastAccess != 0)
                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             // End of used menu
                         }
                     } while ((PolyCopperR0 < ((float) (40))) || (PolyCopperR0 > ((float) (1050))));
                     // start of editing
-                    LastAccess = edit_local_value(Context, "\r\n        Enter coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        ", FirstEditLabel, FirstEditLabel, 0, "poly_copper_A" /* name of Variable to edit */, ref PolyCopperA);
+                    LastAccess = edit_local_value(Context, "\r\n        Enter coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        ", DialogItemIds, DialogItemIds, 0, "poly_copper_A" /* name of Variable to edit */, ref PolyCopperA);
                     if (LastAccess != 0)
                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     // End of editing
                     do
                     {
                         // start of editing
-                        LastAccess = edit_local_value(Context, "\r\n        Enter coefficient B:\r\n         (do not enter zero):\r\n        ", FirstEditLabel, FirstEditLabel, 0, "poly_copper_B" /* name of Variable to edit */, ref PolyCopperB);
+                        LastAccess = edit_local_value(Context, "\r\n        Enter coefficient B:\r\n         (do not enter zero):\r\n        ", DialogItemIds, DialogItemIds, 0, "poly_copper_B" /* name of Variable to edit */, ref PolyCopperB);
                         if (LastAccess != 0)
                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         // End of editing
                         if (PolyCopperB == ((float) (0)))
                         {
                             // start of used menu
-                            LastAccess = get_acknowledgement(Context, "\r\n        Error:\r\n        Input invalid! Try again!\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                            LastAccess = get_acknowledgement(Context, "\r\n        Error:\r\n        Input invalid! Try again!\r\n        ", DialogItemIds, DialogMemberIds, 0);
                             if (LastAccess != 0)
                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             // End of used menu
                         }
                     } while (PolyCopperB == ((float) (0)));
                     // start of editing
-                    LastAccess = edit_local_value(Context, "\r\n        Enter coefficient C:\r\n        ", FirstEditLabel, FirstEditLabel, 0, "poly_copper_C" /* name of Variable to edit */, ref PolyCopperC);
+                    LastAccess = edit_local_value(Context, "\r\n        Enter coefficient C:\r\n        ", DialogItemIds, DialogItemIds, 0, "poly_copper_C" /* name of Variable to edit */, ref PolyCopperC);
                     if (LastAccess != 0)
                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     // End of editing
@@ -318,17 +318,17 @@ namespace DeviceDriver.DDMethods
                     if (SelectionForCancel == 0)
                     {
                         // start of editing
-                        LastAccess = edit_local_value(Context, "\r\n        Enter measurement range minimum value:\r\n        ", FirstEditLabel, FirstEditLabel, 0, "meas_range_minimum" /* name of Variable to edit */, ref MeasRangeMin);
+                        LastAccess = edit_local_value(Context, "\r\n        Enter measurement range minimum value:\r\n        ", DialogItemIds, DialogItemIds, 0, "meas_range_minimum" /* name of Variable to edit */, ref MeasRangeMin);
                         if (LastAccess != 0)
                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         // End of editing
                         // start of editing
-                        LastAccess = edit_local_value(Context, "\r\n        Enter measurement range maximum value:\r\n        ", FirstEditLabel, FirstEditLabel, 0, "meas_range_maximum" /* name of Variable to edit */, ref MeasRangeMax);
+                        LastAccess = edit_local_value(Context, "\r\n        Enter measurement range maximum value:\r\n        ", DialogItemIds, DialogItemIds, 0, "meas_range_maximum" /* name of Variable to edit */, ref MeasRangeMax);
                         if (LastAccess != 0)
                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         // End of editing
                         // start of used menu
-                        LastAccess = select_from_menu(Context, "\r\n        You have entered following data:\r\n        \r\n        Resistance R0:                     " + __ddc__ToString((object)PolyCopperR0, "") + "\r\n        Coefficient A:                     " + __ddc__ToString((object)PolyCopperA, "") + "\r\n        Coefficient B:                     " + __ddc__ToString((object)PolyCopperB, "") + "\r\n        Coefficient C:                     " + __ddc__ToString((object)PolyCopperC, "") + "\r\n        Measurement range maximum value:   " + __ddc__ToString((object)MeasRangeMax, "") + "\r\n        Measurement range minimum value:   " + __ddc__ToString((object)MeasRangeMin, "") + "\r\n        Do you want to write this data to the device?\r\n        ", CombinedListRefBuiltin, CombinedListMemberBuiltin, 0, "Yes;No", ref Selection);
+                        LastAccess = select_from_menu(Context, "\r\n        You have entered following data:\r\n        \r\n        Resistance R0:                     " + __ddc__ToString((object)PolyCopperR0, "") + "\r\n        Coefficient A:                     " + __ddc__ToString((object)PolyCopperA, "") + "\r\n        Coefficient B:                     " + __ddc__ToString((object)PolyCopperB, "") + "\r\n        Coefficient C:                     " + __ddc__ToString((object)PolyCopperC, "") + "\r\n        Measurement range maximum value:   " + __ddc__ToString((object)MeasRangeMax, "") + "\r\n        Measurement range minimum value:   " + __ddc__ToString((object)MeasRangeMin, "") + "\r\n        Do you want to write this data to the device?\r\n        ", ItemIds, MemberIds, 0, "Yes;No", ref Selection);
                         if (LastAccess != 0)
                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         // End of used menu
@@ -336,45 +336,45 @@ namespace DeviceDriver.DDMethods
                         {
                             case 1:
                                 // write all (poly) values to device
-                                CombinedListRefBuiltin[0] = __ddc__item_id(667);
-                                CombinedListMemberBuiltin[0] = 0;
+                                ItemIds[0] = __ddc__item_id(667);
+                                MemberIds[0] = 0;
                                 // start of Xmit
-                                LastAccess = put_float_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], PolyCopperR0);
+                                LastAccess = put_float_value(Context, ItemIds[0], MemberIds[0], PolyCopperR0);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // End of Xmit
-                                CombinedListRefBuiltin[0] = __ddc__item_id(664);
-                                CombinedListMemberBuiltin[0] = 0;
+                                ItemIds[0] = __ddc__item_id(664);
+                                MemberIds[0] = 0;
                                 // start of Xmit
-                                LastAccess = put_float_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], PolyCopperA);
+                                LastAccess = put_float_value(Context, ItemIds[0], MemberIds[0], PolyCopperA);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // End of Xmit
-                                CombinedListRefBuiltin[0] = __ddc__item_id(665);
-                                CombinedListMemberBuiltin[0] = 0;
+                                ItemIds[0] = __ddc__item_id(665);
+                                MemberIds[0] = 0;
                                 // start of Xmit
-                                LastAccess = put_float_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], PolyCopperB);
+                                LastAccess = put_float_value(Context, ItemIds[0], MemberIds[0], PolyCopperB);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // End of Xmit
-                                CombinedListRefBuiltin[0] = __ddc__item_id(666);
-                                CombinedListMemberBuiltin[0] = 0;
+                                ItemIds[0] = __ddc__item_id(666);
+                                MemberIds[0] = 0;
                                 // start of Xmit
-                                LastAccess = put_float_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], PolyCopperC);
+                                LastAccess = put_float_value(Context, ItemIds[0], MemberIds[0], PolyCopperC);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // End of Xmit
-                                CombinedListRefBuiltin[0] = __ddc__item_id(668);
-                                CombinedListMemberBuiltin[0] = 0;
+                                ItemIds[0] = __ddc__item_id(668);
+                                MemberIds[0] = 0;
                                 // start of Xmit
-                                LastAccess = put_float_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], MeasRangeMax);
+                                LastAccess = put_float_value(Context, ItemIds[0], MemberIds[0], MeasRangeMax);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // End of Xmit
-                                CombinedListRefBuiltin[0] = __ddc__item_id(669);
-                                CombinedListMemberBuiltin[0] = 0;
+                                ItemIds[0] = __ddc__item_id(669);
+                                MemberIds[0] = 0;
                                 // start of Xmit
-                                LastAccess = put_float_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], MeasRangeMin);
+                                LastAccess = put_float_value(Context, ItemIds[0], MemberIds[0], MeasRangeMin);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // End of Xmit
@@ -383,7 +383,7 @@ namespace DeviceDriver.DDMethods
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // start of display
-                                LastAccess = display_message(Context, "All data has been sent to the device.", FirstEditLabel, ForErrorMessage, 0);
+                                LastAccess = display_message(Context, "All data has been sent to the device.", DialogItemIds, DialogMemberIds, 0);
                                 break;
                             case 2:
                                 SelectionForCancel = 1;
@@ -393,10 +393,10 @@ namespace DeviceDriver.DDMethods
                         {
                             // Auto-mode restore is offered only when this run itself switched the
                             // block to out of service.
-                            if (ConditionLoopVar != 0)
+                            if (OfferAutoMode != 0)
                             {
                                 // start of used menu
-                                LastAccess = select_from_menu(Context, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", FirstEditLabel, ForErrorMessage, 0, "Yes;No", ref Selection);
+                                LastAccess = select_from_menu(Context, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", DialogItemIds, DialogMemberIds, 0, "Yes;No", ref Selection);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // End of used menu
@@ -404,16 +404,16 @@ namespace DeviceDriver.DDMethods
                                 {
                                     case 1:
                                         // start of display
-                                        LastAccess = display_message(Context, "\r\n        Reading actual mode....\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                        LastAccess = display_message(Context, "\r\n        Reading actual mode....\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                         if (LastAccess != 0)
                                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         // End of display
-                                        CombinedListRefBuiltin[0] = __ddc__item_id(213);
-                                        CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                        LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                                        ItemIds[0] = __ddc__item_id(213);
+                                        MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                        LastAccess = read_value(Context, ItemIds[0], MemberIds[0]);
                                         if (LastAccess != 0)
                                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                                        LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref Mode);
+                                        LastAccess = get_unsigned_value(Context, ItemIds[0], MemberIds[0], ref Mode);
                                         if (LastAccess != 0)
                                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         Mode = Mode & 0xff;
@@ -424,45 +424,45 @@ namespace DeviceDriver.DDMethods
                                         // poll ACTUAL for up to 15 one-second rounds.
                                         if (Mode != 8)
                                         {
-                                            CombinedListRefBuiltin[0] = __ddc__item_id(213);
-                                            CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-                                            LastAccess = put_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ((uint) (8)));
+                                            ItemIds[0] = __ddc__item_id(213);
+                                            MemberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+                                            LastAccess = put_unsigned_value(Context, ItemIds[0], MemberIds[0], ((uint) (8)));
                                             if (LastAccess != 0)
                                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             // start of display
-                                            LastAccess = display_message(Context, "\r\n        Sending auto mode to device...\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                            LastAccess = display_message(Context, "\r\n        Sending auto mode to device...\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                             if (LastAccess != 0)
                                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             // End of display
-                                            LastAccess = send_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                                            LastAccess = send_value(Context, ItemIds[0], MemberIds[0]);
                                             if (LastAccess != 0)
                                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                                            TempUSHORT = 0;
+                                            Retries = 0;
                                             do
                                             {
-                                                TempUSHORT += 1;
-                                                CombinedListRefBuiltin[0] = __ddc__item_id(213);
-                                                CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                                LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                                                Retries += 1;
+                                                ItemIds[0] = __ddc__item_id(213);
+                                                MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                                LastAccess = read_value(Context, ItemIds[0], MemberIds[0]);
                                                 if (LastAccess != 0)
                                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                                                LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref PushSet);
+                                                LastAccess = get_unsigned_value(Context, ItemIds[0], MemberIds[0], ref PolledMode);
                                                 if (LastAccess != 0)
                                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                                                PushSet = PushSet & 0xff;
+                                                PolledMode = PolledMode & 0xff;
                                                 // start of delay
-                                                LastAccess = delayfor(Context, 1, "Checking device...\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                                LastAccess = delayfor(Context, 1, "Checking device...\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                                 if (LastAccess != 0)
                                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                                 // End of delay
-                                            } while ((PushSet != 8) && (TempUSHORT < 15));
+                                            } while ((PolledMode != 8) && (Retries < 15));
                                             // A timeout here sets the cancel flag, but the success
                                             // banner below still appears, and the final block then
                                             // discards the values and shows the abort message.
-                                            if (TempUSHORT == 15)
+                                            if (Retries == 15)
                                             {
                                                 // start of used menu
-                                                LastAccess = get_acknowledgement(Context, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", FirstEditLabel, ForErrorMessage, 0);
+                                                LastAccess = get_acknowledgement(Context, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", DialogItemIds, DialogMemberIds, 0);
                                                 if (LastAccess != 0)
                                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                                 // End of used menu
@@ -471,7 +471,7 @@ namespace DeviceDriver.DDMethods
                                             else
                                             {
                                                 // start of used menu
-                                                LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block is set to auto mode.\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                                LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block is set to auto mode.\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                                 if (LastAccess != 0)
                                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                                 // End of used menu
@@ -480,17 +480,17 @@ namespace DeviceDriver.DDMethods
                                         else
                                         {
                                             // start of used menu
-                                            LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block was already in auto mode.\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                            LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block was already in auto mode.\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                             // End of used menu
                                         }
                                         break;
                                     case 2:
-                                        ConditionLoopVar = 0;
+                                        OfferAutoMode = 0;
                                         break;
                                 }
                             }
                             // start of used menu
-                            LastAccess = get_acknowledgement(Context, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                            LastAccess = get_acknowledgement(Context, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", DialogItemIds, DialogMemberIds, 0);
                             if (LastAccess != 0)
                                 method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             // End of used menu
@@ -502,7 +502,7 @@ namespace DeviceDriver.DDMethods
                         // path.
                         SelectionForCancel = 1;
                         // start of used menu
-                        LastAccess = get_acknowledgement(Context, "------------------------------------------------------------\r\n         Wizard cancelled by user.\r\n        ------------------------------------------------------------\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                        LastAccess = get_acknowledgement(Context, "------------------------------------------------------------\r\n         Wizard cancelled by user.\r\n        ------------------------------------------------------------\r\n        ", DialogItemIds, DialogMemberIds, 0);
                         if (LastAccess != 0)
                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         // End of used menu
@@ -521,15 +521,15 @@ namespace DeviceDriver.DDMethods
                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
                     // start of used menu
-                    LastAccess = get_acknowledgement(Context, "------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                    LastAccess = get_acknowledgement(Context, "------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", DialogItemIds, DialogMemberIds, 0);
                     if (LastAccess != 0)
                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     // End of used menu
 
-                    if (ConditionLoopVar != 0)
+                    if (OfferAutoMode != 0)
                     {
                         // start of used menu
-                        LastAccess = select_from_menu(Context, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", FirstEditLabel, ForErrorMessage, 0, "Yes;No", ref Selection);
+                        LastAccess = select_from_menu(Context, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", DialogItemIds, DialogMemberIds, 0, "Yes;No", ref Selection);
                         if (LastAccess != 0)
                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         // End of used menu
@@ -537,16 +537,16 @@ namespace DeviceDriver.DDMethods
                         {
                             case 1:
                                 // start of display
-                                LastAccess = display_message(Context, "\r\n        Reading actual mode....\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                LastAccess = display_message(Context, "\r\n        Reading actual mode....\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // End of display
-                                CombinedListRefBuiltin[0] = __ddc__item_id(213);
-                                CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                                ItemIds[0] = __ddc__item_id(213);
+                                MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                LastAccess = read_value(Context, ItemIds[0], MemberIds[0]);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                                LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref Mode);
+                                LastAccess = get_unsigned_value(Context, ItemIds[0], MemberIds[0], ref Mode);
                                 if (LastAccess != 0)
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 Mode = Mode & 0xff;
@@ -554,42 +554,42 @@ namespace DeviceDriver.DDMethods
                                     method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 if (Mode != 8)
                                 {
-                                    CombinedListRefBuiltin[0] = __ddc__item_id(213);
-                                    CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-                                    LastAccess = put_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ((uint) (8)));
+                                    ItemIds[0] = __ddc__item_id(213);
+                                    MemberIds[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+                                    LastAccess = put_unsigned_value(Context, ItemIds[0], MemberIds[0], ((uint) (8)));
                                     if (LastAccess != 0)
                                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     // start of display
-                                    LastAccess = display_message(Context, "\r\n        Sending auto mode to device...\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                    LastAccess = display_message(Context, "\r\n        Sending auto mode to device...\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                     if (LastAccess != 0)
                                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     // End of display
-                                    LastAccess = send_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                                    LastAccess = send_value(Context, ItemIds[0], MemberIds[0]);
                                     if (LastAccess != 0)
                                         method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                                    TempUSHORT = 0;
+                                    Retries = 0;
                                     do
                                     {
-                                        TempUSHORT += 1;
-                                        CombinedListRefBuiltin[0] = __ddc__item_id(213);
-                                        CombinedListMemberBuiltin[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                        LastAccess = read_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0]);
+                                        Retries += 1;
+                                        ItemIds[0] = __ddc__item_id(213);
+                                        MemberIds[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                        LastAccess = read_value(Context, ItemIds[0], MemberIds[0]);
                                         if (LastAccess != 0)
                                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                                        LastAccess = get_unsigned_value(Context, CombinedListRefBuiltin[0], CombinedListMemberBuiltin[0], ref PushSet);
+                                        LastAccess = get_unsigned_value(Context, ItemIds[0], MemberIds[0], ref PolledMode);
                                         if (LastAccess != 0)
                                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                                        PushSet = PushSet & 0xff;
+                                        PolledMode = PolledMode & 0xff;
                                         // start of delay
-                                        LastAccess = delayfor(Context, 1, "Checking device...\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                        LastAccess = delayfor(Context, 1, "Checking device...\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                         if (LastAccess != 0)
                                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         // End of delay
-                                    } while ((PushSet != 8) && (TempUSHORT < 15));
-                                    if (TempUSHORT == 15)
+                                    } while ((PolledMode != 8) && (Retries < 15));
+                                    if (Retries == 15)
                                     {
                                         // start of used menu
-                                        LastAccess = get_acknowledgement(Context, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", FirstEditLabel, ForErrorMessage, 0);
+                                        LastAccess = get_acknowledgement(Context, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", DialogItemIds, DialogMemberIds, 0);
                                         if (LastAccess != 0)
                                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         // End of used menu
@@ -598,7 +598,7 @@ namespace DeviceDriver.DDMethods
                                     else
                                     {
                                         // start of used menu
-                                        LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block is set to auto mode.\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                        LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block is set to auto mode.\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                         if (LastAccess != 0)
                                             method_abort(Context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         // End of used menu
@@ -607,7 +607,7 @@ namespace DeviceDriver.DDMethods
                                 else
                                 {
                                     // start of used menu
-                                    LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block was already in auto mode.\r\n        ", FirstEditLabel, ForErrorMessage, 0);
+                                    LastAccess = get_acknowledgement(Context, "Completed:\r\n        Block was already in auto mode.\r\n        ", DialogItemIds, DialogMemberIds, 0);
                                     // End of used menu
                                 }
                                 break;

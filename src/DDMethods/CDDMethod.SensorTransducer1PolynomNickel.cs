@@ -13,11 +13,11 @@ namespace DeviceDriver.DDMethods
 internal static void DDMethod_attrIdx_sensor_transducer_1_0_METHOD8_method_polynom_nickel_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
 {
 
-DeviceDriver.AttributeComputation.CProducerConsumer ME = (DeviceDriver.AttributeComputation.CProducerConsumer)me;
-CDDMethodContext CTX = new CDDMethodContext(ME, attr, OnOffl, "SENSOR_TRANSDUCER_1.0.METHOD.METHOD_POLYNOM_NICKEL");
+DeviceDriver.AttributeComputation.CProducerConsumer producerConsumer = (DeviceDriver.AttributeComputation.CProducerConsumer)me;
+CDDMethodContext CTX = new CDDMethodContext(producerConsumer, attr, OnOffl, "SENSOR_TRANSDUCER_1.0.METHOD.METHOD_POLYNOM_NICKEL");
 try
 {
-	Byte setup_wizard = 0;
+	Byte offer_auto_mode = 0;
 	int ret_code = 0;
 	Byte stage = 0;
 	Int16 i = 0;
@@ -39,7 +39,7 @@ try
 	Byte Mode_Block_unsigned = 0;
 	UInt32 ACTUAL_unsigned = 0;
 	UInt32[] curr_item_ids = new UInt32[1];
-	UInt32[] curr_array_indizes = new UInt32[1];
+	UInt32[] curr_member_ids = new UInt32[1];
 	UInt32 temp_unsigned = 0;
 	UInt32 float_exp_raw_unsigned1 = 0;
 	UInt32 float_exp_raw_unsigned2 = 0;
@@ -63,17 +63,17 @@ try
 	//|CHECKING BLOCK MODE
 	//+-----------------------------------------------------------------------------------------------------------------
 	curr_item_ids[0] = __ddc__item_id(213);
-	curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
-	ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+	curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+	ret_code = read_value(CTX, curr_item_ids[0], curr_member_ids[0]);
 	if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-	ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref Mode_Block_unsigned);
+	ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref Mode_Block_unsigned);
 	if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	// Only the low byte of the mode value is compared. 0x80 is the value treated here as out of
 	// service.
 	Mode_Block_unsigned = (Byte)(Mode_Block_unsigned & 0xff);
 	if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 	// Out of service is needed before the sensor parameters are written. If the block already
-	// reads 0x80, no prompt is shown and setup_wizard stays 0, so no return to auto mode is
+	// reads 0x80, no prompt is shown and offer_auto_mode stays 0, so no return to auto mode is
 	// offered at the end.
 	if (Mode_Block_unsigned != 0x80)
 	{
@@ -87,34 +87,34 @@ try
 			ret_code = display_message(CTX, "\r\n        Reading actual mode....\r\n        ", guide_item_ids, action_item_ids, 0);
 			if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			curr_item_ids[0] = __ddc__item_id(213);
-			curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
-			ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+			curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+			ret_code = read_value(CTX, curr_item_ids[0], curr_member_ids[0]);
 			if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-			ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref Mode_Block_unsigned);
+			ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref Mode_Block_unsigned);
 			if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			Mode_Block_unsigned = (Byte)(Mode_Block_unsigned & 0xff);
 			if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			if (Mode_Block_unsigned != 0x80)
 			{
 				curr_item_ids[0] = __ddc__item_id(213);
-				curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
+				curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
 				// The target member is written and then sent. The actual member is read back
 				// afterwards, because the device changes mode on its own schedule.
-				ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], 0x80u);
+				ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], 0x80u);
 				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				ret_code = display_message(CTX, "Sending OOS mode to device...\r\n        ", guide_item_ids, action_item_ids, 0);
 				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-				ret_code = send_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+				ret_code = send_value(CTX, curr_item_ids[0], curr_member_ids[0]);
 				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				i = 0;
 				do
 				{
 					++i;
 					curr_item_ids[0] = __ddc__item_id(213);
-					curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
-					ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+					curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+					ret_code = read_value(CTX, curr_item_ids[0], curr_member_ids[0]);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-					ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref ACTUAL_unsigned);
+					ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref ACTUAL_unsigned);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					ACTUAL_unsigned = (UInt32)((UInt32)ACTUAL_unsigned & 0xff);
 					ret_code = delayfor(CTX, 1, "Checking device...\r\n        ", guide_item_ids, action_item_ids, 0);
@@ -139,10 +139,10 @@ try
 			{
 				ret_code = get_acknowledgement(CTX, "Completed:\r\n        Block was already in out of service mode.\r\n        ", guide_item_ids, action_item_ids, 0);
 			}
-			// setup_wizard records that this run asked for out of service, so the exit paths offer
+			// offer_auto_mode records that this run asked for out of service, so the exit paths offer
 			// to put the block back into auto mode. It is set even when the block was already out
 			// of service or the wait timed out.
-			setup_wizard = 1;
+			offer_auto_mode = 1;
 			// Jumping to A1000 skips the stage = 1 below, so the wizard goes on after the
 			// out-of-service step. Only the "No" answer (2) falls through and cancels the wizard.
 			goto A1000;
@@ -162,8 +162,8 @@ try
 	if (stage == 0)
 	{
 		curr_item_ids[0] = __ddc__item_id(638);
-		curr_array_indizes[0] = (UInt32)0;
-		ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref Sensor_Type);
+		curr_member_ids[0] = (UInt32)0;
+		ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref Sensor_Type);
 		if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		// 0xFFFC is the sensor type value this wizard treats as "RTD- Polynomial Nickel".
 		if (Sensor_Type != 0xFFFC)
@@ -177,8 +177,8 @@ try
 				// first send_all_values, together with the unit values.
 				Sensor_Type = 0xFFFC;
 				curr_item_ids[0] = __ddc__item_id(638);
-				curr_array_indizes[0] = (UInt32)0;
-				ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], Sensor_Type);
+				curr_member_ids[0] = (UInt32)0;
+				ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], Sensor_Type);
 				goto A1001;
 			case 2:
 				break;
@@ -197,7 +197,7 @@ try
 	{
 		// Menu answers 1 to 4 map to Celsius, Fahrenheit, Rankine and Kelvin in that order. Answer
 		// 5 is "Abort wizard" and sets stage to 1.
-		ret_code = select_from_menu(CTX, "Select unit: (primary value unit & sensor value unit) \r\n        ", curr_item_ids, curr_array_indizes, 0, "Celsius (deg C);Fahrenheit (deg F);Rankine (deg R);Kelvin (K);Abort wizard\r\n        ", ref Mode_Block_unsigned);
+		ret_code = select_from_menu(CTX, "Select unit: (primary value unit & sensor value unit) \r\n        ", curr_item_ids, curr_member_ids, 0, "Celsius (deg C);Fahrenheit (deg F);Rankine (deg R);Kelvin (K);Abort wizard\r\n        ", ref Mode_Block_unsigned);
 		if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		switch (Mode_Block_unsigned)
 		{	// Sets Unit index
@@ -223,17 +223,17 @@ try
 		// Set Unit index  
 		//
 		curr_item_ids[0] = __ddc__item_id(219);
-		curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX);
+		curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX);
 		// The same unit code is written to both the primary value unit and the sensor unit, so the
 		// two always match.
-		ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], Units);
+		ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], Units);
 		if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		//
 		// Set Sensor Unit  
 		//
 		curr_item_ids[0] = __ddc__item_id(632);
-		curr_array_indizes[0] = (UInt32)0;
-		ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], Units);
+		curr_member_ids[0] = (UInt32)0;
+		ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], Units);
 		if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		//
 		// Send all data
@@ -307,7 +307,7 @@ try
 			//
 			// Data Overview
 			//
-			ret_code = select_from_menu(CTX, "\r\n        You have entered following data:\r\n        \r\n        Resistance R0:                     " + __ddc__ToString(poly_nickel_R0, "") + "\r\n        Coefficient A:                     " + __ddc__ToString(poly_nickel_A, "") + "\r\n        Coefficient B:                     " + __ddc__ToString(poly_nickel_B, "") + "\r\n        Coefficient C:                     " + __ddc__ToString(poly_nickel_C, "") + "\r\n        Measurement range maximum value:   " + __ddc__ToString(meas_range_maximum, "") + "\r\n        Measurement range minimum value:   " + __ddc__ToString(meas_range_minimum, "") + "\r\n        Do you want to write this data to the device?\r\n        ", curr_item_ids, curr_array_indizes, 0, "Yes;No", ref Mode_Block_unsigned);
+			ret_code = select_from_menu(CTX, "\r\n        You have entered following data:\r\n        \r\n        Resistance R0:                     " + __ddc__ToString(poly_nickel_R0, "") + "\r\n        Coefficient A:                     " + __ddc__ToString(poly_nickel_A, "") + "\r\n        Coefficient B:                     " + __ddc__ToString(poly_nickel_B, "") + "\r\n        Coefficient C:                     " + __ddc__ToString(poly_nickel_C, "") + "\r\n        Measurement range maximum value:   " + __ddc__ToString(meas_range_maximum, "") + "\r\n        Measurement range minimum value:   " + __ddc__ToString(meas_range_minimum, "") + "\r\n        Do you want to write this data to the device?\r\n        ", curr_item_ids, curr_member_ids, 0, "Yes;No", ref Mode_Block_unsigned);
 			if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			switch (Mode_Block_unsigned)
 			{
@@ -316,45 +316,45 @@ try
 					// Send value to local buffer //Nikel R0
 					//
 					curr_item_ids[0] = __ddc__item_id(667);
-					curr_array_indizes[0] = (UInt32)0;
+					curr_member_ids[0] = (UInt32)0;
 					// Each put_float_value only fills the local buffer. Nothing reaches the device
 					// until send_all_values below.
-					ret_code = put_float_value(CTX, curr_item_ids[0], curr_array_indizes[0], poly_nickel_R0);
+					ret_code = put_float_value(CTX, curr_item_ids[0], curr_member_ids[0], poly_nickel_R0);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					//
 					// Send value to local buffer // A Parameter of Polynom
 					//
 					curr_item_ids[0] = __ddc__item_id(664);
-					curr_array_indizes[0] = (UInt32)0;
-					ret_code = put_float_value(CTX, curr_item_ids[0], curr_array_indizes[0], poly_nickel_A);
+					curr_member_ids[0] = (UInt32)0;
+					ret_code = put_float_value(CTX, curr_item_ids[0], curr_member_ids[0], poly_nickel_A);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					//
 					// Send value to local buffer // B Parameter of Polynom
 					//
 					curr_item_ids[0] = __ddc__item_id(665);
-					curr_array_indizes[0] = (UInt32)0;
-					ret_code = put_float_value(CTX, curr_item_ids[0], curr_array_indizes[0], poly_nickel_B);
+					curr_member_ids[0] = (UInt32)0;
+					ret_code = put_float_value(CTX, curr_item_ids[0], curr_member_ids[0], poly_nickel_B);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					//
 					// Send value to local buffer // C Parameter of Polynom
 					//
 					curr_item_ids[0] = __ddc__item_id(666);
-					curr_array_indizes[0] = (UInt32)0;
-					ret_code = put_float_value(CTX, curr_item_ids[0], curr_array_indizes[0], poly_nickel_C);
+					curr_member_ids[0] = (UInt32)0;
+					ret_code = put_float_value(CTX, curr_item_ids[0], curr_member_ids[0], poly_nickel_C);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					//
 					// Send value to local buffer //meas_range_maximum
 					//
 					curr_item_ids[0] = __ddc__item_id(0x29C);
-					curr_array_indizes[0] = 0;
-					ret_code = put_float_value(CTX, curr_item_ids[0], curr_array_indizes[0], meas_range_maximum);
+					curr_member_ids[0] = 0;
+					ret_code = put_float_value(CTX, curr_item_ids[0], curr_member_ids[0], meas_range_maximum);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					//
 					// Send value to local buffer //meas_range_minimum
 					//
 					curr_item_ids[0] = __ddc__item_id(0x29D);
-					curr_array_indizes[0] = 0;
-					ret_code = put_float_value(CTX, curr_item_ids[0], curr_array_indizes[0], meas_range_minimum);
+					curr_member_ids[0] = 0;
+					ret_code = put_float_value(CTX, curr_item_ids[0], curr_member_ids[0], meas_range_minimum);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					//
 					// Send all data to the device.
@@ -373,8 +373,8 @@ try
 			if (stage == 0)
 			{
 				// The return to auto mode is offered only when this run placed the block out of
-				// service, as recorded in setup_wizard.
-				if (setup_wizard != 0)
+				// service, as recorded in offer_auto_mode.
+				if (offer_auto_mode != 0)
 				{
 					ret_code = select_from_menu(CTX, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", guide_item_ids, action_item_ids, 0, "Yes;No", ref Mode_Block_unsigned);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -384,10 +384,10 @@ try
 						ret_code = display_message(CTX, "\r\n        Reading actual mode....\r\n        ", guide_item_ids, action_item_ids, 0);
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						curr_item_ids[0] = __ddc__item_id(213);
-						curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
-						ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+						curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+						ret_code = read_value(CTX, curr_item_ids[0], curr_member_ids[0]);
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-						ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref Mode_Block_unsigned);
+						ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref Mode_Block_unsigned);
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						Mode_Block_unsigned = (Byte)(Mode_Block_unsigned & 0xff);
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -397,22 +397,22 @@ try
 						if (Mode_Block_unsigned != 0x8)
 						{
 							curr_item_ids[0] = __ddc__item_id(213);
-							curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
-							ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], 0x8u);
+							curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
+							ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], 0x8u);
 							if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							ret_code = display_message(CTX, "\r\n        Sending auto mode to device...\r\n        ", guide_item_ids, action_item_ids, 0);
 							if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-							ret_code = send_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+							ret_code = send_value(CTX, curr_item_ids[0], curr_member_ids[0]);
 							if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							i = 0;
 							do
 							{
 								++i;
 								curr_item_ids[0] = __ddc__item_id(213);	//Mode
-								curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
-								ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+								curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+								ret_code = read_value(CTX, curr_item_ids[0], curr_member_ids[0]);
 								if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-								ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref ACTUAL_unsigned);
+								ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref ACTUAL_unsigned);
 								if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								ACTUAL_unsigned = (UInt32)((UInt32)ACTUAL_unsigned & 0xff);
 								ret_code = delayfor(CTX, 1, "Checking device...\r\n        ", guide_item_ids, action_item_ids, 0);
@@ -478,7 +478,7 @@ try
 		if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		// The abort path still offers a return to auto mode if this run placed the block out of
 		// service.
-		if (setup_wizard != 0)
+		if (offer_auto_mode != 0)
 		{
 			ret_code = select_from_menu(CTX, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", guide_item_ids, action_item_ids, 0, "Yes;No", ref Mode_Block_unsigned);
 			if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -488,32 +488,32 @@ try
 				ret_code = display_message(CTX, "\r\n        Reading actual mode....\r\n        ", guide_item_ids, action_item_ids, 0);
 				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				curr_item_ids[0] = __ddc__item_id(213);
-				curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
-				ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+				curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+				ret_code = read_value(CTX, curr_item_ids[0], curr_member_ids[0]);
 				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-				ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref Mode_Block_unsigned);
+				ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref Mode_Block_unsigned);
 				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				Mode_Block_unsigned = (Byte)(Mode_Block_unsigned & 0xff);
 				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				if (Mode_Block_unsigned != 0x8)
 				{
 					curr_item_ids[0] = __ddc__item_id(213);
-					curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
-					ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], 0x8u);
+					curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.TARGET);
+					ret_code = put_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], 0x8u);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					ret_code = display_message(CTX, "\r\n        Sending auto mode to device...\r\n        ", guide_item_ids, action_item_ids, 0);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-					ret_code = send_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+					ret_code = send_value(CTX, curr_item_ids[0], curr_member_ids[0]);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					i = 0;
 					do
 					{
 						++i;
 						curr_item_ids[0] = __ddc__item_id(213);
-						curr_array_indizes[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
-						ret_code = read_value(CTX, curr_item_ids[0], curr_array_indizes[0]);
+						curr_member_ids[0] = __ddc__member_id(CDDMethod.eUsedMemberIds.ACTUAL);
+						ret_code = read_value(CTX, curr_item_ids[0], curr_member_ids[0]);
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-						ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_array_indizes[0], ref ACTUAL_unsigned);
+						ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref ACTUAL_unsigned);
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						ACTUAL_unsigned = (UInt32)((UInt32)ACTUAL_unsigned & 0xff);
 						ret_code = delayfor(CTX, 1, "Checking device...\r\n        ", guide_item_ids, action_item_ids, 0);

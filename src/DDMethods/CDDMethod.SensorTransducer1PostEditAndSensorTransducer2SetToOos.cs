@@ -1050,7 +1050,7 @@ namespace DeviceDriver.DDMethods
             try
             {
                 byte   val=0;
-                uint      comm_status = 0;                  // holds the actual mode read back from the device
+                uint      actual_mode = 0;                  // holds the actual mode read back from the device
 
                 short TimeOutVar = 0;
                 byte rval;
@@ -1063,13 +1063,13 @@ uint	var_id;
 uint[]	member_id = new uint[1];
 int	DDMcommit_status;
 
-byte	loop;
+byte	mode_change_failed;
  
 
       reply_code[0] = 0;
       reply_type[0] = 0;
       rval = 0;
-      loop = 0;
+      mode_change_failed = 0;
 
 		// Display the acknowledgement dialog box 
       DDMcommit_status = get_acknowledgement(cddmcontext, "Press NEXT to set this block to out of service (OOS) mode", reply_code, reply_type, 0);
@@ -1145,32 +1145,32 @@ byte	loop;
             if (DDMcommit_status != 0)
                  		method_abort(cddmcontext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		         
-			// comm_status starts at 0. The loop therefore cannot end early on a stale value: it
+			// actual_mode starts at 0. The loop therefore cannot end early on a stale value: it
 			// ends only on a value read in this pass.
-			DDMcommit_status = get_unsigned_value(cddmcontext, var_id, member_id[0], ref comm_status);
+			DDMcommit_status = get_unsigned_value(cddmcontext, var_id, member_id[0], ref actual_mode);
         		if (DDMcommit_status != 0)
                                 method_abort(cddmcontext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		        // Only the low byte is compared against 128, matching the mask applied to the
 		        // first read of the actual mode.
-		        comm_status &= 0xFF;
+		        actual_mode &= 0xFF;
 
 
 			DDMcommit_status = delayfor(cddmcontext, 1, "Checking device...\r\n        ", reply_code, reply_type, 0);
 		         if (DDMcommit_status != 0)
                  		method_abort(cddmcontext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-			} while (((comm_status != 128) && (TimeOutVar < 15)));
+			} while (((actual_mode != 128) && (TimeOutVar < 15)));
 
 
-		// After the loop, comm_status is either 128 or the last value read on pass 15. Anything
+		// After the loop, actual_mode is either 128 or the last value read on pass 15. Anything
 		// but 128 is reported as a failure to change mode.
-		if (comm_status != 128)
+		if (actual_mode != 128)
 			{
                		DDMcommit_status = get_acknowledgement (cddmcontext, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", reply_code, reply_type,0);
 		         if (DDMcommit_status != 0)
                  		method_abort(cddmcontext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-		    	// loop is set here but is not read again in the method.
-		    	loop = 1;
+		    	// mode_change_failed is set here but is not read again in the method.
+		    	mode_change_failed = 1;
 			}
 		else
 			{

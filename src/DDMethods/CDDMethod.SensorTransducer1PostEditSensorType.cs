@@ -16,7 +16,7 @@ namespace DeviceDriver.DDMethods
 		internal static void DDMethod_attrIdx_sensor_transducer_1_0_METHOD14_method_post_edit_sensor_type_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
 		{
 			DeviceDriver.AttributeComputation.CProducerConsumer me_proco = (DeviceDriver.AttributeComputation.CProducerConsumer)me; 
-			CDDMethod.CDDMethodContext l = new CDDMethod.CDDMethodContext(me_proco, attr, OnOffl, "SENSOR_TRANSDUCER_1.0.METHOD.METHOD_POST_EDIT_SENSOR_TYPE"); 
+			CDDMethod.CDDMethodContext context = new CDDMethod.CDDMethodContext(me_proco, attr, OnOffl, "SENSOR_TRANSDUCER_1.0.METHOD.METHOD_POST_EDIT_SENSOR_TYPE"); 
 			try 
 			{ 
 				const uint UNITS_KELVIN = 1000;
@@ -31,7 +31,7 @@ namespace DeviceDriver.DDMethods
 				UInt32 sensor_type_val = 0;
 				UInt32 current_sensor_type_val = 0;
 				UInt32 previous_sensor_type_val = 0;
-				UInt32 default_units_code = 0;
+				UInt32 units_code = 0;
 				UInt32 cal_method_val = 0;
 				UInt32 cal_method_val_local = 0;
 				UInt32 limit_state_1 = 0;
@@ -40,24 +40,24 @@ namespace DeviceDriver.DDMethods
 				UInt32 limit_state_4 = 0;
 				UInt32 limit_state_5 = 0;
 				UInt32 limit_state_6 = 0;
-				byte open_me = 0;
+				byte update_flag = 0;
 
 				// The flag read here decides two things later: the default range is written only
 				// when it is 0, and the device is written and read back only when it is 1. Any
 				// other value skips both.
-				result = get_unsigned_value(l, __ddc__item_id(1822), 0 ,ref open_me);
+				result = get_unsigned_value(context, __ddc__item_id(1822), 0 ,ref update_flag);
 
-				result = get_unsigned_value(l, __ddc__item_id(638), 0,ref sensor_type_val);
+				result = get_unsigned_value(context, __ddc__item_id(638), 0,ref sensor_type_val);
 
-				result = get_unsigned_value(l, __ddc__item_id(632), 0,ref default_units_code);
+				result = get_unsigned_value(context, __ddc__item_id(632), 0,ref units_code);
 
 				// Percent counts as an accepted unit, so a sensor type in the first two groups
 				// keeps percent units instead of being forced to Celsius.
-				bool units_accepted = (default_units_code == UNITS_KELVIN)
-					|| (default_units_code == UNITS_CELSIUS)
-					|| (default_units_code == UNITS_FAHRENHEIT)
-					|| (default_units_code == UNITS_RANKINE)
-					|| (default_units_code == UNITS_PERCENT);
+				bool units_accepted = (units_code == UNITS_KELVIN)
+					|| (units_code == UNITS_CELSIUS)
+					|| (units_code == UNITS_FAHRENHEIT)
+					|| (units_code == UNITS_RANKINE)
+					|| (units_code == UNITS_PERCENT);
 
 				// The sensor type read before any writes is used here and again for the range
 				// table. The calibration and limit checks below use a fresh read of the same item
@@ -85,8 +85,8 @@ namespace DeviceDriver.DDMethods
 						// 219, so the two stay equal.
 						if (!units_accepted)	/* Change units */
 						{
-							result = put_unsigned_value(l, __ddc__item_id(632), 0 ,UNITS_CELSIUS);
-							result = put_unsigned_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), UNITS_CELSIUS);
+							result = put_unsigned_value(context, __ddc__item_id(632), 0 ,UNITS_CELSIUS);
+							result = put_unsigned_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), UNITS_CELSIUS);
 						}
 						break;
 
@@ -105,50 +105,50 @@ namespace DeviceDriver.DDMethods
 					case 65534:
 						if (!units_accepted)	/* Change units */
 						{
-							result = put_unsigned_value(l, __ddc__item_id(632), 0 ,UNITS_CELSIUS);
-							result = put_unsigned_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), UNITS_CELSIUS);
+							result = put_unsigned_value(context, __ddc__item_id(632), 0 ,UNITS_CELSIUS);
+							result = put_unsigned_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), UNITS_CELSIUS);
 							// This group also writes 3 to item 639, which the first group does
 							// not.
-							result = put_unsigned_value(l, __ddc__item_id(639), 0 ,3);
+							result = put_unsigned_value(context, __ddc__item_id(639), 0 ,3);
 						}
 						break;
 
 					case 104:
 					case 65528:
-						if (default_units_code != UNITS_OHM)
+						if (units_code != UNITS_OHM)
 						{
-							result = put_unsigned_value(l, __ddc__item_id(632), 0 ,UNITS_OHM);
-							result = put_unsigned_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), UNITS_OHM);
+							result = put_unsigned_value(context, __ddc__item_id(632), 0 ,UNITS_OHM);
+							result = put_unsigned_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), UNITS_OHM);
 						}
 						break;
 
 					case 103:
-						if (default_units_code != UNITS_MILLIVOLT)
+						if (units_code != UNITS_MILLIVOLT)
 						{
-							result = put_unsigned_value(l, __ddc__item_id(632), 0 ,UNITS_MILLIVOLT);
-							result = put_unsigned_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), UNITS_MILLIVOLT);
-							result = put_unsigned_value(l, __ddc__item_id(639), 0 ,3);
+							result = put_unsigned_value(context, __ddc__item_id(632), 0 ,UNITS_MILLIVOLT);
+							result = put_unsigned_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), UNITS_MILLIVOLT);
+							result = put_unsigned_value(context, __ddc__item_id(639), 0 ,3);
 						}
 						break;
 
 					// Type 127 always forces Celsius, even when the current units are already
 					// accepted.
 					case 127:
-						result = put_unsigned_value(l, __ddc__item_id(632), 0 ,UNITS_CELSIUS);
-						result = put_unsigned_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), UNITS_CELSIUS);
-						result = put_unsigned_value(l, __ddc__item_id(639), 0 ,3);
+						result = put_unsigned_value(context, __ddc__item_id(632), 0 ,UNITS_CELSIUS);
+						result = put_unsigned_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX), UNITS_CELSIUS);
+						result = put_unsigned_value(context, __ddc__item_id(639), 0 ,3);
 						break;
 				}
 
 				// Item 629 is read into two variables, and calibration is reset when either one is
 				// nonzero.
-				result = get_unsigned_value(l, __ddc__item_id(629), 0 ,ref cal_method_val);
+				result = get_unsigned_value(context, __ddc__item_id(629), 0 ,ref cal_method_val);
 
-				result = get_unsigned_value(l, __ddc__item_id(629), 0 ,ref cal_method_val_local);
+				result = get_unsigned_value(context, __ddc__item_id(629), 0 ,ref cal_method_val_local);
 
-				result = get_unsigned_value(l, __ddc__item_id(638), 0 ,ref current_sensor_type_val);
+				result = get_unsigned_value(context, __ddc__item_id(638), 0 ,ref current_sensor_type_val);
 
-				result = get_unsigned_value(l, __ddc__item_id(728), 0 ,ref previous_sensor_type_val);
+				result = get_unsigned_value(context, __ddc__item_id(728), 0 ,ref previous_sensor_type_val);
 
 				// Calibration is cleared only when the sensor class changes: temperature to
 				// non-temperature, into or out of 103, into or out of the 104/65528 pair, or any
@@ -168,14 +168,14 @@ namespace DeviceDriver.DDMethods
 
 					if (reset_calibration)
 					{
-						put_unsigned_value(l, __ddc__item_id(629), 0 ,0);
-						put_unsigned_value(l, __ddc__item_id(719), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(629), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(719), 0 ,0);
 					}
 				}
 
 				// The default range is chosen from the pre-write sensor type and converted with
 				// the units code read before the switch above, not with any units just written.
-				if ( open_me == 0 ) 
+				if ( update_flag == 0 ) 
 				{
 					bool set_temperature_range = true;
 					double range_low = 0;
@@ -315,23 +315,23 @@ namespace DeviceDriver.DDMethods
 						// Resistance and millivolt types write their range directly in their own
 						// units and also set item 603. They skip the temperature conversion below.
 						case 104:
-							result = put_float_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_0), 10.0);
-							result = put_float_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_100), 400.0);
-							result = put_unsigned_value(l, __ddc__item_id(603), 0 ,UNITS_OHM);
+							result = put_float_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_0), 10.0);
+							result = put_float_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_100), 400.0);
+							result = put_unsigned_value(context, __ddc__item_id(603), 0 ,UNITS_OHM);
 							set_temperature_range = false;
 							break;
 
 						case 65528:
-							result = put_float_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_0), 10.0);
-							result = put_float_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_100), 2000.0);
-							result = put_unsigned_value(l, __ddc__item_id(603), 0 ,UNITS_OHM);
+							result = put_float_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_0), 10.0);
+							result = put_float_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_100), 2000.0);
+							result = put_unsigned_value(context, __ddc__item_id(603), 0 ,UNITS_OHM);
 							set_temperature_range = false;
 							break;
 
 						case 103:
-							result = put_float_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_0), -20.0);
-							result = put_float_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_100), 100.0);
-							result = put_unsigned_value(l, __ddc__item_id(603), 0 ,UNITS_MILLIVOLT);
+							result = put_float_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_0), -20.0);
+							result = put_float_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_100), 100.0);
+							result = put_unsigned_value(context, __ddc__item_id(603), 0 ,UNITS_MILLIVOLT);
 							set_temperature_range = false;
 							break;
 
@@ -343,34 +343,34 @@ namespace DeviceDriver.DDMethods
 
 					if (set_temperature_range)
 					{
-						result = put_float_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_0), PostEditSensorType_RangeValue(range_low, default_units_code));
-						result = put_float_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_100), PostEditSensorType_RangeValue(range_high, default_units_code));
+						result = put_float_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_0), PostEditSensorType_RangeValue(range_low, units_code));
+						result = put_float_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_100), PostEditSensorType_RangeValue(range_high, units_code));
 
 						// Types 65531 to 65533 also copy the range into type-specific items, and
 						// 65532/65533 additionally write fixed coefficient values.
 						switch (sensor_type_val)
 						{
 							case 65531:
-								result = put_float_value(l, __ddc__item_id(662), 0, PostEditSensorType_RangeValue(range_high, default_units_code));
-								result = put_float_value(l, __ddc__item_id(663), 0, PostEditSensorType_RangeValue(range_low, default_units_code));
+								result = put_float_value(context, __ddc__item_id(662), 0, PostEditSensorType_RangeValue(range_high, units_code));
+								result = put_float_value(context, __ddc__item_id(663), 0, PostEditSensorType_RangeValue(range_low, units_code));
 								break;
 
 							case 65533:
-								result = put_float_value(l, __ddc__item_id(668), 0, PostEditSensorType_RangeValue(range_high, default_units_code));
-								result = put_float_value(l, __ddc__item_id(669), 0, PostEditSensorType_RangeValue(range_low, default_units_code));
-								result = put_float_value(l, __ddc__item_id(664), 0, 0.00428);
-								result = put_float_value(l, __ddc__item_id(665), 0, -6.2032e-07);
-								result = put_float_value(l, __ddc__item_id(666), 0, 8.5154e-10);
-								result = put_float_value(l, __ddc__item_id(667), 0, 100.0);
+								result = put_float_value(context, __ddc__item_id(668), 0, PostEditSensorType_RangeValue(range_high, units_code));
+								result = put_float_value(context, __ddc__item_id(669), 0, PostEditSensorType_RangeValue(range_low, units_code));
+								result = put_float_value(context, __ddc__item_id(664), 0, 0.00428);
+								result = put_float_value(context, __ddc__item_id(665), 0, -6.2032e-07);
+								result = put_float_value(context, __ddc__item_id(666), 0, 8.5154e-10);
+								result = put_float_value(context, __ddc__item_id(667), 0, 100.0);
 								break;
 
 							case 65532:
-								result = put_float_value(l, __ddc__item_id(668), 0, PostEditSensorType_RangeValue(range_high, default_units_code));
-								result = put_float_value(l, __ddc__item_id(669), 0, PostEditSensorType_RangeValue(range_low, default_units_code));
-								result = put_float_value(l, __ddc__item_id(664), 0, 0.0054963);
-								result = put_float_value(l, __ddc__item_id(665), 0, 6.7556e-06);
-								result = put_float_value(l, __ddc__item_id(666), 0, 0.0);
-								result = put_float_value(l, __ddc__item_id(667), 0, 100.0);
+								result = put_float_value(context, __ddc__item_id(668), 0, PostEditSensorType_RangeValue(range_high, units_code));
+								result = put_float_value(context, __ddc__item_id(669), 0, PostEditSensorType_RangeValue(range_low, units_code));
+								result = put_float_value(context, __ddc__item_id(664), 0, 0.0054963);
+								result = put_float_value(context, __ddc__item_id(665), 0, 6.7556e-06);
+								result = put_float_value(context, __ddc__item_id(666), 0, 0.0);
+								result = put_float_value(context, __ddc__item_id(667), 0, 100.0);
 								break;
 						}
 					}
@@ -379,64 +379,64 @@ namespace DeviceDriver.DDMethods
 				// All six limit states are read once before any are cleared. Both checks below
 				// test these snapshots, so a state cleared by the first block is still seen with
 				// its old value in the second.
-				result = get_unsigned_value(l, __ddc__item_id(811), 0 ,ref limit_state_1);
-				result = get_unsigned_value(l, __ddc__item_id(818), 0 ,ref limit_state_2);
-				result = get_unsigned_value(l, __ddc__item_id(825), 0 ,ref limit_state_3);
-				result = get_unsigned_value(l, __ddc__item_id(832), 0 ,ref limit_state_4);
-				result = get_unsigned_value(l, __ddc__item_id(839), 0 ,ref limit_state_5);
-				result = get_unsigned_value(l, __ddc__item_id(846), 0 ,ref limit_state_6);
+				result = get_unsigned_value(context, __ddc__item_id(811), 0 ,ref limit_state_1);
+				result = get_unsigned_value(context, __ddc__item_id(818), 0 ,ref limit_state_2);
+				result = get_unsigned_value(context, __ddc__item_id(825), 0 ,ref limit_state_3);
+				result = get_unsigned_value(context, __ddc__item_id(832), 0 ,ref limit_state_4);
+				result = get_unsigned_value(context, __ddc__item_id(839), 0 ,ref limit_state_5);
+				result = get_unsigned_value(context, __ddc__item_id(846), 0 ,ref limit_state_6);
 
 				// Moving to type 127 clears limit states 1 and 2. Moving away from 127 clears
 				// states 8 and 16.
 				if ( current_sensor_type_val == 127 )
 				{
 					if ((limit_state_1 == 1) || (limit_state_1 == 2))
-						put_unsigned_value(l, __ddc__item_id(811), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(811), 0 ,0);
 					if ((limit_state_2 == 1) || (limit_state_2 == 2))
-						put_unsigned_value(l, __ddc__item_id(818), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(818), 0 ,0);
 					if ((limit_state_3 == 1) || (limit_state_3 == 2))
-						put_unsigned_value(l, __ddc__item_id(825), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(825), 0 ,0);
 					if ((limit_state_4 == 1) || (limit_state_4 == 2))
-						put_unsigned_value(l, __ddc__item_id(832), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(832), 0 ,0);
 					if ((limit_state_5 == 1) || (limit_state_5 == 2))
-						put_unsigned_value(l, __ddc__item_id(839), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(839), 0 ,0);
 					if ((limit_state_6 == 1) || (limit_state_6 == 2))
-						put_unsigned_value(l, __ddc__item_id(846), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(846), 0 ,0);
 				}
 
 				if ( previous_sensor_type_val == 127 )
 				{
 					if ((limit_state_1 == 8) || (limit_state_1 == 16))
-						put_unsigned_value(l, __ddc__item_id(811), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(811), 0 ,0);
 					if ((limit_state_2 == 8) || (limit_state_2 == 16))
-						put_unsigned_value(l, __ddc__item_id(818), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(818), 0 ,0);
 					if ((limit_state_3 == 8) || (limit_state_3 == 16))
-						put_unsigned_value(l, __ddc__item_id(825), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(825), 0 ,0);
 					if ((limit_state_4 == 8) || (limit_state_4 == 16))
-						put_unsigned_value(l, __ddc__item_id(832), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(832), 0 ,0);
 					if ((limit_state_5 == 8) || (limit_state_5 == 16))
-						put_unsigned_value(l, __ddc__item_id(839), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(839), 0 ,0);
 					if ((limit_state_6 == 8) || (limit_state_6 == 16))
-						put_unsigned_value(l, __ddc__item_id(846), 0 ,0);
+						put_unsigned_value(context, __ddc__item_id(846), 0 ,0);
 				}
 				// Changes are saved before any device traffic, so they are kept even when the flag
 				// is not 1.
-				save_on_exit(l);
+				save_on_exit(context);
 
-				if ( open_me == 1 ) 
+				if ( update_flag == 1 ) 
 				{
 					// Units are sent first, and then the range and related values are read back,
 					// so the device's values replace the locally computed ones.
-					send_value(l, __ddc__item_id(632), 0);
-					send_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX));
-					result = read_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_0));
-					result = read_value(l, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_100));
-					result = read_value(l, __ddc__item_id(652), 0);
-					result = read_value(l, __ddc__item_id(653), 0);
-					result = read_value(l, __ddc__item_id(650), 0);
-					result = read_value(l, __ddc__item_id(651), 0);
-					save_on_exit(l);
-					send_on_exit(l);
+					send_value(context, __ddc__item_id(632), 0);
+					send_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.UNITS_INDEX));
+					result = read_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_0));
+					result = read_value(context, __ddc__item_id(219), __ddc__member_id(CDDMethod.eUsedMemberIds.EU_100));
+					result = read_value(context, __ddc__item_id(652), 0);
+					result = read_value(context, __ddc__item_id(653), 0);
+					result = read_value(context, __ddc__item_id(650), 0);
+					result = read_value(context, __ddc__item_id(651), 0);
+					save_on_exit(context);
+					send_on_exit(context);
 				}
 			} 
 
@@ -446,20 +446,20 @@ namespace DeviceDriver.DDMethods
 				// failure is then reported once, through the exception thrown after
 				// TerminateMethod.
 				System.Threading.Thread.ResetAbort(); 
-				l.m_Aborting = true; 
+				context.m_Aborting = true; 
 				me.DeviceInteraction.EmitError("abort DD-Method SENSOR_TRANSDUCER_1.0.METHOD.METHOD_POST_EDIT_SENSOR_TYPE:  " + ex.Message); 
 			} 
 			catch (Exception ex) 
 			{ 
-				l.m_Aborting = true; 
+				context.m_Aborting = true; 
 				me.DeviceInteraction.EmitError("abort DD-Method SENSOR_TRANSDUCER_1.0.METHOD.METHOD_POST_EDIT_SENSOR_TYPE:  " + ex.Message); 
 			} 
 			finally 
 			{ 
 				// Always runs, so the method context is terminated even on abort.
-				l.TerminateMethod(); 
+				context.TerminateMethod(); 
 			} 
-			if (l.m_Aborting) 
+			if (context.m_Aborting) 
 			{ 
 				throw new Exception("Method Aborted !!!"); 
 			} 

@@ -15,19 +15,19 @@ namespace DeviceDriver.DDMethods
         {
             // The cast goes through object so it compiles whatever the static type of me is. At
             // run time it throws InvalidCastException if me is not a CProducerConsumer.
-            CProducerConsumer d__c___self = (CProducerConsumer)(object)me;
+            CProducerConsumer producerConsumer = (CProducerConsumer)(object)me;
             // The context carries the method's full name, the same name used in the error messages
             // of both catch blocks.
-            CDDMethodContext d__c___ctx = new CDDMethodContext(d__c___self, attr, OnOffl, "SENSOR_TRANSDUCER_1.0.METHOD.METHOD_SENSOR_TRANS_QUICK_SETUP");
+            CDDMethodContext context = new CDDMethodContext(producerConsumer, attr, OnOffl, "SENSOR_TRANSDUCER_1.0.METHOD.METHOD_SENSOR_TRANS_QUICK_SETUP");
             try
             {
                 // parms_counter stays 0 for every built-in call in this method.
                 const int parms_counter = 0;
-                byte modeStr = 0;
+                byte mode = 0;
                 int retcode = 0;
                 byte cancelled = 0;
                 short manTimeout = 0;
-                byte oldMode = 0;
+                byte offerAutoMode = 0;
                 // The built-ins take parameter references as arrays, and only element 0 is ever
                 // used. local_param_index and local_param_member_index are reloaded before each
                 // read or write.
@@ -76,62 +76,62 @@ namespace DeviceDriver.DDMethods
                 float local_variable_nickel_R0 = 0f;
                 float measurement_range_max = 0f;
                 float measurement_range_min = 0f;
-                byte retval = 0;
+                byte choice = 0;
                 byte transducer_number = 0;
 
                 // transducer_number selects the sensor-1 or sensor-2 wording of the menus and
                 // whether 4-wire is offered. It is also shown in the welcome text.
                 local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_TRANSDUCER_NUMBER_);
                 local_param_member_index[0] = 0;
-                retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref transducer_number);
+                retcode = get_unsigned_value(context,local_param_index[0], local_param_member_index[0], ref transducer_number);
                 // Every non-zero retcode from a built-in ends the method through method_abort with
                 // the same message.
-                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                retcode = get_acknowledgement(d__c___ctx,"Welcome to the setup wizard. This wizard will guide you through the configuration process of the sensor transducer block " + __ddc__ToString(transducer_number, "") + ".\r\n        " ,method_params, param_info_list, parms_counter);
-                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                retcode = get_acknowledgement(context,"Welcome to the setup wizard. This wizard will guide you through the configuration process of the sensor transducer block " + __ddc__ToString(transducer_number, "") + ".\r\n        " ,method_params, param_info_list, parms_counter);
+                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                 local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                 local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
-                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref modeStr);
-                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                modeStr &= 0xff;
+                retcode = read_value(context,local_param_index[0], local_param_member_index[0] );
+                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                retcode = get_unsigned_value(context,local_param_index[0], local_param_member_index[0], ref mode);
+                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                mode &= 0xff;
                 //Set block to out of service
-                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                 // 0x80 is the out-of-service value, the same 128 written to the target below. A
-                // block already in that mode skips the prompt and leaves oldMode at 0.
-                if(modeStr != 0x80)
+                // block already in that mode skips the prompt and leaves offerAutoMode at 0.
+                if(mode != 0x80)
                 {
-                    retcode = select_from_menu(d__c___ctx,"During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        " ,method_params, param_info_list, parms_counter, "Yes;No"  , ref retval );
-                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                    switch(retval)
+                    retcode = select_from_menu(context,"During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        " ,method_params, param_info_list, parms_counter, "Yes;No"  , ref choice );
+                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                    switch(choice)
                     {
                         case 0x01 :
-                            retcode = display_message(d__c___ctx,"\r\n        Reading actual mode....\r\n        " ,method_params, param_info_list, parms_counter);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = display_message(context,"\r\n        Reading actual mode....\r\n        " ,method_params, param_info_list, parms_counter);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                             local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                            retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref modeStr);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            modeStr &= 0xff;
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            if(modeStr != 0x80)
+                            retcode = read_value(context,local_param_index[0], local_param_member_index[0] );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = get_unsigned_value(context,local_param_index[0], local_param_member_index[0], ref mode);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            mode &= 0xff;
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            if(mode != 0x80)
                             {
                                 //SET TARGET VALUE TO OOS MODE
                                 local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                                 local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-                                retcode = put_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], 128);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                retcode = display_message(d__c___ctx,"Sending OOS mode to device...\r\n        " ,method_params, param_info_list, parms_counter);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = put_unsigned_value(context,local_param_index[0], local_param_member_index[0], 128);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = display_message(context,"Sending OOS mode to device...\r\n        " ,method_params, param_info_list, parms_counter);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // send_value transmits only the mode target, and does so at once,
                                 // unlike the sensor settings, which wait for send_all_values. The
                                 // block has to be out of service on the device before any setting
                                 // is collected.
-                                retcode = send_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = send_value(context,local_param_index[0], local_param_member_index[0] );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 manTimeout = 0;
                                 // Poll device until actual mode changed to OOS or the timeout is reached
                                 // this is very important, to wait for device finished the mode change
@@ -146,39 +146,39 @@ namespace DeviceDriver.DDMethods
                                     // pass. Without it, get_unsigned_value could keep returning
                                     // the value held before the target was sent, and the loop
                                     // would run to the timeout.
-                                    retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                    retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref polled_mode);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = read_value(context,local_param_index[0], local_param_member_index[0] );
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = get_unsigned_value(context,local_param_index[0], local_param_member_index[0], ref polled_mode);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     // Only the low byte of the 32-bit mode value is kept, so the
                                     // comparison with 0x80 sees the mode bits alone.
                                     polled_mode &= 0xff;
-                                    retcode = delayfor(d__c___ctx,1,"Checking device...\r\n        " ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = delayfor(context,1,"Checking device...\r\n        " ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 }
                                 while(polled_mode != 0x80 && manTimeout < 15);
                                 // manTimeout reaching 15 is treated as the failure case. cancelled
-                                // is set, but oldMode is still set below. The closing block then
+                                // is set, but offerAutoMode is still set below. The closing block then
                                 // offers to put the block back into auto mode.
                                 if(manTimeout == 15)
                                 {
-                                    retcode = get_acknowledgement(d__c___ctx,"Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort...." ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = get_acknowledgement(context,"Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort...." ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     cancelled = 1;
                                 }
                                 else
                                 {
-                                    retcode = get_acknowledgement(d__c___ctx,"Completed:\r\n        Block is set to out of service mode.\r\n        " ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = get_acknowledgement(context,"Completed:\r\n        Block is set to out of service mode.\r\n        " ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 }
                             }
-                            else retcode = get_acknowledgement(d__c___ctx,"Completed:\r\n        Block was already in out of service mode.\r\n        " ,method_params, param_info_list, parms_counter);
-                            // oldMode is set whenever the user answered Yes here, including when
+                            else retcode = get_acknowledgement(context,"Completed:\r\n        Block was already in out of service mode.\r\n        " ,method_params, param_info_list, parms_counter);
+                            // offerAutoMode is set whenever the user answered Yes here, including when
                             // the re-read found the block already out of service. It decides
                             // whether the wizard later offers auto mode. A block that was out of
                             // service from the start never reaches this line, so it gets no such
                             // offer.
-                            oldMode = 1;
+                            offerAutoMode = 1;
                             break;
                         case 0x02 :
                             cancelled = 1;
@@ -191,9 +191,9 @@ namespace DeviceDriver.DDMethods
                     // their prompts.
                     local_param_index[0] = 0;
                     //Select measurement type
-                    retcode = select_from_menu(d__c___ctx,"Select type of measurement:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Temperature;Millivolt;Resistance;No Measurement (No Sensor);Abort wizard\r\n        " , ref retval );
-                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                    switch(retval)
+                    retcode = select_from_menu(context,"Select type of measurement:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Temperature;Millivolt;Resistance;No Measurement (No Sensor);Abort wizard\r\n        " , ref choice );
+                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                    switch(choice)
                     {
                         case 0x01 :
                             measurement_type = 1;
@@ -221,10 +221,10 @@ namespace DeviceDriver.DDMethods
                     // sensor first. Any new entry must be added to both switches.
                     if(transducer_number == 0x01)
                     {
-                        retcode = select_from_menu(d__c___ctx,"\r\n        Select Primary value type:\r\n        " ,local_param_index, local_param_member_index, parms_counter,
-                            "PV = Sensor value 1 (SV1);PV = Sensor value 2 (SV2);PV = Sensor value 1 - sensor value 2 (SV1-SV2);PV = 0.5 x (SV1 + SV2);PV = 0.5 x (SV1 + SV2) redundancy;PV = Sensor value 1 (OR sensor value 2);PV = Sensor value 1 (sensor value 2 IF (sensor value 1 > threshold) );Abort wizard\r\n        "  , ref retval );
-                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                        switch(retval)
+                        retcode = select_from_menu(context,"\r\n        Select Primary value type:\r\n        " ,local_param_index, local_param_member_index, parms_counter,
+                            "PV = Sensor value 1 (SV1);PV = Sensor value 2 (SV2);PV = Sensor value 1 - sensor value 2 (SV1-SV2);PV = 0.5 x (SV1 + SV2);PV = 0.5 x (SV1 + SV2) redundancy;PV = Sensor value 1 (OR sensor value 2);PV = Sensor value 1 (sensor value 2 IF (sensor value 1 > threshold) );Abort wizard\r\n        "  , ref choice );
+                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                        switch(choice)
                         {
                             case 0x01 :
                                 primary_value_type_ID = 0;
@@ -254,10 +254,10 @@ namespace DeviceDriver.DDMethods
                     }
                     else
                     {
-                        retcode = select_from_menu(d__c___ctx,"\r\n        Select Primary value type:\r\n        " ,local_param_index, local_param_member_index, parms_counter,
-                            "PV = Sensor value 2 (SV2);PV = Sensor value 1 (SV1);PV = Sensor value 2 - sensor value 1 (SV2-SV1);PV = 0.5 x (SV2 + SV1);PV = 0.5 x (SV2 + SV1) redundancy;PV = Sensor value 2 (OR sensor value 1);PV = Sensor value 2 (sensor value 1 IF (sensor value 2 > threshold) );Abort wizard\r\n        "  , ref retval );
-                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                        switch(retval)
+                        retcode = select_from_menu(context,"\r\n        Select Primary value type:\r\n        " ,local_param_index, local_param_member_index, parms_counter,
+                            "PV = Sensor value 2 (SV2);PV = Sensor value 1 (SV1);PV = Sensor value 2 - sensor value 1 (SV2-SV1);PV = 0.5 x (SV2 + SV1);PV = 0.5 x (SV2 + SV1) redundancy;PV = Sensor value 2 (OR sensor value 1);PV = Sensor value 2 (sensor value 1 IF (sensor value 2 > threshold) );Abort wizard\r\n        "  , ref choice );
+                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                        switch(choice)
                         {
                             case 0x01 :
                                 primary_value_type_ID = 0;
@@ -293,8 +293,8 @@ namespace DeviceDriver.DDMethods
                 {
                     local_param_index[0] = __ddc__item_id(eUsedItems._PV_DISTRIBUTED_VALUE_THRESHOLD_);
                     local_param_member_index[0] = 0;
-                    retcode = edit_device_value(d__c___ctx,"\r\n        You have selected a distributed primary value type,\r\n        Enter the threshold value for switching to sensor 2:\r\n        " ,local_param_index, local_param_member_index, 1, local_param_index[0], local_param_member_index[0]  );
-                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                    retcode = edit_device_value(context,"\r\n        You have selected a distributed primary value type,\r\n        Enter the threshold value for switching to sensor 2:\r\n        " ,local_param_index, local_param_member_index, 1, local_param_index[0], local_param_member_index[0]  );
+                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                 }
                 // Unlike the measurement and primary value menus, any answer outside 1–5 cancels
                 // here through default.
@@ -305,9 +305,9 @@ namespace DeviceDriver.DDMethods
                     // Rankine (°R)
                     // Kelvin (K)
                     // Percentage (%)    
-                    retcode = select_from_menu(d__c___ctx,"Select unit: (primary value unit & sensor value unit) \r\n        " ,local_param_index, local_param_member_index, parms_counter, "Celsius (deg C);Fahrenheit (deg F);Rankine (deg R);Kelvin (K);Percentage (%);Abort wizard\r\n        " , ref retval );
-                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                    switch(retval)
+                    retcode = select_from_menu(context,"Select unit: (primary value unit & sensor value unit) \r\n        " ,local_param_index, local_param_member_index, parms_counter, "Celsius (deg C);Fahrenheit (deg F);Rankine (deg R);Kelvin (K);Percentage (%);Abort wizard\r\n        " , ref choice );
+                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                    switch(choice)
                         {
                             case 0x01 :
                                 sensor_units_code = 1001;
@@ -330,9 +330,9 @@ namespace DeviceDriver.DDMethods
                         }
                         if(cancelled == 0)
                         {
-                            retcode = select_from_menu(d__c___ctx,"Select type of sensor:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Resistance temperature detector (RTD);Thermocouple (TC);Abort wizard\r\n        " , ref retval );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            switch(retval)
+                            retcode = select_from_menu(context,"Select type of sensor:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Resistance temperature detector (RTD);Thermocouple (TC);Abort wizard\r\n        " , ref choice );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            switch(choice)
                             {
                                 case 0x01 :
                                     sensor_connection_DB440 = 1; break;
@@ -351,10 +351,10 @@ namespace DeviceDriver.DDMethods
                         {
                             // Only sensor 1's block offers 4-wire. The caution that follows asks
                             // the user to keep sensor 2 free of RTD and resistive sensor types.
-                            retcode = select_from_menu(d__c___ctx,"Select type of sensor connection:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "2-wire;3-wire;4-wire;Abort wizard\r\n        " , ref retval );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = select_from_menu(context,"Select type of sensor connection:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "2-wire;3-wire;4-wire;Abort wizard\r\n        " , ref choice );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // 2 = 2-wire; 3 = 3-wire; 4 = 4-wire
-                            switch(retval)
+                            switch(choice)
                             {
                                 case 0x01 :
                                     sensor_connection = 2; break;
@@ -368,17 +368,17 @@ namespace DeviceDriver.DDMethods
                             }
                             if(sensor_connection == 4 && cancelled == 0)
                             {
-                                retcode = get_acknowledgement(d__c___ctx,"\r\n        \r\n         CAUTION:\r\n        You have selected a 4-wire connection at sensor 1 terminals.\r\n        Please check if there is no RTD- or resistive sensor type used as sensor 2.\r\n        \r\n        "  ,method_params, param_info_list, parms_counter);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = get_acknowledgement(context,"\r\n        \r\n         CAUTION:\r\n        You have selected a 4-wire connection at sensor 1 terminals.\r\n        Please check if there is no RTD- or resistive sensor type used as sensor 2.\r\n        \r\n        "  ,method_params, param_info_list, parms_counter);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             }
                         }
                         else
                         {
                             // Sensor 2's block gets no 4-wire choice. The caution asks the user to
                             // make sure sensor 1 is not wired 4-wire.
-                            retcode = select_from_menu(d__c___ctx,"Select type of sensor connection:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "2-wire;3-wire;Abort wizard\r\n        " , ref retval );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            switch(retval)
+                            retcode = select_from_menu(context,"Select type of sensor connection:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "2-wire;3-wire;Abort wizard\r\n        " , ref choice );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            switch(choice)
                             {
                                 case 0x01 :
                                     sensor_connection = 2; break;
@@ -388,8 +388,8 @@ namespace DeviceDriver.DDMethods
                                     cancelled = 1;
                                     break;
                             }
-                            retcode = get_acknowledgement(d__c___ctx,"\r\n        \r\n         CAUTION:\r\n        You have selected a RTD type as sensor 2.\r\n        Please check if there is no 4-wire connection used on sensor 1 terminals.\r\n        \r\n        "  ,method_params, param_info_list, parms_counter);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = get_acknowledgement(context,"\r\n        \r\n         CAUTION:\r\n        You have selected a RTD type as sensor 2.\r\n        Please check if there is no 4-wire connection used on sensor 1 terminals.\r\n        \r\n        "  ,method_params, param_info_list, parms_counter);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                         }
                         if(cancelled == 0 && sensor_connection == 2)
                         {
@@ -397,15 +397,15 @@ namespace DeviceDriver.DDMethods
                             // 0 - 30 Ohm
                             do
                             {
-                                retcode = edit_local_value(d__c___ctx,"Enter the 2- wire compensation value in Ohm (Min: 0.00, Max: 30.00):\r\n        " ,method_params, method_params,parms_counter,"two_wire_comp",ref two_wire_comp );
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = edit_local_value(context,"Enter the 2- wire compensation value in Ohm (Min: 0.00, Max: 30.00):\r\n        " ,method_params, method_params,parms_counter,"two_wire_comp",ref two_wire_comp );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // The accepted range is 0 to 30 Ohm with both ends included. The
                                 // lower bound is -1e-10, so an entry of exactly 0 passes. The
                                 // prompt repeats until the value fits.
                                 if(two_wire_comp < (-1e-10f) || two_wire_comp > (30f))
                                 {
-                                    retcode = get_acknowledgement(d__c___ctx,"\r\n        Error:\r\n        Input out of valid range (Min: 0.00, Max: 30.00). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = get_acknowledgement(context,"\r\n        Error:\r\n        Input out of valid range (Min: 0.00, Max: 30.00). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 }
                             }
                             while(two_wire_comp < (-1e-10f) || two_wire_comp > (30f));
@@ -416,10 +416,10 @@ namespace DeviceDriver.DDMethods
                             // Menu position does not follow code order: entry 9, Pt100 JIS, maps
                             // to 129. A new or reordered menu entry must be matched by hand in the
                             // switch below.
-                            retcode = select_from_menu(d__c___ctx,"\r\n        Select type of RTD:\r\n        " ,local_param_index, local_param_member_index, parms_counter, 
-                                "Pt100 IEC;Pt200 IEC;Pt500 IEC;Pt1000 IEC;Pt50 GOST;Pt100 GOST;Cu50 GOST;Cu100 GOST;Pt100 JIS;Pt100 SAMA;Ni100 DIN;Ni1000 DIN;Ni120 Edison;Cu10 Edison;RTD- Callendar Van Dusen (Platin);RTD- Polynomial Nickel;RTD- Polynomial Copper;Abort wizard\r\n        " , ref retval );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            switch(retval)
+                            retcode = select_from_menu(context,"\r\n        Select type of RTD:\r\n        " ,local_param_index, local_param_member_index, parms_counter, 
+                                "Pt100 IEC;Pt200 IEC;Pt500 IEC;Pt1000 IEC;Pt50 GOST;Pt100 GOST;Cu50 GOST;Cu100 GOST;Pt100 JIS;Pt100 SAMA;Ni100 DIN;Ni1000 DIN;Ni120 Edison;Cu10 Edison;RTD- Callendar Van Dusen (Platin);RTD- Polynomial Nickel;RTD- Polynomial Copper;Abort wizard\r\n        " , ref choice );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            switch(choice)
                             {
                                 case 0x01 :
                                     type_of_thermocouple_DB438 = 128; break;
@@ -483,57 +483,57 @@ namespace DeviceDriver.DDMethods
                         {
                             // Both input forms end in the same R0, A, B, C. The coefficients are
                             // either entered directly or derived from Alpha, Delta and Beta.
-                            retcode = select_from_menu(d__c___ctx,"Select coefficient type:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "R0, A, B, C;R0, Alpha, Delta, Beta;Abort wizard\r\n        " , ref retval );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            switch(retval)
+                            retcode = select_from_menu(context,"Select coefficient type:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "R0, A, B, C;R0, Alpha, Delta, Beta;Abort wizard\r\n        " , ref choice );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            switch(choice)
                             {
                                 case 0x01 :
 
                                     // get the R0 coefficient
                                     do
                                     {
-                                        retcode = edit_local_value(d__c___ctx,"\r\n        Enter Callendar Van Dusen coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        " ,method_params, method_params,parms_counter,"cal_van_dusen_R0",ref local_variable_callendar_R0 );
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = edit_local_value(context,"\r\n        Enter Callendar Van Dusen coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        " ,method_params, method_params,parms_counter,"cal_van_dusen_R0",ref local_variable_callendar_R0 );
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         // R0 is held to 40–1050 Ohm with both ends allowed. The
                                         // same limit applies in the copper and nickel branches.
                                         if(local_variable_callendar_R0 < (40f) || local_variable_callendar_R0 > (1050f))
                                         {
-                                            retcode = get_acknowledgement(d__c___ctx,"\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
-                                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                            retcode = get_acknowledgement(context,"\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
+                                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         }
                                     }
                                     while(local_variable_callendar_R0 < (40f) || local_variable_callendar_R0 > (1050f));
                                     // get the A coefficient
-                                    retcode = edit_local_value(d__c___ctx,"\r\n        Enter Callendar Van Dusen coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        " ,method_params, method_params, parms_counter,"cal_van_dusen_A",ref local_variable_callendar_A );
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = edit_local_value(context,"\r\n        Enter Callendar Van Dusen coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        " ,method_params, method_params, parms_counter,"cal_van_dusen_A",ref local_variable_callendar_A );
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     // get the B coefficient
                                     do
                                     {
-                                        retcode = edit_local_value(d__c___ctx,"\r\n        Enter Callendar Van Dusen coefficient B:\r\n         (do not enter zero):\r\n        " ,method_params, method_params,parms_counter,"cal_van_dusen_B",ref local_variable_callendar_B );
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = edit_local_value(context,"\r\n        Enter Callendar Van Dusen coefficient B:\r\n         (do not enter zero):\r\n        " ,method_params, method_params,parms_counter,"cal_van_dusen_B",ref local_variable_callendar_B );
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         // B must be non-zero. An exact float zero is refused and
                                         // the prompt repeats.
                                         if(local_variable_callendar_B == (0f))
                                         {
-                                            retcode = get_acknowledgement(d__c___ctx,"\r\n        Error:\r\n        Input invalid! Try again!\r\n        " ,method_params, param_info_list, parms_counter);
-                                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                            retcode = get_acknowledgement(context,"\r\n        Error:\r\n        Input invalid! Try again!\r\n        " ,method_params, param_info_list, parms_counter);
+                                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         }
                                     }
                                     while(local_variable_callendar_B == (0f));
                                     // get the C coefficient
-                                    retcode = edit_local_value(d__c___ctx,"\r\n        Enter Callendar Van Dusen coefficient C:\r\n        " ,method_params, method_params, parms_counter,"cal_van_dusen_C",ref local_variable_callendar_C );
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = edit_local_value(context,"\r\n        Enter Callendar Van Dusen coefficient C:\r\n        " ,method_params, method_params, parms_counter,"cal_van_dusen_C",ref local_variable_callendar_C );
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     break;
                                 case 0x02 :
                                     // get the R0 coefficient
                                     do
                                     {
-                                        retcode = edit_local_value(d__c___ctx,"\r\n        Enter Callendar Van Dusen coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        " ,method_params, method_params,parms_counter,"cal_van_dusen_R0",ref local_variable_callendar_R0 );
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = edit_local_value(context,"\r\n        Enter Callendar Van Dusen coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        " ,method_params, method_params,parms_counter,"cal_van_dusen_R0",ref local_variable_callendar_R0 );
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         if(local_variable_callendar_R0 < (40f) || local_variable_callendar_R0 > (1050f))
                                         {
-                                            retcode = get_acknowledgement(d__c___ctx,"\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
-                                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                            retcode = get_acknowledgement(context,"\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
+                                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         }
                                     }
                                     while(local_variable_callendar_R0 < (40f) || local_variable_callendar_R0 > (1050f));
@@ -543,20 +543,20 @@ namespace DeviceDriver.DDMethods
                                     // because type_of_thermocouple_DB438 holds a single RTD code,
                                     // so these variables are free here. Keep that in mind before
                                     // reusing them anywhere else.
-                                    retcode = edit_local_value(d__c___ctx,"Enter coefficient Alpha:\r\n        (To enter the coefficients you can use the scientific notation e.g. '3.85E-03'.)\r\n        " ,method_params, method_params, parms_counter,"flAlpha",ref local_variable_nickel_A );
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                    retcode = edit_local_value(d__c___ctx,"\r\n        Enter coefficient Delta:\r\n        " ,method_params, method_params, parms_counter,"flDelta",ref local_variable_copper_A );
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = edit_local_value(context,"Enter coefficient Alpha:\r\n        (To enter the coefficients you can use the scientific notation e.g. '3.85E-03'.)\r\n        " ,method_params, method_params, parms_counter,"flAlpha",ref local_variable_nickel_A );
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = edit_local_value(context,"\r\n        Enter coefficient Delta:\r\n        " ,method_params, method_params, parms_counter,"flDelta",ref local_variable_copper_A );
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     do
                                     {
-                                        retcode = edit_local_value(d__c___ctx,"\r\n        Enter coefficient Beta: (do not enter zero)\r\n        " ,method_params, method_params,parms_counter,"flBeta",ref local_variable_nickel_B );
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = edit_local_value(context,"\r\n        Enter coefficient Beta: (do not enter zero)\r\n        " ,method_params, method_params,parms_counter,"flBeta",ref local_variable_nickel_B );
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         // Beta must be non-zero, which keeps the derived C
                                         // non-zero as well.
                                         if(local_variable_nickel_B == (0f))
                                         {
-                                            retcode = get_acknowledgement(d__c___ctx,"\r\n        You entered an invalid value (you entered zero)\r\n        " ,method_params, param_info_list, parms_counter);
-                                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                            retcode = get_acknowledgement(context,"\r\n        You entered an invalid value (you entered zero)\r\n        " ,method_params, param_info_list, parms_counter);
+                                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         }
                                     }
                                     while(local_variable_nickel_B == (0f));
@@ -577,16 +577,16 @@ namespace DeviceDriver.DDMethods
                             if(cancelled == 0)
                             {
                                 // get the minimum measurment range value
-                                retcode = edit_local_value(d__c___ctx,"\r\n        Enter measurement range minimum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_minimum",ref measurement_range_min );
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = edit_local_value(context,"\r\n        Enter measurement range minimum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_minimum",ref measurement_range_min );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // get the maximum measurement range value
-                                retcode = edit_local_value(d__c___ctx,"\r\n        Enter measurement range maximum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_maximum",ref measurement_range_max );
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = edit_local_value(context,"\r\n        Enter measurement range maximum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_maximum",ref measurement_range_max );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // When the Alpha form was used, A, B and C shown here are the
                                 // derived values, not the entries.
-                                retcode = display_message(d__c___ctx,"\r\n        You have entered following Callendar- Van Dusen data:\r\n        \r\n        Resistance R0:                     " + 
+                                retcode = display_message(context,"\r\n        You have entered following Callendar- Van Dusen data:\r\n        \r\n        Resistance R0:                     " + 
                         __ddc__ToString(local_variable_callendar_R0, "") + "\r\n        Coefficient A:                     " + __ddc__ToString(local_variable_callendar_A, "") + "\r\n        Coefficient B:                     " + __ddc__ToString(local_variable_callendar_B, "") + "\r\n        Coefficient C:                     " + __ddc__ToString(local_variable_callendar_C, "") + "\r\n        Measurement range maximum value:   " + __ddc__ToString(measurement_range_max, "") + "\r\n        Measurement range minimum value:   " + __ddc__ToString(measurement_range_min, "") + "\r\n        " ,method_params, param_info_list, parms_counter);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // Write data to the device variables
                                 // R0
                                 local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_CVD_R0_);
@@ -596,36 +596,36 @@ namespace DeviceDriver.DDMethods
                                 // user agrees to download. On cancel, discard_on_exit drops it.
                                 // That is why the coefficients can be written here, before the
                                 // download question.
-                                retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_callendar_R0);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_callendar_R0);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // A
                                 local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_CVD_A_);
                                 local_param_member_index[0] = 0;
-                                retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_callendar_A);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_callendar_A);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // B
                                 local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_CVD_B_);
                                 local_param_member_index[0] = 0;
-                                retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_callendar_B);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_callendar_B);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // C
                                 local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_CVD_C_);
                                 local_param_member_index[0] = 0;
-                                retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_callendar_C);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_callendar_C);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // measurement range maximum
                                 local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_CVD_RANGE_MAX_);
                                 local_param_member_index[0] = 0;
-                                retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], measurement_range_max);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], measurement_range_max);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // measurement range minimum
                                 local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_CVD_RANGE_MIN_);
                                 local_param_member_index[0] = 0;
-                                retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], measurement_range_min);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], measurement_range_min);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // Show Acknowledgement at the end of the local value / write procedure
-                                retcode = get_acknowledgement(d__c___ctx,"\r\n        All Callendar Van Dusen coefficients are set.\r\n        " ,method_params, param_info_list, parms_counter);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = get_acknowledgement(context,"\r\n        All Callendar Van Dusen coefficients are set.\r\n        " ,method_params, param_info_list, parms_counter);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             }
                         }
                         // 65533                   RTD- Polynomial Copper
@@ -634,75 +634,75 @@ namespace DeviceDriver.DDMethods
                             // get the R0 coefficient
                             do
                             {
-                                retcode = edit_local_value(d__c___ctx,"\r\n        Enter polynomial copper coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        " ,method_params, method_params,parms_counter,"poly_copper_R0",ref local_variable_copper_R0 );
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = edit_local_value(context,"\r\n        Enter polynomial copper coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        " ,method_params, method_params,parms_counter,"poly_copper_R0",ref local_variable_copper_R0 );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 if(local_variable_copper_R0 < (40f) || local_variable_copper_R0 > (1050f))
                                 {
-                                    retcode = get_acknowledgement(d__c___ctx,"\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = get_acknowledgement(context,"\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 }
                             }
                             while(local_variable_copper_R0 < (40f) || local_variable_copper_R0 > (1050f));
 
                             // get the A coefficient
-                            retcode = edit_local_value(d__c___ctx,"\r\n        Enter coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        " ,method_params, method_params, parms_counter,"poly_copper_A",ref local_variable_copper_A );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = edit_local_value(context,"\r\n        Enter coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        " ,method_params, method_params, parms_counter,"poly_copper_A",ref local_variable_copper_A );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // get the B coefficient
                             do
                             {
-                                retcode = edit_local_value(d__c___ctx,"\r\n        Enter coefficient B:\r\n         (do not enter zero):\r\n        " ,method_params, method_params,parms_counter,"poly_copper_B",ref local_variable_copper_B );
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = edit_local_value(context,"\r\n        Enter coefficient B:\r\n         (do not enter zero):\r\n        " ,method_params, method_params,parms_counter,"poly_copper_B",ref local_variable_copper_B );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 if(local_variable_copper_B == (0f))
                                 {
-                                    retcode = get_acknowledgement(d__c___ctx,"\r\n        Error:\r\n        Input invalid! Try again!\r\n        " ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = get_acknowledgement(context,"\r\n        Error:\r\n        Input invalid! Try again!\r\n        " ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 }
                             }
                             while(local_variable_copper_B == (0f));
                             // get the C coefficient
-                            retcode = edit_local_value(d__c___ctx,"\r\n        Enter coefficient C:\r\n        " ,method_params, method_params, parms_counter,"poly_copper_C",ref local_variable_copper_C );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = edit_local_value(context,"\r\n        Enter coefficient C:\r\n        " ,method_params, method_params, parms_counter,"poly_copper_C",ref local_variable_copper_C );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // get the minimum measurment range value
-                            retcode = edit_local_value(d__c___ctx,"\r\n        Enter measurement range minimum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_minimum",ref measurement_range_min );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = edit_local_value(context,"\r\n        Enter measurement range minimum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_minimum",ref measurement_range_min );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // get the maximum measurement range value
-                            retcode = edit_local_value(d__c___ctx,"\r\n        Enter measurement range maximum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_maximum",ref measurement_range_max );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            retcode = display_message(d__c___ctx,"\r\n        You have entered following \"RTD- Polynom Copper\":\r\n        \r\n        Resistance R0:                     " + 
+                            retcode = edit_local_value(context,"\r\n        Enter measurement range maximum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_maximum",ref measurement_range_max );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = display_message(context,"\r\n        You have entered following \"RTD- Polynom Copper\":\r\n        \r\n        Resistance R0:                     " + 
                         __ddc__ToString(local_variable_copper_R0, "") + "\r\n        Coefficient A:                     " + __ddc__ToString(local_variable_copper_A, "") + "\r\n        Coefficient B:                     " + __ddc__ToString(local_variable_copper_B, "") + "\r\n        Coefficient C:                     " + __ddc__ToString(local_variable_copper_C, "") + "\r\n        Measurement range maximum value:   " + __ddc__ToString(measurement_range_max, "") + "\r\n        Measurement range minimum value:   " + __ddc__ToString(measurement_range_min, "") + "\r\n        " ,method_params, param_info_list, parms_counter);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // Write data to the device variables
 
                             local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_POLY_COPPER_R0_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_copper_R0);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_copper_R0);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_POLY_COPPER_A_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_copper_A);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_copper_A);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_POLY_COPPER_B_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_copper_B);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_copper_B);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_POLY_COPPER_C_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_copper_C);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_copper_C);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._RESISTANCE_SENSOR_D_VALUE_);
                             local_param_member_index[0] = 0;
                             // The copper branch stores the range maximum in
                             // RESISTANCE_SENSOR_D_VALUE and the minimum in
                             // RESISTANCE_SENIOR_D_VALUE_1, not in the CVD range items.
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], measurement_range_max);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], measurement_range_max);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._RESISTANCE_SENIOR_D_VALUE_1_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], measurement_range_min);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], measurement_range_min);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // Show Acknowledgement at the end of the local value / write procedure
-                            retcode = get_acknowledgement(d__c___ctx,"All \"Polynom Copper\" data is set.\r\n        \r\n        " ,method_params, param_info_list, parms_counter);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = get_acknowledgement(context,"All \"Polynom Copper\" data is set.\r\n        \r\n        " ,method_params, param_info_list, parms_counter);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                         }
                         // 65532                   RTD- Polynomial Nickel
                         else if(type_of_thermocouple_DB438 == 65532)
@@ -710,79 +710,79 @@ namespace DeviceDriver.DDMethods
                             // get the R0 coefficient
                             do
                             {
-                                retcode = edit_local_value(d__c___ctx,"\r\n        Enter polynomial nickel coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        " ,method_params, method_params,parms_counter,"poly_nickel_R0",ref local_variable_nickel_R0 );
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = edit_local_value(context,"\r\n        Enter polynomial nickel coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        " ,method_params, method_params,parms_counter,"poly_nickel_R0",ref local_variable_nickel_R0 );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 if(local_variable_nickel_R0 < (40f) || local_variable_nickel_R0 > (1050f))
                                 {
-                                    retcode = get_acknowledgement(d__c___ctx,"\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = get_acknowledgement(context,"\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 }
                             }
                             while(local_variable_nickel_R0 < (40f) || local_variable_nickel_R0 > (1050f));
                             // get the A coefficient
-                            retcode = edit_local_value(d__c___ctx,"\r\n        Enter coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        " ,method_params, method_params, parms_counter,"poly_nickel_A",ref local_variable_nickel_A );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = edit_local_value(context,"\r\n        Enter coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        " ,method_params, method_params, parms_counter,"poly_nickel_A",ref local_variable_nickel_A );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // get the B coefficient
                             do
                             {
-                                retcode = edit_local_value(d__c___ctx,"\r\n        Enter coefficient B:\r\n         (do not enter zero):\r\n        " ,method_params, method_params,parms_counter,"poly_nickel_B",ref local_variable_nickel_B );
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = edit_local_value(context,"\r\n        Enter coefficient B:\r\n         (do not enter zero):\r\n        " ,method_params, method_params,parms_counter,"poly_nickel_B",ref local_variable_nickel_B );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 if(local_variable_nickel_B == (0f))
                                 {
-                                    retcode = get_acknowledgement(d__c___ctx,"\r\n        Error:\r\n        Input invalid! Try again!\r\n        " ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = get_acknowledgement(context,"\r\n        Error:\r\n        Input invalid! Try again!\r\n        " ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 }
                             }
                             while(local_variable_nickel_B == (0f));
                             // get the C coefficient
-                            retcode = edit_local_value(d__c___ctx,"\r\n        Enter coefficient C:\r\n        " ,method_params, method_params, parms_counter,"poly_nickel_C",ref local_variable_nickel_C );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = edit_local_value(context,"\r\n        Enter coefficient C:\r\n        " ,method_params, method_params, parms_counter,"poly_nickel_C",ref local_variable_nickel_C );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // get the minimum measurment range value
-                            retcode = edit_local_value(d__c___ctx,"\r\n        Enter measurement range minimum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_minimum",ref measurement_range_min );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = edit_local_value(context,"\r\n        Enter measurement range minimum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_minimum",ref measurement_range_min );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // get the maximum measurement range value
-                            retcode = edit_local_value(d__c___ctx,"\r\n        Enter measurement range maximum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_maximum",ref measurement_range_max );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            retcode = display_message(d__c___ctx,"\r\n        You have entered following \"RTD- Polynom Nickel\":\r\n        \r\n        Resistance R0:                     " + 
+                            retcode = edit_local_value(context,"\r\n        Enter measurement range maximum value:\r\n        " ,method_params, method_params, parms_counter,"meas_range_maximum",ref measurement_range_max );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = display_message(context,"\r\n        You have entered following \"RTD- Polynom Nickel\":\r\n        \r\n        Resistance R0:                     " + 
                         __ddc__ToString(local_variable_nickel_R0, "") + "\r\n        Coefficient A:                     " + __ddc__ToString(local_variable_nickel_A, "") + "\r\n        Coefficient B:                     " + __ddc__ToString(local_variable_nickel_B, "") + "\r\n        Coefficient C:                     " + __ddc__ToString(local_variable_nickel_C, "") + "\r\n        Measurement range maximum value:   " + __ddc__ToString(measurement_range_max, "") + "\r\n        Measurement range minimum value:   " + __ddc__ToString(measurement_range_min, "") + "\r\n        " ,method_params, param_info_list, parms_counter);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // Write data to the device variables
                             local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_POLY_COPPER_R0_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_nickel_R0);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_nickel_R0);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_POLY_COPPER_A_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_nickel_A);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_nickel_A);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_POLY_COPPER_B_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_nickel_B);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_nickel_B);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_POLY_COPPER_C_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], local_variable_nickel_C);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], local_variable_nickel_C);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._RESISTANCE_SENSOR_D_VALUE_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], measurement_range_max);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], measurement_range_max);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             local_param_index[0] = __ddc__item_id(eUsedItems._RESISTANCE_SENIOR_D_VALUE_1_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], measurement_range_min);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], measurement_range_min);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // Show Acknowledgement at the end of the local value / write procedure
-                            retcode = get_acknowledgement(d__c___ctx,"All \"RTD- Polynom Nickel\" data is set.\r\n        \r\n        " ,method_params, param_info_list, parms_counter);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = get_acknowledgement(context,"All \"RTD- Polynom Nickel\" data is set.\r\n        \r\n        " ,method_params, param_info_list, parms_counter);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                         }
                     }
                     else if(sensor_connection_DB440 == 2)
                     {
                         // Thermocouple codes do not follow menu order: entry 7, type K, maps to
                         // 143. The switch must track the menu text entry by entry.
-                        retcode = select_from_menu(d__c___ctx,"Choose type of thermocouple:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Thermocouple type A;Thermocouple type B;Thermocouple type C;Thermocouple type D;Thermocouple type E;Thermocouple type J;Thermocouple type K;Thermocouple type L;Thermocouple type N;Thermocouple type R;Thermocouple type S;Thermocouple type T;Thermocouple type U;Abort wizard\r\n        " , ref retval );
-                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                        switch(retval)
+                        retcode = select_from_menu(context,"Choose type of thermocouple:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Thermocouple type A;Thermocouple type B;Thermocouple type C;Thermocouple type D;Thermocouple type E;Thermocouple type J;Thermocouple type K;Thermocouple type L;Thermocouple type N;Thermocouple type R;Thermocouple type S;Thermocouple type T;Thermocouple type U;Abort wizard\r\n        " , ref choice );
+                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                        switch(choice)
                         {
                             case 0x01 :
                                 type_of_thermocouple_DB438 = 134; break;
@@ -834,9 +834,9 @@ namespace DeviceDriver.DDMethods
                     type_of_thermocouple_DB438 = 103;
                     // For millivolt, SENSOR_TYPE is fixed at 103 before the menu. The menu picks
                     // only the unit: 1243 for mV, or 1342 for %.
-                    retcode = select_from_menu(d__c___ctx,"Select unit:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Millivolt (mV);Percentage (%);Abort wizard\r\n        " , ref retval );
-                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                    switch(retval)
+                    retcode = select_from_menu(context,"Select unit:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Millivolt (mV);Percentage (%);Abort wizard\r\n        " , ref choice );
+                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                    switch(choice)
                     {
                         case 0x01 :
                             sensor_units_code = 1243;
@@ -853,9 +853,9 @@ namespace DeviceDriver.DDMethods
                 {
 
                     // Set Sensor Unit to OHM
-                    retcode = select_from_menu(d__c___ctx,"Select unit:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Resistance (Ohm);Percentage (%);Abort wizard\r\n        " , ref retval );
-                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                    switch(retval)
+                    retcode = select_from_menu(context,"Select unit:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Resistance (Ohm);Percentage (%);Abort wizard\r\n        " , ref choice );
+                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                    switch(choice)
                     {
                         case 0x01 :
                             sensor_units_code = 1281;
@@ -871,10 +871,10 @@ namespace DeviceDriver.DDMethods
                     {
                         // The chosen span sets SENSOR_TYPE: 104 for 10–400 Ohm, 65528 for 10–2000
                         // Ohm.
-                        retcode = select_from_menu(d__c___ctx,"Select range of measurement:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "10 -  400 Ohm;10 - 2000 Ohm;Abort wizard\r\n        " , ref retval );
-                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                        retcode = select_from_menu(context,"Select range of measurement:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "10 -  400 Ohm;10 - 2000 Ohm;Abort wizard\r\n        " , ref choice );
+                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
 
-                        switch(retval)
+                        switch(choice)
                         {
                             case 0x01 :
                                 type_of_thermocouple_DB438 = 104;
@@ -894,10 +894,10 @@ namespace DeviceDriver.DDMethods
                         // set SENSOR_RTD_WIRE_COMP
                         if(transducer_number == 0x01)
                         {
-                            retcode = select_from_menu(d__c___ctx,"Select type of sensor connection:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "2-wire;3-wire;4-wire;Abort wizard\r\n        " , ref retval );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = select_from_menu(context,"Select type of sensor connection:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "2-wire;3-wire;4-wire;Abort wizard\r\n        " , ref choice );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
 
-                            switch(retval)
+                            switch(choice)
                             {
                                 case 0x01 :
                                     sensor_connection = 2; break;
@@ -913,15 +913,15 @@ namespace DeviceDriver.DDMethods
                             
                             if(sensor_connection == 4 && cancelled == 0)
                             {
-                                retcode = get_acknowledgement(d__c___ctx,"\r\n        \r\n         CAUTION:\r\n        You have selected a 4-wire connection at sensor 1 terminals.\r\n        Please check if there is no RTD- or resistive sensor type used as sensor 2.\r\n        \r\n        "  ,method_params, param_info_list, parms_counter);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = get_acknowledgement(context,"\r\n        \r\n         CAUTION:\r\n        You have selected a 4-wire connection at sensor 1 terminals.\r\n        Please check if there is no RTD- or resistive sensor type used as sensor 2.\r\n        \r\n        "  ,method_params, param_info_list, parms_counter);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             }
                         }
                         else
                         {
-                            retcode = select_from_menu(d__c___ctx,"Select type of sensor connection:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "2-wire;3-wire;Abort wizard\r\n        " , ref retval );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            switch(retval)
+                            retcode = select_from_menu(context,"Select type of sensor connection:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "2-wire;3-wire;Abort wizard\r\n        " , ref choice );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            switch(choice)
                             {
                                 case 0x01 :
                                     sensor_connection = 2; break;
@@ -933,8 +933,8 @@ namespace DeviceDriver.DDMethods
                             }
                             if(cancelled == 0)
                             {
-                                retcode = get_acknowledgement(d__c___ctx,"\r\n        \r\n         CAUTION:\r\n        You have selected a OHM sensor type on sensor 2 trminals.\r\n        Please check if there is no 4-wire connection used on sensor 1 terminals used."    ,method_params, param_info_list, parms_counter);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = get_acknowledgement(context,"\r\n        \r\n         CAUTION:\r\n        You have selected a OHM sensor type on sensor 2 trminals.\r\n        Please check if there is no 4-wire connection used on sensor 1 terminals used."    ,method_params, param_info_list, parms_counter);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             }
 
                         }
@@ -943,12 +943,12 @@ namespace DeviceDriver.DDMethods
                         {
                             do
                             {
-                                retcode = edit_local_value(d__c___ctx,"Enter the 2- wire compensation value in Ohm (Min: 0.00, Max: 30.00):\r\n        " ,method_params, method_params,parms_counter,"two_wire_comp",ref two_wire_comp );
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = edit_local_value(context,"Enter the 2- wire compensation value in Ohm (Min: 0.00, Max: 30.00):\r\n        " ,method_params, method_params,parms_counter,"two_wire_comp",ref two_wire_comp );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 if(two_wire_comp < (-1e-10f) || two_wire_comp > (30f))
                                 {
-                                    retcode = get_acknowledgement(d__c___ctx,"\r\n        Error:\r\n        Input out of valid range (Min: 0.00, Max: 30.00). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = get_acknowledgement(context,"\r\n        Error:\r\n        Input out of valid range (Min: 0.00, Max: 30.00). Try again!\r\n        " ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 }
                             }
                             while(two_wire_comp < (-1e-10f) || two_wire_comp > (30f));
@@ -971,8 +971,8 @@ namespace DeviceDriver.DDMethods
                         // This turns the chosen units code into its label from the
                         // UNITS.UNITS_INDEX enumeration, only for the offset prompts below. The
                         // length 256 matches the size of units_string.
-                        retcode = get_status_string(d__c___ctx,units_item_id, units_member_id, units_status_code, units_string, 256);
-                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                        retcode = get_status_string(context,units_item_id, units_member_id, units_status_code, units_string, 256);
+                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
 
                         // Fahrenheit (1002) and Rankine (1003) use a degree of 1/1.8 kelvin. A ±10
                         // K offset span is therefore 10 × 1.8 = ±18 in those units. Every other
@@ -992,27 +992,27 @@ namespace DeviceDriver.DDMethods
 
                             local_param_index[0] = __ddc__item_id(eUsedItems._OFFSET_);
                             local_param_member_index[0] = 0;
-                            retcode = edit_local_value(d__c___ctx,"Enter sensor offset (Min: " + 
+                            retcode = edit_local_value(context,"Enter sensor offset (Min: " + 
                     __ddc__ToString(min_temp, "") + " Max: " + __ddc__ToString(max_temp, "") +   " " + __ddc__ToString(units_string, "") + "):\r\n        " ,method_params, method_params,parms_counter,"offset",ref global_variable_offsetValue );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             if(global_variable_offsetValue < (min_temp) || global_variable_offsetValue > (max_temp))
                             {
-                                retcode = get_acknowledgement(d__c___ctx,"\r\n        Error:\r\n        Input out of valid range (Min: " + 
+                                retcode = get_acknowledgement(context,"\r\n        Error:\r\n        Input out of valid range (Min: " + 
                     __ddc__ToString(min_temp, "") + " Max: " + __ddc__ToString(max_temp, "") +   " " + __ddc__ToString(units_string, "") +"):\r\n         Try again!\r\n        " ,method_params, param_info_list, parms_counter);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             }
                         }
                         while(global_variable_offsetValue < (min_temp) || global_variable_offsetValue > (max_temp));
                         local_param_index[0] = __ddc__item_id(eUsedItems._SUPPLY_FREQUENCY_);
                         local_param_member_index[0] = 0;
-                        retcode = edit_device_value(d__c___ctx,"\r\n        Select your mains frequency:\r\n        " ,local_param_index, local_param_member_index, 1, local_param_index[0], local_param_member_index[0]  );
-                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                        retcode = edit_device_value(context,"\r\n        Select your mains frequency:\r\n        " ,local_param_index, local_param_member_index, 1, local_param_index[0], local_param_member_index[0]  );
+                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                     }
                     // Answering No sets cancelled. The closing block then discards everything
                     // staged and reports that the device was not modified.
-                    retcode = select_from_menu(d__c___ctx,"\r\n        All necessary data is collected. Would you like to download the data to the device?\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Yes;No"  , ref retval );
-                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                    switch(retval)
+                    retcode = select_from_menu(context,"\r\n        All necessary data is collected. Would you like to download the data to the device?\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Yes;No"  , ref choice );
+                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                    switch(choice)
                     {
                         case 0x01 :
                             download = 1;
@@ -1029,81 +1029,81 @@ namespace DeviceDriver.DDMethods
                     {
                         local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_TYPE_);
                         local_param_member_index[0] = 0;
-                        retcode = put_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], type_of_thermocouple_DB438);
-                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                        retcode = put_unsigned_value(context,local_param_index[0], local_param_member_index[0], type_of_thermocouple_DB438);
+                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                         if(measurement_type != 4)
                         {
                             // write SENSOR_RTD_CONNECT
                             local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_CONNECT_);
                             local_param_member_index[0] = 0;
-                            retcode = put_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], sensor_connection);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_unsigned_value(context,local_param_index[0], local_param_member_index[0], sensor_connection);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // write PRIMARY_VALUE_UNITS_INDEX
                             primary_unit_ID = sensor_units_code;
                             local_param_index[0] = __ddc__item_id(eUsedItems._UNITS_);
                             local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.UNITS_INDEX);
-                            retcode = put_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], primary_unit_ID);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_unsigned_value(context,local_param_index[0], local_param_member_index[0], primary_unit_ID);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // write UNITS_LOCAL
                             local_param_index[0] = __ddc__item_id(eUsedItems._UNITS_LOCAL_);
                             local_param_member_index[0] = 0;
-                            retcode = put_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], sensor_units_code);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_unsigned_value(context,local_param_index[0], local_param_member_index[0], sensor_units_code);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // write PRIMARY_VALUE_TYPE
                             local_param_index[0] = __ddc__item_id(eUsedItems._PRIMARY_VALUE_TYPE_);
                             local_param_member_index[0] = 0;
-                            retcode = put_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], primary_value_type_ID);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_unsigned_value(context,local_param_index[0], local_param_member_index[0], primary_value_type_ID);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // write OFFSET
                             local_param_index[0] = __ddc__item_id(eUsedItems._OFFSET_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], global_variable_offsetValue);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], global_variable_offsetValue);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                             // write two wire compensation
                             local_param_index[0] = __ddc__item_id(eUsedItems._SENSOR_RTD_WIRE_COMP_);
                             local_param_member_index[0] = 0;
-                            retcode = put_float_value(d__c___ctx,local_param_index[0], local_param_member_index[0], two_wire_comp);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = put_float_value(context,local_param_index[0], local_param_member_index[0], two_wire_comp);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                         }
-                        retcode = display_message(d__c___ctx,"\r\n        Sending values...\r\n        " ,method_params, param_info_list, parms_counter);
-                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                        retcode = send_all_values(d__c___ctx);
-                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                        retcode = display_message(context,"\r\n        Sending values...\r\n        " ,method_params, param_info_list, parms_counter);
+                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                        retcode = send_all_values(context);
+                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                     }
                     if(cancelled == 0)
                     {
                         // The return to auto is offered only when the wizard itself took the block
                         // out of service.
-                        if(oldMode != 0)
+                        if(offerAutoMode != 0)
                         {
-                            retcode = select_from_menu(d__c___ctx,"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        " ,method_params, param_info_list, parms_counter, "Yes;No"  , ref retval );
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                            switch(retval)
+                            retcode = select_from_menu(context,"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        " ,method_params, param_info_list, parms_counter, "Yes;No"  , ref choice );
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            switch(choice)
                             {
                                 case 0x01 :
-                                    retcode = display_message(d__c___ctx,"\r\n        Reading actual mode....\r\n        " ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = display_message(context,"\r\n        Reading actual mode....\r\n        " ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                                     local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                    retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                    retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref modeStr);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                    modeStr &= 0xff;
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = read_value(context,local_param_index[0], local_param_member_index[0] );
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = get_unsigned_value(context,local_param_index[0], local_param_member_index[0], ref mode);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    mode &= 0xff;
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     // 0x08 is the auto value written to the target below. A block
                                     // already reading 0x08 skips the write and the poll.
-                                    if(modeStr != 0x08)
+                                    if(mode != 0x08)
                                     {
                                         //SET TARGET VALUE TO AUTO
                                         local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                                         local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-                                        retcode = put_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], 0x08);
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                        retcode = display_message(d__c___ctx,"\r\n        Sending auto mode to device...\r\n        " ,method_params, param_info_list, parms_counter);
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                        retcode = send_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = put_unsigned_value(context,local_param_index[0], local_param_member_index[0], 0x08);
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = display_message(context,"\r\n        Sending auto mode to device...\r\n        " ,method_params, param_info_list, parms_counter);
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = send_value(context,local_param_index[0], local_param_member_index[0] );
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         manTimeout = 0;
                                         // Poll device until actual mode changed to auto or the timeout is reached
                                         // this is very important, to wait for device finished the mode change
@@ -1114,13 +1114,13 @@ namespace DeviceDriver.DDMethods
                                             manTimeout ++;
                                             local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                                             local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                            retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
-                                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                            retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref polled_mode);
-                                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                            retcode = read_value(context,local_param_index[0], local_param_member_index[0] );
+                                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                            retcode = get_unsigned_value(context,local_param_index[0], local_param_member_index[0], ref polled_mode);
+                                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                             polled_mode &= 0xff;
-                                            retcode = delayfor(d__c___ctx,1,"Checking device...\r\n        " ,method_params, param_info_list, parms_counter);
-                                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                            retcode = delayfor(context,1,"Checking device...\r\n        " ,method_params, param_info_list, parms_counter);
+                                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         }
                                         while(polled_mode != 0x08 && manTimeout < 15);
 
@@ -1129,17 +1129,17 @@ namespace DeviceDriver.DDMethods
                                         // "completed with errors" message.
                                         if(manTimeout == 15)
                                         {
-                                            retcode = get_acknowledgement(d__c___ctx,"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort...." ,method_params, param_info_list, parms_counter);
-                                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                            retcode = get_acknowledgement(context,"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort...." ,method_params, param_info_list, parms_counter);
+                                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                             cancelled = 1;
                                         }
                                         else
                                         {
-                                            retcode = get_acknowledgement(d__c___ctx,"Completed:\r\n        Block is set to auto mode.\r\n        " ,method_params, param_info_list, parms_counter);
-                                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                            retcode = get_acknowledgement(context,"Completed:\r\n        Block is set to auto mode.\r\n        " ,method_params, param_info_list, parms_counter);
+                                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         }
                                     }
-                                    else retcode = get_acknowledgement(d__c___ctx,"Completed:\r\n        Block was already in auto mode.\r\n        " ,method_params, param_info_list, parms_counter);
+                                    else retcode = get_acknowledgement(context,"Completed:\r\n        Block was already in auto mode.\r\n        " ,method_params, param_info_list, parms_counter);
                                     break;
                                 case 0x02 :
                                     cancelled = 1;
@@ -1148,8 +1148,8 @@ namespace DeviceDriver.DDMethods
                         }
                         if(cancelled == 0)
                         {
-                            retcode = get_acknowledgement(d__c___ctx,"------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        "  ,method_params, param_info_list, parms_counter);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = get_acknowledgement(context,"------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        "  ,method_params, param_info_list, parms_counter);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                         }
                         else
                         {
@@ -1160,8 +1160,8 @@ namespace DeviceDriver.DDMethods
                             // modified". Both a failed return to auto and the user answering No to
                             // auto mode arrive here.
                             cancelled = 0;
-                            retcode = get_acknowledgement(d__c___ctx,"------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        "  ,method_params, param_info_list, parms_counter);
-                            if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                            retcode = get_acknowledgement(context,"------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        "  ,method_params, param_info_list, parms_counter);
+                            if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                         }
                     }
                 }
@@ -1170,41 +1170,41 @@ namespace DeviceDriver.DDMethods
                 // send_all_values, so discard_on_exit drops every staged value.
                 if(cancelled != 0)
                 {
-                    discard_on_exit(d__c___ctx);
-                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                    retcode = get_acknowledgement(d__c___ctx,"------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        "  ,method_params, param_info_list, parms_counter);
-                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                    // oldMode is also set when the out-of-service poll timed out, so the offer to
+                    discard_on_exit(context);
+                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                    retcode = get_acknowledgement(context,"------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        "  ,method_params, param_info_list, parms_counter);
+                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                    // offerAutoMode is also set when the out-of-service poll timed out, so the offer to
                     // return to auto appears in that case too.
-                    if(oldMode != 0)
+                    if(offerAutoMode != 0)
                     {
-                        retcode = select_from_menu(d__c___ctx,"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        " ,method_params, param_info_list, parms_counter, "Yes;No"  , ref retval );
-                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                        switch(retval)
+                        retcode = select_from_menu(context,"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        " ,method_params, param_info_list, parms_counter, "Yes;No"  , ref choice );
+                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                        switch(choice)
                         {
                             case 0x01 :
-                                retcode = display_message(d__c___ctx,"\r\n        Reading actual mode....\r\n        " ,method_params, param_info_list, parms_counter);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = display_message(context,"\r\n        Reading actual mode....\r\n        " ,method_params, param_info_list, parms_counter);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                 // read actual block mode
                                 local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                                 local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref modeStr);
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                modeStr &= 0xff;
-                                if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                if(modeStr != 0x08)
+                                retcode = read_value(context,local_param_index[0], local_param_member_index[0] );
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                retcode = get_unsigned_value(context,local_param_index[0], local_param_member_index[0], ref mode);
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                mode &= 0xff;
+                                if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                if(mode != 0x08)
                                 {
                                     //SET TARGET VALUE TO AUTO
                                     local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                                     local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-                                    retcode = put_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], 0x08);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                    retcode = display_message(d__c___ctx,"\r\n        Sending auto mode to device...\r\n        " ,method_params, param_info_list, parms_counter);
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                    retcode = send_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
-                                    if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = put_unsigned_value(context,local_param_index[0], local_param_member_index[0], 0x08);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = display_message(context,"\r\n        Sending auto mode to device...\r\n        " ,method_params, param_info_list, parms_counter);
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                    retcode = send_value(context,local_param_index[0], local_param_member_index[0] );
+                                    if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     manTimeout = 0;
                                     // Poll device until actual mode changed to auto or the timeout is reached
                                     // this is very important, to wait for device finished the mode change
@@ -1216,28 +1216,28 @@ namespace DeviceDriver.DDMethods
                                         // read actual mode
                                         local_param_index[0] = __ddc__item_id(eUsedItems._MODE_BLK_);
                                         local_param_member_index[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                        retcode = read_value(d__c___ctx,local_param_index[0], local_param_member_index[0] );
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
-                                        retcode = get_unsigned_value(d__c___ctx,local_param_index[0], local_param_member_index[0], ref polled_mode);
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = read_value(context,local_param_index[0], local_param_member_index[0] );
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = get_unsigned_value(context,local_param_index[0], local_param_member_index[0], ref polled_mode);
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         polled_mode &= 0xff;
-                                        retcode = delayfor(d__c___ctx,1,"Checking device...\r\n        " ,method_params, param_info_list, parms_counter);
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = delayfor(context,1,"Checking device...\r\n        " ,method_params, param_info_list, parms_counter);
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     }
                                     while(polled_mode != 0x08 && manTimeout < 15);
                                     if(manTimeout == 15)
                                     {
-                                        retcode = get_acknowledgement(d__c___ctx,"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort...." ,method_params, param_info_list, parms_counter);
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = get_acknowledgement(context,"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort...." ,method_params, param_info_list, parms_counter);
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                         cancelled = 1;
                                     }
                                     else
                                     {
-                                        retcode = get_acknowledgement(d__c___ctx,"Completed:\r\n        Block is set to auto mode.\r\n        " ,method_params, param_info_list, parms_counter);
-                                        if(retcode != 0)  method_abort(d__c___ctx,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
+                                        retcode = get_acknowledgement(context,"Completed:\r\n        Block is set to auto mode.\r\n        " ,method_params, param_info_list, parms_counter);
+                                        if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                                     }
                                 }
-                                else retcode = get_acknowledgement(d__c___ctx,"Completed:\r\n        Block was already in auto mode.\r\n        " ,method_params, param_info_list, parms_counter);
+                                else retcode = get_acknowledgement(context,"Completed:\r\n        Block was already in auto mode.\r\n        " ,method_params, param_info_list, parms_counter);
                                 break;
                             case 0x02 :
                                 cancelled = 1;
@@ -1253,13 +1253,13 @@ namespace DeviceDriver.DDMethods
                 // TerminateMethod and then lets the check after finally report the abort as an
                 // ordinary Exception.
                 System.Threading.Thread.ResetAbort();
-                d__c___ctx.m_Aborting = true;
+                context.m_Aborting = true;
 
                 me.DeviceInteraction.EmitError("abort DD-Method SENSOR_TRANSDUCER_1.0.METHOD.METHOD_SENSOR_TRANS_QUICK_SETUP:  " + e_Abort.Message);
             }
             catch(Exception e)
             {
-                d__c___ctx.m_Aborting = true;
+                context.m_Aborting = true;
 
                 me.DeviceInteraction.EmitError("abort DD-Method SENSOR_TRANSDUCER_1.0.METHOD.METHOD_SENSOR_TRANS_QUICK_SETUP:  " + e.Message);
             }
@@ -1267,12 +1267,12 @@ namespace DeviceDriver.DDMethods
             {
                 // Being in finally, this runs on every exit, including both catch paths, before
                 // the abort is rethrown.
-                d__c___ctx.TerminateMethod();
+                context.TerminateMethod();
             }
             // Both catch blocks only record the failure and emit it. The throw comes after
             // TerminateMethod, so the caller sees the abort only once the method context has been
             // closed.
-            if(d__c___ctx.m_Aborting == true) throw new Exception("Method Aborted !!!");
+            if(context.m_Aborting == true) throw new Exception("Method Aborted !!!");
         }
         // region declarations
         private class eUsedItems

@@ -43,7 +43,7 @@ public partial class CDDMethod
             UInt32[] oUnixTimestampAutoCh = new uint[2];
             UInt32[] ItemIDs = new uint[1];
             UInt32[] MemberIDs = new uint[1];
-            UInt32 u32OnlyTempVariable = 0;
+            UInt32 polledMode = 0;
 
             //===========================================================================
             // Start Method
@@ -151,17 +151,17 @@ public partial class CDDMethod
                                     method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 
                                 //access the readen data via the pattern read_unsigned_value
-                                iOperationResult = get_unsigned_value(ddMethodContext, ItemIDs[0], MemberIDs[0], ref u32OnlyTempVariable);
+                                iOperationResult = get_unsigned_value(ddMethodContext, ItemIDs[0], MemberIDs[0], ref polledMode);
                                 if (iOperationResult != 0)
                                     method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 // we need just one byte so we extract it through a bit mask 0xFF
-                                u32OnlyTempVariable &= 0xFF;
+                                polledMode &= 0xFF;
   
                                 iOperationResult = delayfor(ddMethodContext, 1, "Checking device...\r\n        ", lWizardUpdateMessageIconInfo, lWizardUpdateMessageDuration, 0);
                                 if (iOperationResult != 0)
                                     method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                
-                            }while ( (u32OnlyTempVariable != 128) && (lStopWhile < 15));
+                            }while ( (polledMode != 128) && (lStopWhile < 15));
 
                             //if stopWhileVariable==15 then retry timeout is triggered
                             if (lStopWhile == 15)
@@ -314,17 +314,17 @@ public partial class CDDMethod
                                         method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 
                                     //access the readen data via the pattern read_unsigned_value
-                                    iOperationResult = get_unsigned_value(ddMethodContext, ItemIDs[0], MemberIDs[0], ref u32OnlyTempVariable);
+                                    iOperationResult = get_unsigned_value(ddMethodContext, ItemIDs[0], MemberIDs[0], ref polledMode);
                                     if (iOperationResult != 0)
                                         method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-                                    u32OnlyTempVariable = (u32OnlyTempVariable & 0x0FF);
+                                    polledMode = (polledMode & 0x0FF);
   
                                     iOperationResult = delayfor(ddMethodContext, 1, "Checking device...\r\n        ", lWizardUpdateMessageIconInfo, lWizardUpdateMessageDuration, 0);
                                     if (iOperationResult != 0)
                                         method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                
-                                }while ((u32OnlyTempVariable != 8) && (lStopWhile < 15));
+                                }while ((polledMode != 8) && (lStopWhile < 15));
 
                                 //if stopWhileVariable==15 then retry timeout is triggered
                                 if (lStopWhile == 15)
@@ -459,17 +459,17 @@ public partial class CDDMethod
                                         method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 
                                     //access the readen data via the pattern read_unsigned_value
-                                    iOperationResult = get_unsigned_value(ddMethodContext, ItemIDs[0], MemberIDs[0], ref u32OnlyTempVariable);
+                                    iOperationResult = get_unsigned_value(ddMethodContext, ItemIDs[0], MemberIDs[0], ref polledMode);
                                     if (iOperationResult != 0)
                                         method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
-                                    u32OnlyTempVariable = (u32OnlyTempVariable & 0x0FF);
+                                    polledMode = (polledMode & 0x0FF);
   
                                     iOperationResult = delayfor(ddMethodContext, 1, "Checking device...\r\n        ", lWizardUpdateMessageIconInfo, lWizardUpdateMessageDuration, 0);
                                     if (iOperationResult != 0)
                                         method_abort(ddMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                
-                                }while ((u32OnlyTempVariable != 8) && (lStopWhile < 15));
+                                }while ((polledMode != 8) && (lStopWhile < 15));
 
                                 //if stopWhileVariable==15 then retry timeout is triggered
                                 if (lStopWhile == 15)

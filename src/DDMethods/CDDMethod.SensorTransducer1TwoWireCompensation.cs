@@ -35,20 +35,20 @@ namespace DeviceDriver.DDMethods
 				// counter of the square root iteration.
 				short				i = 0;
 				
-				byte				Original_Mode = 0;
+				byte				offer_auto_mode = 0;
 				// These are one-element arrays because the helpers take arrays. Element 0 of the
 				// id collectors is set again before each device access.
-				uint[]				int_temp_1 = new uint[1];
-				uint[]				int_temp_2 = new uint[1];
+				uint[]				dialog_item_ids = new uint[1];
+				uint[]				dialog_member_ids = new uint[1];
 				uint[]				item_id_collector = new uint[1];
 				uint[]				member_id_collector = new uint[1];
 
-				uint				uint_temp_1 = 0;
+				uint				polled_mode = 0;
 
 				byte				unit_sys = 0;
 				byte				mat_type = 0;
 				float				mat_Rp = 0;
-				float				mat_konduct = 0;
+				float				mat_conductivity = 0;
 				float				cable_area = 0;
 				float				diameter = 0;
 				float				length = 0;
@@ -65,14 +65,14 @@ namespace DeviceDriver.DDMethods
 				float				iter_2;
 
 				//init values
-				int_temp_1[0] = 0;
-				int_temp_2[0] = 0;
-				Original_Mode = 0;
+				dialog_item_ids[0] = 0;
+				dialog_member_ids[0] = 0;
+				offer_auto_mode = 0;
 				abort_flag = 0;
 				unit_sys = 0;
 				mat_type = 0;
 
-				error_code = get_acknowledgement(l_DDMethodContext, "Welcome to the wire resistance calculation wizard. This wizard helps you to rate the resistance of sensor wiring if you are using a two wire connection.\r\n        ", int_temp_1, int_temp_2, 0);
+				error_code = get_acknowledgement(l_DDMethodContext, "Welcome to the wire resistance calculation wizard. This wizard helps you to rate the resistance of sensor wiring if you are using a two wire connection.\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 
 				if (error_code != 0)
 					method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -90,8 +90,8 @@ namespace DeviceDriver.DDMethods
 				{
 					// u_mode_actual is reused to hold the menu choice: 1 means Yes and 2 means No.
 					// Any other value falls through to default, and the wizard continues without
-					// changing the mode and with Original_Mode still 0.
-					error_code = select_from_menu(l_DDMethodContext, "During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ", int_temp_1, int_temp_2, 0, "Yes;No", ref u_mode_actual);
+					// changing the mode and with offer_auto_mode still 0.
+					error_code = select_from_menu(l_DDMethodContext, "During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ", dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref u_mode_actual);
 					if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					else
 					switch(u_mode_actual)
@@ -100,7 +100,7 @@ namespace DeviceDriver.DDMethods
 						{
 							// The mode is read again just before writing, so a block that reached
 							// OOS in the meantime is not sent a new target.
-							error_code = display_message(l_DDMethodContext, "\r\n        Reading actual mode....\r\n        ", int_temp_1, int_temp_2, 0);
+							error_code = display_message(l_DDMethodContext, "\r\n        Reading actual mode....\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 							if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							else
 							{
@@ -125,7 +125,7 @@ namespace DeviceDriver.DDMethods
 								if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								else
 								{
-									error_code = display_message(l_DDMethodContext, "Sending OOS mode to device...\r\n        ", int_temp_1, int_temp_2, 0);
+									error_code = display_message(l_DDMethodContext, "Sending OOS mode to device...\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									else
 									{
@@ -150,28 +150,28 @@ namespace DeviceDriver.DDMethods
 											if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 											else
 											{
-												error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref uint_temp_1);
-												uint_temp_1 &= 0xff;
+												error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref polled_mode);
+												polled_mode &= 0xff;
 											}
 											if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-											else error_code = delayfor(l_DDMethodContext, 1, "Checking device...\r\n        ", int_temp_1, int_temp_2, 0);
+											else error_code = delayfor(l_DDMethodContext, 1, "Checking device...\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 											if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-										while (uint_temp_1 != 0x80 && i < 15);
+										while (polled_mode != 0x80 && i < 15);
 
 										// An i of 15 is treated as a timeout. abort_flag then
 										// skips the calculation and leads to the abort block at
 										// the end, which still offers to restore auto mode.
 										if (i == 15)
 										{
-											error_code = get_acknowledgement(l_DDMethodContext, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", int_temp_1, int_temp_2, 0);
+											error_code = get_acknowledgement(l_DDMethodContext, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", dialog_item_ids, dialog_member_ids, 0);
 											if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 											abort_flag = 1;
 										}
 										else
 										{
-											error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block is set to out of service mode.\r\n        ", int_temp_1, int_temp_2, 0);
+											error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block is set to out of service mode.\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 											if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}		
 									}
@@ -179,13 +179,13 @@ namespace DeviceDriver.DDMethods
 							}
 							else
 							{
-								error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block was already in out of service mode.\r\n        ", int_temp_1, int_temp_2, 0);
+								error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block was already in out of service mode.\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 							}
 
 							// This is set whenever the user agreed to OOS, even if the switch
 							// timed out or the block was already in OOS. Because of that, the
 							// restore offer appears on both the normal and the abort path.
-							Original_Mode = 1;
+							offer_auto_mode = 1;
 						}
 						break;
 					case (2):
@@ -199,7 +199,7 @@ namespace DeviceDriver.DDMethods
 				//Start Method for unit system selection
 				if (abort_flag == 0)
 				{
-					error_code = select_from_menu(l_DDMethodContext, "\r\n        Select the unit system you want to use:\r\n        ", int_temp_1, int_temp_2, 0, "European (mm^2 , m);US and UK (in^2 , ft);Abort wizard\r\n        ", ref u_mode_actual);
+					error_code = select_from_menu(l_DDMethodContext, "\r\n        Select the unit system you want to use:\r\n        ", dialog_item_ids, dialog_member_ids, 0, "European (mm^2 , m);US and UK (in^2 , ft);Abort wizard\r\n        ", ref u_mode_actual);
 					if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					else
 					switch(u_mode_actual)
@@ -222,7 +222,7 @@ namespace DeviceDriver.DDMethods
 				//Start Method for material type selection
 				if (abort_flag == 0)
 				{
-					error_code = select_from_menu(l_DDMethodContext, "Select wire material or kind of material constant:\r\n        ", int_temp_1, int_temp_2, 0, "Copper @ 20°C (68°F);Silver @ 20°C (68°F);Material resistivity value;Material conductivity value;Abort wizard\r\n        ", ref u_mode_actual);
+					error_code = select_from_menu(l_DDMethodContext, "Select wire material or kind of material constant:\r\n        ", dialog_item_ids, dialog_member_ids, 0, "Copper @ 20°C (68°F);Silver @ 20°C (68°F);Material resistivity value;Material conductivity value;Abort wizard\r\n        ", ref u_mode_actual);
 					if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					else
 					switch(u_mode_actual)
@@ -251,7 +251,7 @@ namespace DeviceDriver.DDMethods
 				//Start Loop for metri unit dimension, length input and calculation
 				if ((unit_sys == 1) && (abort_flag == 0))
 				{
-					error_code = select_from_menu(l_DDMethodContext, "How do you want to input your cable dimension?\r\n        ", int_temp_1, int_temp_2, 0, "by AWG;by profile;by diameter;Abort wizard\r\n        ", ref u_mode_actual);
+					error_code = select_from_menu(l_DDMethodContext, "How do you want to input your cable dimension?\r\n        ", dialog_item_ids, dialog_member_ids, 0, "by AWG;by profile;by diameter;Abort wizard\r\n        ", ref u_mode_actual);
 					if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					else
 					switch(u_mode_actual)
@@ -274,7 +274,7 @@ namespace DeviceDriver.DDMethods
 
 					if ((select_AWG == 2) && (abort_flag == 0))
 					{
-						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the profile of the wires in [mm^2]:\r\n        ", int_temp_1, int_temp_1, 0, "cable_area_metric", ref cable_area_metric);
+						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the profile of the wires in [mm^2]:\r\n        ", dialog_item_ids, dialog_item_ids, 0, "cable_area_metric", ref cable_area_metric);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						{
@@ -283,7 +283,7 @@ namespace DeviceDriver.DDMethods
 							// message only mentions zero.
 							if (cable_area <= 0)
 							{
-								error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as cable profile value. Calculation can not be done. Method will abort!\r\n        ", int_temp_1, int_temp_2, 0);
+								error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as cable profile value. Calculation can not be done. Method will abort!\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 								if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								abort_flag = 1;
 							}
@@ -293,7 +293,7 @@ namespace DeviceDriver.DDMethods
 					{
 						// The area values in mm^2 are taken from the last figure of each menu
 						// entry, in the same order.
-						error_code = select_from_menu(l_DDMethodContext, "\r\n        Select your cabel size from the AWT Table:\r\n        ", int_temp_1, int_temp_2, 0, "20 AWG (26 x 0.160 , 0.523mm^2);22 AWG (19 x 0.160 , 0.382mm^2);24 AWG (10 x 0.160 , 0.201mm^2);26 AWG (19 x 0.102 , 0.155mm^2);28 AWG ( 7 x 0.127 , 0.087mm^2);30 AWG ( 7 x 0.102 , 0.057mm^2)", ref u_mode_actual);
+						error_code = select_from_menu(l_DDMethodContext, "\r\n        Select your cabel size from the AWT Table:\r\n        ", dialog_item_ids, dialog_member_ids, 0, "20 AWG (26 x 0.160 , 0.523mm^2);22 AWG (19 x 0.160 , 0.382mm^2);24 AWG (10 x 0.160 , 0.201mm^2);26 AWG (19 x 0.102 , 0.155mm^2);28 AWG ( 7 x 0.127 , 0.087mm^2);30 AWG ( 7 x 0.102 , 0.057mm^2)", ref u_mode_actual);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						switch(u_mode_actual)
@@ -322,7 +322,7 @@ namespace DeviceDriver.DDMethods
 					}
 					else if ((select_AWG == 3) && (abort_flag == 0))
 					{
-						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the diameter of the wires in [mm]:\r\n        ", int_temp_1, int_temp_1, 0, "cable_diameter_metric", ref diameter_metric);
+						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the diameter of the wires in [mm]:\r\n        ", dialog_item_ids, dialog_item_ids, 0, "cable_diameter_metric", ref diameter_metric);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						{
@@ -332,7 +332,7 @@ namespace DeviceDriver.DDMethods
 							diameter = diameter_metric / 2;
 							if (diameter <= 0)
 							{
-								error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as cable diameter value. Calculation can not be done. Method will abort!\r\n        ", int_temp_1, int_temp_2, 0);
+								error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as cable diameter value. Calculation can not be done. Method will abort!\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 								if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								abort_flag = 1;
 							}
@@ -347,7 +347,7 @@ namespace DeviceDriver.DDMethods
 					{
 						// This is the one-way length; the return conductor is added later by
 						// doubling the result.
-						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the cable length in [m] (one way):\r\n        ", int_temp_1, int_temp_1, 0, "cable_length_metric", ref length_metric);
+						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the cable length in [m] (one way):\r\n        ", dialog_item_ids, dialog_item_ids, 0, "cable_length_metric", ref length_metric);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else length = length_metric;
 					}
@@ -367,7 +367,7 @@ namespace DeviceDriver.DDMethods
 					}
 					else if ((mat_type == 3) && (abort_flag == 0))
 					{
-						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the resitivity value for your cable material in the unit [(Ohm*mm^2)/m]\r\n        ", int_temp_1, int_temp_1, 0, "resistivity", ref mat_Rp);
+						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the resitivity value for your cable material in the unit [(Ohm*mm^2)/m]\r\n        ", dialog_item_ids, dialog_item_ids, 0, "resistivity", ref mat_Rp);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						{
@@ -376,11 +376,11 @@ namespace DeviceDriver.DDMethods
 					}
 					else if ((mat_type == 4) && (abort_flag == 0))
 					{
-						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the conductivity value for your cable material in the unit [m/(Ohm*mm^2)]\r\n        ", int_temp_1, int_temp_1, 0, "conductivity", ref mat_konduct);
+						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the conductivity value for your cable material in the unit [m/(Ohm*mm^2)]\r\n        ", dialog_item_ids, dialog_item_ids, 0, "conductivity", ref mat_conductivity);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-						else if (mat_konduct == 0)
+						else if (mat_conductivity == 0)
 						{
-							error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as conductivity value. Calculation can not be done. Method will abort!\r\n        ", int_temp_1, int_temp_2, 0);
+							error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as conductivity value. Calculation can not be done. Method will abort!\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 							if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							abort_flag = 1;
 						}
@@ -389,7 +389,7 @@ namespace DeviceDriver.DDMethods
 						{
 							// This is R = L / (kappa * A). For example, kappa = 56, 100 m and
 							// 0.523 mm^2 give 100 / 29.288 = 3.414 Ohm.
-							R_total = length / (mat_konduct * cable_area);
+							R_total = length / (mat_conductivity * cable_area);
 						}
 					}
 				}
@@ -397,7 +397,7 @@ namespace DeviceDriver.DDMethods
 				//Start Loop for american/british  unit dimension, length input and calculation
 				else if ((unit_sys == 2) && (abort_flag == 0))
 				{
-					error_code = select_from_menu(l_DDMethodContext, "How do you want to input your cable dimension?\r\n        ", int_temp_1, int_temp_2, 0, "by AWG;by profile;by diameter;Abort wizard\r\n        ", ref u_mode_actual);
+					error_code = select_from_menu(l_DDMethodContext, "How do you want to input your cable dimension?\r\n        ", dialog_item_ids, dialog_member_ids, 0, "by AWG;by profile;by diameter;Abort wizard\r\n        ", ref u_mode_actual);
 					if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					else
 					switch(u_mode_actual)
@@ -420,14 +420,14 @@ namespace DeviceDriver.DDMethods
 
 					if ((select_AWG == 2) && (abort_flag == 0))
 					{
-						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the profile of the wires in [in^2]:\r\n        ", int_temp_1, int_temp_1, 0, "cable_area_nautic", ref cable_area_nautic);
+						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the profile of the wires in [in^2]:\r\n        ", dialog_item_ids, dialog_item_ids, 0, "cable_area_nautic", ref cable_area_nautic);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						{
 							cable_area = cable_area_nautic;
 							if (cable_area <= 0)
 							{
-								error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as cable profile value. Calculation can not be done. Method will abort!\r\n        ", int_temp_1, int_temp_2, 0);
+								error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as cable profile value. Calculation can not be done. Method will abort!\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 								if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								abort_flag = 1;
 							}
@@ -454,7 +454,7 @@ namespace DeviceDriver.DDMethods
 					}
 					else if ((select_AWG == 1) && (abort_flag == 0))
 					{
-						error_code = select_from_menu(l_DDMethodContext, "\r\n        Select your cabel size from the AWT Table:\r\n        ", int_temp_1, int_temp_2, 0, "20 AWG (26 x 0.160 , 0.523mm^2);22 AWG (19 x 0.160 , 0.382mm^2);24 AWG (10 x 0.160 , 0.201mm^2);26 AWG (19 x 0.102 , 0.155mm^2);28 AWG ( 7 x 0.127 , 0.087mm^2);30 AWG ( 7 x 0.102 , 0.057mm^2)", ref u_mode_actual);
+						error_code = select_from_menu(l_DDMethodContext, "\r\n        Select your cabel size from the AWT Table:\r\n        ", dialog_item_ids, dialog_member_ids, 0, "20 AWG (26 x 0.160 , 0.523mm^2);22 AWG (19 x 0.160 , 0.382mm^2);24 AWG (10 x 0.160 , 0.201mm^2);26 AWG (19 x 0.102 , 0.155mm^2);28 AWG ( 7 x 0.127 , 0.087mm^2);30 AWG ( 7 x 0.102 , 0.057mm^2)", ref u_mode_actual);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						switch(u_mode_actual)
@@ -483,14 +483,14 @@ namespace DeviceDriver.DDMethods
 					}
 					else if ((select_AWG == 3) && (abort_flag == 0))
 					{
-						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the diameter of the wires in [in]:\r\n        ", int_temp_1, int_temp_1, 0, "cable_diameter_nautic", ref diameter_nautic);
+						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the diameter of the wires in [in]:\r\n        ", dialog_item_ids, dialog_item_ids, 0, "cable_diameter_nautic", ref diameter_nautic);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						{
 							diameter = diameter_nautic;
 							if (diameter <= 0)
 							{
-								error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as cable diameter value. Calculation can not be done. Method will abort!\r\n        ", int_temp_1, int_temp_2, 0);
+								error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as cable diameter value. Calculation can not be done. Method will abort!\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 								if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								abort_flag = 1;
 							}
@@ -513,7 +513,7 @@ namespace DeviceDriver.DDMethods
 
 					if (abort_flag == 0)
 					{
-						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the cable length in [ft] (one way):\r\n        ", int_temp_1, int_temp_1, 0, "cable_length_nautic", ref length_nautic);
+						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the cable length in [ft] (one way):\r\n        ", dialog_item_ids, dialog_item_ids, 0, "cable_length_nautic", ref length_nautic);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						{
@@ -535,7 +535,7 @@ namespace DeviceDriver.DDMethods
 					{
 						// The resistivity is asked for in metric units even in the US branch,
 						// because the length and area are already converted to m and mm^2.
-						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the resitivity value for your cable material in the unit [(Ohm*mm^2)/m]\r\n        ", int_temp_1, int_temp_1, 0, "resistivity", ref mat_Rp);
+						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the resitivity value for your cable material in the unit [(Ohm*mm^2)/m]\r\n        ", dialog_item_ids, dialog_item_ids, 0, "resistivity", ref mat_Rp);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						{
@@ -544,18 +544,18 @@ namespace DeviceDriver.DDMethods
 					}
 					else if ((mat_type == 4) && (abort_flag == 0))
 					{
-						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the conductivity value for your cable material in the unit [m/(Ohm*mm^2)]\r\n        ", int_temp_1, int_temp_1, 0, "conductivity", ref mat_konduct);
+						error_code = edit_local_value(l_DDMethodContext, "\r\n        Enter the conductivity value for your cable material in the unit [m/(Ohm*mm^2)]\r\n        ", dialog_item_ids, dialog_item_ids, 0, "conductivity", ref mat_conductivity);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-						else if (mat_konduct == 0)
+						else if (mat_conductivity == 0)
 						{
-							error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as conductivity value. Calculation can not be done. Method will abort!\r\n        ", int_temp_1, int_temp_2, 0);
+							error_code = get_acknowledgement(l_DDMethodContext, "\r\n        You entered zero as conductivity value. Calculation can not be done. Method will abort!\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 							if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							abort_flag = 1;
 						}
 
 						if (abort_flag == 0)
 						{
-							R_total = length / (mat_konduct * cable_area);
+							R_total = length / (mat_conductivity * cable_area);
 						}
 					}
 				}
@@ -571,13 +571,13 @@ namespace DeviceDriver.DDMethods
 					// 6.8298 becomes 6.8303.
 					R_total += 0.0005f;
 
-					error_code = get_acknowledgement(l_DDMethodContext, "\r\n        The wire resistance is " + __ddc__ToString(R_total, "") + " Ohm (for the loop).\r\n        ", int_temp_1, int_temp_2, 0);
+					error_code = get_acknowledgement(l_DDMethodContext, "\r\n        The wire resistance is " + __ddc__ToString(R_total, "") + " Ohm (for the loop).\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 
 					// Only values up to 30 Ohm are offered as they are. Larger values lead to the
 					// offer of writing the 30 Ohm maximum instead.
 					if (R_total <= 30)			//compensation resistance value between 0 - 30
 					{
-						error_code = select_from_menu(l_DDMethodContext, "\r\n        Do you like to send this value to the device as two wire compensation value?\r\n        ", int_temp_1, int_temp_2, 0, "Yes;No\r\n        ", ref u_mode_actual);
+						error_code = select_from_menu(l_DDMethodContext, "\r\n        Do you like to send this value to the device as two wire compensation value?\r\n        ", dialog_item_ids, dialog_member_ids, 0, "Yes;No\r\n        ", ref u_mode_actual);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						switch(u_mode_actual)
@@ -601,7 +601,7 @@ namespace DeviceDriver.DDMethods
 					}
 					else
 					{
-						error_code = select_from_menu(l_DDMethodContext, "\r\n        The calculated wire resistance is more than 30 Ohm. We recomment to use a 4-wire connection. Do you like to download the maximum compensation value (30 Ohm) to the device?.", int_temp_1, int_temp_2, 0, "Yes;No\r\n        ", ref u_mode_actual);
+						error_code = select_from_menu(l_DDMethodContext, "\r\n        The calculated wire resistance is more than 30 Ohm. We recomment to use a 4-wire connection. Do you like to download the maximum compensation value (30 Ohm) to the device?.", dialog_item_ids, dialog_member_ids, 0, "Yes;No\r\n        ", ref u_mode_actual);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						{
@@ -630,16 +630,16 @@ namespace DeviceDriver.DDMethods
 					// The restore prompt only appears when this run moved the block to OOS.
 					// Answering No sets abort_flag, and its only effect here is that the summary
 					// reports "completed with errors".
-					if (Original_Mode != 0)
+					if (offer_auto_mode != 0)
 					{
-						error_code = select_from_menu(l_DDMethodContext, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", int_temp_1, int_temp_2, 0, "Yes;No", ref u_mode_actual);
+						error_code = select_from_menu(l_DDMethodContext, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref u_mode_actual);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						switch(u_mode_actual)
 						{
 						case (1):
 							{
-								error_code = display_message(l_DDMethodContext, "\r\n        Reading actual mode....\r\n        ", int_temp_1, int_temp_2, 0);
+								error_code = display_message(l_DDMethodContext, "\r\n        Reading actual mode....\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 								if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								else
 								{
@@ -661,7 +661,7 @@ namespace DeviceDriver.DDMethods
 									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									else
 									{
-										error_code = display_message(l_DDMethodContext, "\r\n        Sending auto mode to device...\r\n        ", int_temp_1, int_temp_2, 0);
+										error_code = display_message(l_DDMethodContext, "\r\n        Sending auto mode to device...\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 										if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										else
 										{
@@ -680,25 +680,25 @@ namespace DeviceDriver.DDMethods
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 												else
 												{
-													error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref uint_temp_1);
-													uint_temp_1 &= 0xff;
+													error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref polled_mode);
+													polled_mode &= 0xff;
 												}
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-												else error_code = delayfor(l_DDMethodContext, 1, "Checking device...\r\n        ", int_temp_1, int_temp_2, 0);
+												else error_code = delayfor(l_DDMethodContext, 1, "Checking device...\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 											}
-											while (uint_temp_1 != 8 && i < 15);
+											while (polled_mode != 8 && i < 15);
 
 											if (i == 15)
 											{
-												error_code = get_acknowledgement(l_DDMethodContext, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", int_temp_1, int_temp_2, 0);
+												error_code = get_acknowledgement(l_DDMethodContext, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", dialog_item_ids, dialog_member_ids, 0);
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 												abort_flag = 1;
 											}
 											else
 											{
-												error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block is set to auto mode.\r\n        ", int_temp_1, int_temp_2, 0);
+												error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block is set to auto mode.\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 											}		
 										}
@@ -706,7 +706,7 @@ namespace DeviceDriver.DDMethods
 								}
 								else
 								{
-									error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block was already in auto mode.\r\n        ", int_temp_1, int_temp_2, 0);
+									error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block was already in auto mode.\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 								}
 							}
 							break;
@@ -720,7 +720,7 @@ namespace DeviceDriver.DDMethods
 
 					if (abort_flag == 0)
 					{
-						error_code = get_acknowledgement(l_DDMethodContext, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", int_temp_1, int_temp_2, 0);
+						error_code = get_acknowledgement(l_DDMethodContext, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					}
 					else
@@ -729,7 +729,7 @@ namespace DeviceDriver.DDMethods
 						// would run after a successful write, calling discard_on_exit and asking a
 						// second time whether to restore auto mode.
 						abort_flag = 0;
-						error_code = get_acknowledgement(l_DDMethodContext, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", int_temp_1, int_temp_2, 0);
+						error_code = get_acknowledgement(l_DDMethodContext, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					}
 				}
@@ -741,21 +741,21 @@ namespace DeviceDriver.DDMethods
 				{
 					discard_on_exit(l_DDMethodContext);
 					if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-					error_code = get_acknowledgement(l_DDMethodContext, "------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", int_temp_1, int_temp_2, 0);
+					error_code = get_acknowledgement(l_DDMethodContext, "------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 					if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 					// The user is offered the restore to auto here as well, so a block that the
 					// wizard moved to OOS is not left there silently.
-					if (Original_Mode != 0)
+					if (offer_auto_mode != 0)
 					{
-						error_code = select_from_menu(l_DDMethodContext, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", int_temp_1, int_temp_2, 0, "Yes;No", ref u_mode_actual);
+						error_code = select_from_menu(l_DDMethodContext, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref u_mode_actual);
 						if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						else
 						switch(u_mode_actual)
 						{
 						case (1):
 							{
-								error_code = display_message(l_DDMethodContext, "\r\n        Reading actual mode....\r\n        ", int_temp_1, int_temp_2, 0);
+								error_code = display_message(l_DDMethodContext, "\r\n        Reading actual mode....\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 								if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								else
 								{
@@ -777,7 +777,7 @@ namespace DeviceDriver.DDMethods
 									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									else
 									{
-										error_code = display_message(l_DDMethodContext, "\r\n        Sending auto mode to device...\r\n        ", int_temp_1, int_temp_2, 0);
+										error_code = display_message(l_DDMethodContext, "\r\n        Sending auto mode to device...\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 										if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										else
 										{
@@ -796,25 +796,25 @@ namespace DeviceDriver.DDMethods
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 												else
 												{
-													error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref uint_temp_1);
-													uint_temp_1 &= 0xff;
+													error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref polled_mode);
+													polled_mode &= 0xff;
 												}
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-												else error_code = delayfor(l_DDMethodContext, 1, "Checking device...\r\n        ", int_temp_1, int_temp_2, 0);
+												else error_code = delayfor(l_DDMethodContext, 1, "Checking device...\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 											}
-											while (uint_temp_1 != 8 && i < 15);
+											while (polled_mode != 8 && i < 15);
 
 											if (i == 15)
 											{
-												error_code = get_acknowledgement(l_DDMethodContext, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", int_temp_1, int_temp_2, 0);
+												error_code = get_acknowledgement(l_DDMethodContext, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", dialog_item_ids, dialog_member_ids, 0);
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 
 												abort_flag = 1;
 											}
 											else
 											{
-												error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block is set to auto mode.\r\n        ", int_temp_1, int_temp_2, 0);
+												error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block is set to auto mode.\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 											}		
 										}
@@ -822,7 +822,7 @@ namespace DeviceDriver.DDMethods
 								}
 								else
 								{
-									error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block was already in auto mode.\r\n        ", int_temp_1, int_temp_2, 0);
+									error_code = get_acknowledgement(l_DDMethodContext, "Completed:\r\n        Block was already in auto mode.\r\n        ", dialog_item_ids, dialog_member_ids, 0);
 								}
 							}
 							break;

@@ -31,8 +31,8 @@ namespace DeviceDriver.DDMethods
 				short	i;
 				byte	mode_changed;
 				uint	actual_mode;
-				uint [] data_type_size = new uint[1];
-				uint [] data_type_size_2 = new uint[1];
+				uint [] dialog_item_ids = new uint[1];
+				uint [] dialog_member_ids = new uint[1];
 				uint [] item_id = new uint[1];
 				uint [] member_id = new uint[1];
 				uint	free_block_item_id;
@@ -47,8 +47,8 @@ namespace DeviceDriver.DDMethods
 				byte	cond_pressure_low, cond_pressure_high;
 
 				//--- Helper Variables -------------------------
-				data_type_size[0] = 0;
-				data_type_size_2[0] = 0;
+				dialog_item_ids[0] = 0;
+				dialog_member_ids[0] = 0;
 				method_error = 0;
 				abort = 0;
 				mode_changed = 0;
@@ -66,7 +66,7 @@ namespace DeviceDriver.DDMethods
 				cal_value_low_value = 0;
 					
 				//--- Method start ------------------
-				method_error = get_acknowledgement(context,"Welcome to the user trim wizard.  This wizard will guide you through the trim process of the sensor 1 measurement.\r\n        ",data_type_size,data_type_size_2, 0);
+				method_error = get_acknowledgement(context,"Welcome to the user trim wizard.  This wizard will guide you through the trim process of the sensor 1 measurement.\r\n        ",dialog_item_ids,dialog_member_ids, 0);
 				// Every device or UI call returns a nonzero code on failure. Each failure is
 				// routed to method_abort with the same message.
 				if (method_error != 0)
@@ -91,7 +91,7 @@ namespace DeviceDriver.DDMethods
 				{
 					// block_mode is reused as the menu result: 1 is the first entry ("Yes"), 2 is
 					// the second ("No"). The mode value read above is overwritten here.
-					method_error = select_from_menu(context,"During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ",data_type_size, data_type_size_2, 0, "Yes;No", ref block_mode);
+					method_error = select_from_menu(context,"During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ",dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref block_mode);
 					if (method_error != 0)
 						method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 					// Any menu result other than 1 or 2 falls through both cases and leaves abort
@@ -99,7 +99,7 @@ namespace DeviceDriver.DDMethods
 					switch(block_mode)
 					{
 						case 1 :
-							method_error = display_message(context,"\r\n        Reading actual mode....\r\n        ",data_type_size, data_type_size_2, 0);
+							method_error = display_message(context,"\r\n        Reading actual mode....\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							item_id[0] = __ddc__item_id(213);
@@ -120,7 +120,7 @@ namespace DeviceDriver.DDMethods
 								method_error = put_unsigned_value(context,item_id[0],member_id[0], 128);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5							
-								method_error = display_message(context,"Sending OOS mode to device...\r\n        ",data_type_size, data_type_size_2, 0);
+								method_error = display_message(context,"Sending OOS mode to device...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5							
 								method_error = send_value(context,item_id[0],member_id[0]);
@@ -142,7 +142,7 @@ namespace DeviceDriver.DDMethods
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 									actual_mode = (actual_mode & 0xFF);
-									method_error = delayfor(context,1,"Checking device...\r\n        ",data_type_size, data_type_size_2, 0);
+									method_error = delayfor(context,1,"Checking device...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 									if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								}
@@ -152,21 +152,21 @@ namespace DeviceDriver.DDMethods
 								// the timeout reports the block as not changed and sets abort.
 								if (i == 15)
 								{
-									method_error = get_acknowledgement(context,"Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....",data_type_size, data_type_size_2, 0);
+									method_error = get_acknowledgement(context,"Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....",dialog_item_ids, dialog_member_ids, 0);
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 									abort = 1;
 								}
 								else
 								{
-									method_error = get_acknowledgement(context,"Completed:\r\n        Block is set to out of service mode.\r\n        ",data_type_size, data_type_size_2, 0);
+									method_error = get_acknowledgement(context,"Completed:\r\n        Block is set to out of service mode.\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								}
 							}
 							else
 							{
-								method_error = get_acknowledgement(context,"Completed:\r\n        Block was already in out of service mode.\r\n        ",data_type_size, data_type_size_2, 0);
+								method_error = get_acknowledgement(context,"Completed:\r\n        Block was already in out of service mode.\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 							}
 							// This is set even when the block was already out of service, so the
 							// return-to-auto prompt is offered whenever the user answered Yes
@@ -186,7 +186,7 @@ namespace DeviceDriver.DDMethods
 					// service, so it runs on exit only for runs that got that far. A run cancelled
 					// at the OOS prompt skips it.
 					add_abort_method(context,__ddc__item_id(138));		//add a method that is always executed on exit
-					method_error = select_from_menu(context,"User sensor trim routine will be started. Are you sure?",data_type_size, data_type_size_2, 0, "Yes;No", ref block_mode);
+					method_error = select_from_menu(context,"User sensor trim routine will be started. Are you sure?",dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref block_mode);
 					if (method_error != 0)
 						method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 					switch(block_mode)
@@ -258,13 +258,13 @@ namespace DeviceDriver.DDMethods
 					// chose "Yes" to try again. Choosing "No" sets abort and ends the loop.
 					do {
 						//--- Enter low trim point ref input value -------------------
-						method_error = get_acknowledgement(context,"\r\n        Connect the low trim reference input signal in the range " + __ddc__ToString(eu_0, "") + " to " + __ddc__ToString(eu_100, "") + " "	+ __ddc__ToString(UNITS_INDEX_string, "") +":\r\n        Press NEXT when connected...\r\n        ",data_type_size, data_type_size_2, 0);
+						method_error = get_acknowledgement(context,"\r\n        Connect the low trim reference input signal in the range " + __ddc__ToString(eu_0, "") + " to " + __ddc__ToString(eu_100, "") + " "	+ __ddc__ToString(UNITS_INDEX_string, "") +":\r\n        Press NEXT when connected...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 						if (method_error != 0)
 							method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 						item_id[0] = __ddc__item_id(651);
 						member_id[0] = 0;
 						method_error = get_float_value(context,item_id[0],member_id[0], ref cal_value_low_value);
-						method_error = edit_local_value(context,"\r\n        Enter low trim reference input value in the range\r\n         " + __ddc__ToString(eu_0, "") + " to " + __ddc__ToString(eu_100, "") + " " + __ddc__ToString(UNITS_INDEX_string, "") + ":\r\n        ",data_type_size,data_type_size, 0, "cal_value_low", ref cal_value_low_value);
+						method_error = edit_local_value(context,"\r\n        Enter low trim reference input value in the range\r\n         " + __ddc__ToString(eu_0, "") + " to " + __ddc__ToString(eu_100, "") + " " + __ddc__ToString(UNITS_INDEX_string, "") + ":\r\n        ",dialog_item_ids,dialog_item_ids, 0, "cal_value_low", ref cal_value_low_value);
 						//----------------------------------------------------
 						if (method_error != 0)
 							method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
@@ -273,7 +273,7 @@ namespace DeviceDriver.DDMethods
 						// high-limit check.
 						if(cal_value_low_value < eu_0)
 						{
-							method_error = select_from_menu(context,"\r\n        Value is below the lower sensor range limit. Try again?\r\n        ",data_type_size, data_type_size_2, 0, "Yes;No", ref block_mode);
+							method_error = select_from_menu(context,"\r\n        Value is below the lower sensor range limit. Try again?\r\n        ",dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref block_mode);
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							switch(block_mode)
@@ -288,12 +288,12 @@ namespace DeviceDriver.DDMethods
 						else
 						{
 							cond_cal_value_low = 0;
-							method_error = display_message(context,"\r\n        Detecting input signal on sensor 1 terminals...\r\n        ",data_type_size, data_type_size_2, 0);
+							method_error = display_message(context,"\r\n        Detecting input signal on sensor 1 terminals...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							// Waiting here gives the reference signal time to settle before the
 							// status is read.
-							method_error = delayfor(context,10,"System is working, please wait...\r\n        \r\n        ",data_type_size, data_type_size_2, 0);
+							method_error = delayfor(context,10,"System is working, please wait...\r\n        \r\n        ",dialog_item_ids, dialog_member_ids, 0);
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							item_id[0] = __ddc__item_id(218);
@@ -304,7 +304,7 @@ namespace DeviceDriver.DDMethods
 							method_error = read_value(context,item_id[0],member_id[0]);
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-							method_error = delayfor(context,1," ",data_type_size, data_type_size_2, 0);
+							method_error = delayfor(context,1," ",dialog_item_ids, dialog_member_ids, 0);
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							item_id[0] = __ddc__item_id(218);
@@ -325,7 +325,7 @@ namespace DeviceDriver.DDMethods
 							}
 							if(cond_pressure_low == 0)
 							{
-								method_error = select_from_menu(context,"\r\n        No valid reference input signal detected on the sensor terminals. Try again?\r\n        ",data_type_size, data_type_size_2, 0, "Yes;No", ref block_mode);
+								method_error = select_from_menu(context,"\r\n        No valid reference input signal detected on the sensor terminals. Try again?\r\n        ",dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref block_mode);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								switch(block_mode)
@@ -346,13 +346,13 @@ namespace DeviceDriver.DDMethods
 								method_error = put_float_value(context,item_id[0],member_id[0], (float)(cal_value_low_value));
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-								method_error = delayfor(context,5," ",data_type_size, data_type_size_2, 0);
+								method_error = delayfor(context,5," ",dialog_item_ids, dialog_member_ids, 0);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								method_error = send_all_values(context);		//send parameters
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-								method_error = get_acknowledgement(context,"Low trim point completed...\r\n        ",data_type_size, data_type_size_2, 0);
+								method_error = get_acknowledgement(context,"Low trim point completed...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								// Clearing the flag ends the loop after a successful point.
@@ -374,7 +374,7 @@ namespace DeviceDriver.DDMethods
 						do
 						{
 							//--- Enter high trim point ref input value -------------------
-							method_error = get_acknowledgement(context,"\r\n        Connect the high trim reference input signal in the range " + __ddc__ToString(eu_0, "") + " to " + __ddc__ToString(eu_100, "") + " "	+ __ddc__ToString(UNITS_INDEX_string, "") +":\r\n        Press NEXT when connected...\r\n        ",data_type_size, data_type_size_2, 0);
+							method_error = get_acknowledgement(context,"\r\n        Connect the high trim reference input signal in the range " + __ddc__ToString(eu_0, "") + " to " + __ddc__ToString(eu_100, "") + " "	+ __ddc__ToString(UNITS_INDEX_string, "") +":\r\n        Press NEXT when connected...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							item_id[0] = __ddc__item_id(650);
@@ -382,7 +382,7 @@ namespace DeviceDriver.DDMethods
 							method_error = get_float_value(context,item_id[0],member_id[0], ref cal_value_high_value);
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-							method_error = edit_local_value(context,"\r\n        Enter high trim reference input value in the range\r\n         " + __ddc__ToString(eu_0, "") + " to " + __ddc__ToString(eu_100, "") + " " + __ddc__ToString(UNITS_INDEX_string, "") + ":\r\n        ",data_type_size,data_type_size, 0, "cal_value_high", ref cal_value_high_value);
+							method_error = edit_local_value(context,"\r\n        Enter high trim reference input value in the range\r\n         " + __ddc__ToString(eu_0, "") + " to " + __ddc__ToString(eu_100, "") + " " + __ddc__ToString(UNITS_INDEX_string, "") + ":\r\n        ",dialog_item_ids,dialog_item_ids, 0, "cal_value_high", ref cal_value_high_value);
 							//----------------------------------------------------
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
@@ -391,7 +391,7 @@ namespace DeviceDriver.DDMethods
 							// span is 3 and the point is rejected.
 							if(!((cal_value_high_value - cal_value_low_value) >= MIN_SPAN_value))
 							{
-								method_error = select_from_menu(context,"\r\n        The span between the calibration poins is too low. Try again?\r\n        ",data_type_size, data_type_size_2, 0, "Yes;No", ref block_mode);
+								method_error = select_from_menu(context,"\r\n        The span between the calibration poins is too low. Try again?\r\n        ",dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref block_mode);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								switch(block_mode)
@@ -405,7 +405,7 @@ namespace DeviceDriver.DDMethods
 							}
 							else if(cal_value_high_value > eu_100)
 							{
-								method_error = select_from_menu(context,"\r\n        Value is above the higher sensor range limit. Try again?\r\n        ",data_type_size, data_type_size_2, 0, "Yes;No", ref block_mode);
+								method_error = select_from_menu(context,"\r\n        Value is above the higher sensor range limit. Try again?\r\n        ",dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref block_mode);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								switch(block_mode)
@@ -421,10 +421,10 @@ namespace DeviceDriver.DDMethods
 							{
 								cond_cal_value_high = 0;
 
-								method_error = display_message(context,"\r\n        Detecting input signal on sensor 1 terminals...\r\n        ",data_type_size, data_type_size_2, 0);
+								method_error = display_message(context,"\r\n        Detecting input signal on sensor 1 terminals...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-								method_error = delayfor(context,10,"System is working, please wait...\r\n        \r\n        ",data_type_size, data_type_size_2, 0);
+								method_error = delayfor(context,10,"System is working, please wait...\r\n        \r\n        ",dialog_item_ids, dialog_member_ids, 0);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								item_id[0] = __ddc__item_id(218);
@@ -432,7 +432,7 @@ namespace DeviceDriver.DDMethods
 								method_error = read_value(context,item_id[0],member_id[0]);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-								method_error = delayfor(context,1," ",data_type_size, data_type_size_2, 0);
+								method_error = delayfor(context,1," ",dialog_item_ids, dialog_member_ids, 0);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								item_id[0] = __ddc__item_id(218);
@@ -452,7 +452,7 @@ namespace DeviceDriver.DDMethods
 								}
 								if(cond_pressure_high == 0)
 								{
-									method_error = select_from_menu(context,"\r\n        No valid reference input signal detected on the sensor terminals. Try again?\r\n        ",data_type_size, data_type_size_2, 0, "Yes;No", ref block_mode);
+									method_error = select_from_menu(context,"\r\n        No valid reference input signal detected on the sensor terminals. Try again?\r\n        ",dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref block_mode);
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 									switch(block_mode)
@@ -471,13 +471,13 @@ namespace DeviceDriver.DDMethods
 									method_error = put_float_value(context,item_id[0],member_id[0], (float)(cal_value_high_value));
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-									method_error = delayfor(context,5," ",data_type_size, data_type_size_2, 0);
+									method_error = delayfor(context,5," ",dialog_item_ids, dialog_member_ids, 0);
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 									method_error = send_all_values(context);		//send parameters
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-									method_error = get_acknowledgement(context,"High trim point completed...\r\n        ",data_type_size, data_type_size_2, 0);
+									method_error = get_acknowledgement(context,"High trim point completed...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 									cond_cal_value_high = 0;
@@ -518,18 +518,18 @@ namespace DeviceDriver.DDMethods
 							if (method_error != 0)
 								method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							
-							method_error = get_acknowledgement(context,"\r\n        The sensor trim is completed.\r\n        Please disconnect your reference signal.\r\n        ",data_type_size, data_type_size_2, 0);
+							method_error = get_acknowledgement(context,"\r\n        The sensor trim is completed.\r\n        Please disconnect your reference signal.\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 							
 							//--- set back to auto mode
 							if(mode_changed != 0)
 							{
-								method_error = select_from_menu(context,"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ",data_type_size, data_type_size_2, 0, "Yes;No", ref block_mode);
+								method_error = select_from_menu(context,"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ",dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref block_mode);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								switch(block_mode)
 								{
 									case 1 :
-										method_error = display_message(context,"\r\n        Reading actual mode....\r\n        ",data_type_size, data_type_size_2, 0);
+										method_error = display_message(context,"\r\n        Reading actual mode....\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 										if (method_error != 0)
 											method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 										item_id[0] = __ddc__item_id(213);
@@ -552,7 +552,7 @@ namespace DeviceDriver.DDMethods
 											method_error = put_unsigned_value(context,item_id[0],member_id[0], 8);
 											if (method_error != 0)
 												method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-											method_error = display_message(context,"\r\n        Sending auto mode to device...\r\n        ",data_type_size, data_type_size_2, 0);
+											method_error = display_message(context,"\r\n        Sending auto mode to device...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 											if (method_error != 0)
 												method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 											method_error = send_value(context,item_id[0],member_id[0]);
@@ -571,7 +571,7 @@ namespace DeviceDriver.DDMethods
 												if (method_error != 0)
 													method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 												actual_mode = (actual_mode & 0xFF);
-												method_error = delayfor(context,1,"Checking device...\r\n        ",data_type_size, data_type_size_2, 0);
+												method_error = delayfor(context,1,"Checking device...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 												if (method_error != 0)
 												method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 											}
@@ -581,21 +581,21 @@ namespace DeviceDriver.DDMethods
 											// "No" at the prompt does the same.
 											if (i == 15)
 											{
-												method_error = get_acknowledgement(context,"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....",data_type_size, data_type_size_2, 0);
+												method_error = get_acknowledgement(context,"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....",dialog_item_ids, dialog_member_ids, 0);
 												if (method_error != 0)
 													method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 												abort = 1;
 											}
 											else
 											{
-												method_error = get_acknowledgement(context,"Completed:\r\n        Block is set to auto mode.\r\n        ",data_type_size, data_type_size_2, 0);
+												method_error = get_acknowledgement(context,"Completed:\r\n        Block is set to auto mode.\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 												if (method_error != 0)
 													method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 											}
 										}
 										else
 										{
-											method_error = get_acknowledgement(context,"Completed:\r\n        Block was already in auto mode.\r\n        ",data_type_size, data_type_size_2, 0);
+											method_error = get_acknowledgement(context,"Completed:\r\n        Block was already in auto mode.\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 										} 
 										break;
 									case 2 :
@@ -608,7 +608,7 @@ namespace DeviceDriver.DDMethods
 							//--- wizard method succeeded
 							if(abort == 0)
 							{
-								method_error = get_acknowledgement(context,"------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ",data_type_size, data_type_size_2, 0);
+								method_error = get_acknowledgement(context,"------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							}
@@ -618,7 +618,7 @@ namespace DeviceDriver.DDMethods
 								// run. A completed trim is kept even if the block stays out of
 								// auto.
 								abort = 0;
-								method_error = get_acknowledgement(context,"------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ",data_type_size, data_type_size_2, 0);
+								method_error = get_acknowledgement(context,"------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 							}
@@ -642,20 +642,20 @@ namespace DeviceDriver.DDMethods
 					discard_on_exit(context);
 					if (method_error != 0)
 						method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-					method_error = get_acknowledgement(context,"------------------------------------------------------------\r\n         Method aborted! The Data has been reset to factory trim.\r\n        ------------------------------------------------------------\r\n        ",data_type_size, data_type_size_2, 0);
+					method_error = get_acknowledgement(context,"------------------------------------------------------------\r\n         Method aborted! The Data has been reset to factory trim.\r\n        ------------------------------------------------------------\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 					if (method_error != 0)
 						method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 					
 					//--- set back to auto mode
 					if(mode_changed != 0)
 					{
-						method_error = select_from_menu(context,"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ",data_type_size, data_type_size_2, 0, "Yes;No", ref block_mode);
+						method_error = select_from_menu(context,"Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ",dialog_item_ids, dialog_member_ids, 0, "Yes;No", ref block_mode);
 						if (method_error != 0)
 							method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 						switch(block_mode)
 						{
 							case 1 :
-								method_error = display_message(context,"\r\n        Reading actual mode....\r\n        ",data_type_size, data_type_size_2, 0);
+								method_error = display_message(context,"\r\n        Reading actual mode....\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								item_id[0] = __ddc__item_id(213);
@@ -676,7 +676,7 @@ namespace DeviceDriver.DDMethods
 									method_error = put_unsigned_value(context,item_id[0],member_id[0], 8);
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
-									method_error = display_message(context,"\r\n        Sending auto mode to device...\r\n        ",data_type_size, data_type_size_2, 0);
+									method_error = display_message(context,"\r\n        Sending auto mode to device...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 									method_error = send_value(context,item_id[0],member_id[0]);
@@ -695,14 +695,14 @@ namespace DeviceDriver.DDMethods
 										if (method_error != 0)
 											method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 										actual_mode = (actual_mode & 0xFF);
-										method_error = delayfor(context,1,"Checking device...\r\n        ",data_type_size, data_type_size_2, 0);
+										method_error = delayfor(context,1,"Checking device...\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 										if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 									}
 									while((actual_mode != 8) && (i < 15));
 									if (i == 15)
 									{
-										method_error = get_acknowledgement(context,"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....",data_type_size, data_type_size_2, 0);
+										method_error = get_acknowledgement(context,"Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....",dialog_item_ids, dialog_member_ids, 0);
 										if (method_error != 0)
 											method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 										// Setting abort here only ends the current attempt.
@@ -711,14 +711,14 @@ namespace DeviceDriver.DDMethods
 									}
 									else
 									{
-										method_error = get_acknowledgement(context,"Completed:\r\n        Block is set to auto mode.\r\n        ",data_type_size, data_type_size_2, 0);
+										method_error = get_acknowledgement(context,"Completed:\r\n        Block is set to auto mode.\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 										if (method_error != 0)
 											method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 									}
 								}
 								else
 								{
-									method_error = get_acknowledgement(context,"Completed:\r\n        Block was already in auto mode.\r\n        ",data_type_size, data_type_size_2, 0);
+									method_error = get_acknowledgement(context,"Completed:\r\n        Block was already in auto mode.\r\n        ",dialog_item_ids, dialog_member_ids, 0);
 								} 
 								break;
 							case 2 :
