@@ -116,7 +116,7 @@ try
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref ACTUAL_unsigned);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-					ACTUAL_unsigned = (UInt32)((UInt32)ACTUAL_unsigned & 0xff);
+					ACTUAL_unsigned = ACTUAL_unsigned & 0xff;
 					ret_code = delayfor(CTX, 1, "Checking device...\r\n        ", guide_item_ids, action_item_ids, 0);
 					if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				}
@@ -414,7 +414,7 @@ try
 								if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref ACTUAL_unsigned);
 								if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-								ACTUAL_unsigned = (UInt32)((UInt32)ACTUAL_unsigned & 0xff);
+								ACTUAL_unsigned = ACTUAL_unsigned & 0xff;
 								ret_code = delayfor(CTX, 1, "Checking device...\r\n        ", guide_item_ids, action_item_ids, 0);
 								if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
@@ -515,7 +515,7 @@ try
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						ret_code = get_unsigned_value(CTX, curr_item_ids[0], curr_member_ids[0], ref ACTUAL_unsigned);
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-						ACTUAL_unsigned = (UInt32)((UInt32)ACTUAL_unsigned & 0xff);
+						ACTUAL_unsigned = ACTUAL_unsigned & 0xff;
 						ret_code = delayfor(CTX, 1, "Checking device...\r\n        ", guide_item_ids, action_item_ids, 0);
 						if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					}

@@ -80,9 +80,9 @@ namespace DeviceDriver.DDMethods
 				item_id_collector[0] = __ddc__item_id(213);
 				member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
 
-				error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+				error_code = read_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0]);
 				if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-				error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref u_mode_actual);
+				error_code = get_unsigned_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], ref u_mode_actual);
 				u_mode_actual &= 0xff;
 				if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 				else
@@ -106,9 +106,9 @@ namespace DeviceDriver.DDMethods
 							{
 								item_id_collector[0] = __ddc__item_id(213);
 								member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
-								error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+								error_code = read_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0]);
 								if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-								error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref u_mode_actual);
+								error_code = get_unsigned_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], ref u_mode_actual);
 								u_mode_actual &= 0xff;
 							}
 							if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -121,7 +121,7 @@ namespace DeviceDriver.DDMethods
 								// same item and member ids. Nothing may reassign item_id_collector
 								// or member_id_collector between the two calls, or a different
 								// parameter would be sent.
-								error_code = put_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], 0x80);
+								error_code = put_unsigned_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], 0x80);
 								if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								else
 								{
@@ -129,7 +129,7 @@ namespace DeviceDriver.DDMethods
 									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									else
 									{
-										error_code = send_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+										error_code = send_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0]);
 									}	
 									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									else
@@ -146,11 +146,11 @@ namespace DeviceDriver.DDMethods
 											i ++;
 											item_id_collector[0] = __ddc__item_id(213);
 											member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
-											error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+											error_code = read_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0]);
 											if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 											else
 											{
-												error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref polled_mode);
+												error_code = get_unsigned_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], ref polled_mode);
 												polled_mode &= 0xff;
 											}
 											if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -588,7 +588,7 @@ namespace DeviceDriver.DDMethods
 							// unchanged.
 							item_id_collector[0] = __ddc__item_id(645);
 							member_id_collector[0] = 0; 
-							error_code = put_float_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], R_total);
+							error_code = put_float_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], R_total);
 							if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							else error_code = send_all_values(l_DDMethodContext);
 							if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -613,7 +613,7 @@ namespace DeviceDriver.DDMethods
 							case (1):
 							item_id_collector[0] = __ddc__item_id(645);
 							member_id_collector[0] = 0; 
-							error_code = put_float_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], R_total);
+							error_code = put_float_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], R_total);
 							if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							else error_code = send_all_values(l_DDMethodContext);
 							if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -645,9 +645,9 @@ namespace DeviceDriver.DDMethods
 								{
 									item_id_collector[0] = __ddc__item_id(213);
 									member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
-									error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+									error_code = read_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0]);
 									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-									error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref u_mode_actual);
+									error_code = get_unsigned_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], ref u_mode_actual);
 									u_mode_actual &= 0xff;
 								}
 
@@ -657,7 +657,7 @@ namespace DeviceDriver.DDMethods
 									//set OCCMAN to auto
 									item_id_collector[0] = __ddc__item_id(213);
 									member_id_collector[0] = __ddc__member_id(eUsedMemberIds.TARGET); 
-									error_code = put_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], 8);
+									error_code = put_unsigned_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], 8);
 									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									else
 									{
@@ -665,7 +665,7 @@ namespace DeviceDriver.DDMethods
 										if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										else
 										{
-											error_code = send_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+											error_code = send_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0]);
 										}
 										if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										else
@@ -676,11 +676,11 @@ namespace DeviceDriver.DDMethods
 												i ++;
 												item_id_collector[0] = __ddc__item_id(213);
 												member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
-												error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+												error_code = read_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0]);
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 												else
 												{
-													error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref polled_mode);
+													error_code = get_unsigned_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], ref polled_mode);
 													polled_mode &= 0xff;
 												}
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -761,9 +761,9 @@ namespace DeviceDriver.DDMethods
 								{
 									item_id_collector[0] = __ddc__item_id(213);
 									member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
-									error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+									error_code = read_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0]);
 									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-									error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref u_mode_actual);
+									error_code = get_unsigned_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], ref u_mode_actual);
 									u_mode_actual &= 0xff;
 								}
 
@@ -773,7 +773,7 @@ namespace DeviceDriver.DDMethods
 									//set OCCMAN to auto
 									item_id_collector[0] = __ddc__item_id(213);
 									member_id_collector[0] = __ddc__member_id(eUsedMemberIds.TARGET); 
-									error_code = put_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], 8);
+									error_code = put_unsigned_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], 8);
 									if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									else
 									{
@@ -781,7 +781,7 @@ namespace DeviceDriver.DDMethods
 										if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										else
 										{
-											error_code = send_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+											error_code = send_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0]);
 										}
 										if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										else
@@ -792,11 +792,11 @@ namespace DeviceDriver.DDMethods
 												i ++;
 												item_id_collector[0] = __ddc__item_id(213);
 												member_id_collector[0] = __ddc__member_id(eUsedMemberIds.ACTUAL); 
-												error_code = read_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0]);
+												error_code = read_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0]);
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 												else
 												{
-													error_code = get_unsigned_value(l_DDMethodContext, (uint)item_id_collector[0], (uint)member_id_collector[0], ref polled_mode);
+													error_code = get_unsigned_value(l_DDMethodContext, item_id_collector[0], member_id_collector[0], ref polled_mode);
 													polled_mode &= 0xff;
 												}
 												if (error_code != 0)method_abort(l_DDMethodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");

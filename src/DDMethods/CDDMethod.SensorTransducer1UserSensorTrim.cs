@@ -343,7 +343,7 @@ namespace DeviceDriver.DDMethods
 								member_id[0] = 0;
 								// The trim value is written and sent only after a signal is
 								// detected. A rejected point never reaches the device.
-								method_error = put_float_value(context,item_id[0],member_id[0], (float)(cal_value_low_value));
+								method_error = put_float_value(context,item_id[0],member_id[0], cal_value_low_value);
 								if (method_error != 0)
 									method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 								method_error = delayfor(context,5," ",dialog_item_ids, dialog_member_ids, 0);
@@ -468,7 +468,7 @@ namespace DeviceDriver.DDMethods
 								{
 									item_id[0] = __ddc__item_id(650);
 									member_id[0] = 0;
-									method_error = put_float_value(context,item_id[0],member_id[0], (float)(cal_value_high_value));
+									method_error = put_float_value(context,item_id[0],member_id[0], cal_value_high_value);
 									if (method_error != 0)
 										method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        ");				// check for task abort5
 									method_error = delayfor(context,5," ",dialog_item_ids, dialog_member_ids, 0);
