@@ -43,13 +43,13 @@ namespace DeviceDriver.DDMethods
                     // by ref, so their declared types decide which get_unsigned_value is bound.
                     var TARGET_CODE = new UInt32();
                     var CURRENT_CODE = new UInt32();
-                    var DOWNLOADING = new byte();
+                    var IS_ONLINE = new byte();
                     // Read into a byte. Only whether it is zero is used.
-                    RESULT_VARIABLE = get_unsigned_value(context, __ddc__item_id(604), 0, ref DOWNLOADING);
+                    RESULT_VARIABLE = get_unsigned_value(context, __ddc__item_id(604), 0, ref IS_ONLINE);
                     // Item 604 gates the whole method. Any non-zero value skips every conversion,
                     // the item 603 write and save_on_exit, so the run changes nothing and only
                     // passes through TerminateMethod.
-                    if (DOWNLOADING == 0)
+                    if (IS_ONLINE == 0)
                     {
                         // Read once before any conversion. Only the value 1 lets item 894 be
                         // converted in whichever branch runs. Any other value leaves item 894
