@@ -31,8 +31,8 @@ namespace DeviceDriver.DDMethods
           UInt32 act_block_mode = 0;
           // These single-element arrays are passed to the UI builtins. item_ids and member_ids
           // also carry the ids for every value access.
-          uint[] btn_idx = new uint[]{(uint)0};
-          uint[] btn_s = new uint[]{(uint)0};
+          uint[] display_item_ids = new uint[]{(uint)0};
+          uint[] display_member_ids = new uint[]{(uint)0};
           uint[] item_ids = new uint[]{(uint)0};
           uint[] member_ids = new uint[]{(uint)0};
           UInt16 sensor_type = 0;
@@ -43,8 +43,8 @@ namespace DeviceDriver.DDMethods
           float coefficient_C = 0;
           float meas_range_maximum = 0;
           float meas_range_minimum = 0;
-          btn_idx[0] = 0;
-          btn_s[0] = 0;
+          display_item_ids[0] = 0;
+          display_member_ids[0] = 0;
           to_OOS = 0;
           abort = 0;
           coefficient_B = 0;
@@ -52,7 +52,7 @@ namespace DeviceDriver.DDMethods
           // Every nonzero ret_code from a builtin ends the whole method through method_abort with
           // the same text. Only the two display_message results and the puts with no check
           // continue silently.
-          ret_code = get_acknowledgement(methodContext, "Welcome to the setup wizard. This wizard will guide you through the configuration of the required parameters for a measurement that uses the \"RTD- Polynomial Copper\" sensor type.\r\n        ", btn_idx, btn_s, (UInt32)0);
+          ret_code = get_acknowledgement(methodContext, "Welcome to the setup wizard. This wizard will guide you through the configuration of the required parameters for a measurement that uses the \"RTD- Polynomial Copper\" sensor type.\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
           if (ret_code != 0)
           {
             method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -83,7 +83,7 @@ namespace DeviceDriver.DDMethods
           // later.
           if (block_mode != 128)
           {
-            ret_code = select_from_menu(methodContext, "During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ", btn_idx, btn_s, (UInt32)0, "Yes;No", ref block_mode);
+            ret_code = select_from_menu(methodContext, "During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ", display_item_ids, display_member_ids, (UInt32)0, "Yes;No", ref block_mode);
             if (ret_code != 0)
             {
               method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -95,7 +95,7 @@ namespace DeviceDriver.DDMethods
             {
               case 1 :
               {
-                ret_code = display_message(methodContext, "\r\n        Reading actual mode....\r\n        ", btn_idx, btn_s, (UInt32)0);
+                ret_code = display_message(methodContext, "\r\n        Reading actual mode....\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                 if (ret_code != 0)
                 {
                   method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -133,7 +133,7 @@ namespace DeviceDriver.DDMethods
                   {
                     method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                   }
-                  ret_code = display_message(methodContext, "Sending OOS mode to device...\r\n        ", btn_idx, btn_s, (UInt32)0);
+                  ret_code = display_message(methodContext, "Sending OOS mode to device...\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                   if (ret_code != 0)
                   {
                     method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -168,7 +168,7 @@ namespace DeviceDriver.DDMethods
                     }
                     /* Extracting relevant bits! */
                     act_block_mode = (UInt32)(act_block_mode & 0xff);
-                    ret_code = delayfor(methodContext, 1, "Checking device...\r\n        ", btn_idx, btn_s, (UInt32)0);
+                    ret_code = delayfor(methodContext, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                     if (ret_code != 0)
                     {
                       method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -180,7 +180,7 @@ namespace DeviceDriver.DDMethods
                   // is 15 either way.
                   if (counter == 15)
                   {
-                    ret_code = get_acknowledgement(methodContext, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", btn_idx, btn_s, (UInt32)0);
+                    ret_code = get_acknowledgement(methodContext, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", display_item_ids, display_member_ids, (UInt32)0);
                     if (ret_code != 0)
                     {
                       method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -191,7 +191,7 @@ namespace DeviceDriver.DDMethods
                   }
                   else
                   {
-                    ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block is set to out of service mode.\r\n        ", btn_idx, btn_s, (UInt32)0);
+                    ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block is set to out of service mode.\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                     if (ret_code != 0)
                     {
                       method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -200,7 +200,7 @@ namespace DeviceDriver.DDMethods
                 }
                 else
                 {
-                  ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block was already in out of service mode.\r\n        ", btn_idx, btn_s, (UInt32)0);
+                  ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block was already in out of service mode.\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                 }
                 // to_OOS is set on both the "changed" and the "already OOS" paths, including after
                 // a failed switch. It later decides whether restoring auto mode is offered.
@@ -231,7 +231,7 @@ namespace DeviceDriver.DDMethods
             // also the value written in case 1 below.
             if (sensor_type != 65533)
             {
-              ret_code = select_from_menu(methodContext, "The selected sensor type is not \"RTD- Polynomial Copper\". Do you want to set the sensor type to \"RTD- Polynomial Copper\".\r\n        Otherwise the wizard will abort.\r\n        ", btn_idx, btn_s, (UInt32)0, "Yes;Abort wizard\r\n        ", ref block_mode);
+              ret_code = select_from_menu(methodContext, "The selected sensor type is not \"RTD- Polynomial Copper\". Do you want to set the sensor type to \"RTD- Polynomial Copper\".\r\n        Otherwise the wizard will abort.\r\n        ", display_item_ids, display_member_ids, (UInt32)0, "Yes;Abort wizard\r\n        ", ref block_mode);
               if (ret_code != 0)
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -261,7 +261,7 @@ namespace DeviceDriver.DDMethods
           }
           if (abort == (byte)0)
           {
-            // item_ids and member_ids are passed where other prompts pass btn_idx and btn_s. Right
+            // item_ids and member_ids are passed where other prompts pass display_item_ids and display_member_ids. Right
             // after this call both arrays are overwritten before the next use.
             ret_code = select_from_menu(methodContext, "Select unit: (primary value unit & sensor value unit) \r\n        ", item_ids, member_ids, (UInt32)0, "Celsius (deg C);Fahrenheit (deg F);Rankine (deg R);Kelvin (K);Abort wizard\r\n        ", ref block_mode);
             if (ret_code != 0)
@@ -325,7 +325,7 @@ namespace DeviceDriver.DDMethods
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
               }
             do {
-              ret_code = edit_local_value(methodContext, "\r\n        Enter polynomial copper coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        ", btn_idx, btn_idx, (UInt32)0, "poly_copper_R0", ref copper_resistance);
+              ret_code = edit_local_value(methodContext, "\r\n        Enter polynomial copper coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        ", display_item_ids, display_item_ids, (UInt32)0, "poly_copper_R0", ref copper_resistance);
               if (ret_code != 0)
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -334,7 +334,7 @@ namespace DeviceDriver.DDMethods
               // the prompt, while 40 and 1050 are accepted.
               if (copper_resistance < 40 || copper_resistance > 1050)
               {
-                ret_code = get_acknowledgement(methodContext, "\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        ", btn_idx, btn_s, (UInt32)0);
+                ret_code = get_acknowledgement(methodContext, "\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                 if (ret_code != 0)
                 {
                   method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -345,14 +345,14 @@ namespace DeviceDriver.DDMethods
             {
               // Coefficient A is taken as entered, with no range check. Negative and very small
               // values in scientific notation are expected.
-              ret_code = edit_local_value(methodContext, "\r\n        Enter coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        ", btn_idx, btn_idx, (UInt32)0, "poly_copper_A", ref coefficient_A);
+              ret_code = edit_local_value(methodContext, "\r\n        Enter coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        ", display_item_ids, display_item_ids, (UInt32)0, "poly_copper_A", ref coefficient_A);
               if (ret_code != 0)
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
               }
             }
             do {
-              ret_code = edit_local_value(methodContext, "\r\n        Enter coefficient B:\r\n         (do not enter zero):\r\n        ", btn_idx, btn_idx, (UInt32)0, "poly_copper_B", ref coefficient_B);
+              ret_code = edit_local_value(methodContext, "\r\n        Enter coefficient B:\r\n         (do not enter zero):\r\n        ", display_item_ids, display_item_ids, (UInt32)0, "poly_copper_B", ref coefficient_B);
               if (ret_code != 0)
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -361,7 +361,7 @@ namespace DeviceDriver.DDMethods
               // loop.
               if (coefficient_B == 0)
               {
-                ret_code = get_acknowledgement(methodContext, "\r\n        Error:\r\n        Input invalid! Try again!\r\n        ", btn_idx, btn_s, (UInt32)0);
+                ret_code = get_acknowledgement(methodContext, "\r\n        Error:\r\n        Input invalid! Try again!\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                 if (ret_code != 0)
                 {
                   method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -371,7 +371,7 @@ namespace DeviceDriver.DDMethods
             while (coefficient_B == 0);
             {
               // Coefficient C, like A, is not validated.
-              ret_code = edit_local_value(methodContext, "\r\n        Enter coefficient C:\r\n        ", btn_idx, btn_idx, (UInt32)0, "poly_copper_C", ref coefficient_C);
+              ret_code = edit_local_value(methodContext, "\r\n        Enter coefficient C:\r\n        ", display_item_ids, display_item_ids, (UInt32)0, "poly_copper_C", ref coefficient_C);
               if (ret_code != 0)
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -381,14 +381,14 @@ namespace DeviceDriver.DDMethods
             // abort can still be 1 here only when the unit menu returned a value outside 1 to 4.
             if (abort == (byte)0)
             {
-              ret_code = edit_local_value(methodContext, "\r\n        Enter measurement range minimum value:\r\n        ", btn_idx, btn_idx, (UInt32)0, "meas_range_minimum", ref meas_range_minimum);
+              ret_code = edit_local_value(methodContext, "\r\n        Enter measurement range minimum value:\r\n        ", display_item_ids, display_item_ids, (UInt32)0, "meas_range_minimum", ref meas_range_minimum);
               if (ret_code != 0)
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
               }
               // Neither range value is checked, and the code does not check that the maximum
               // exceeds the minimum.
-              ret_code = edit_local_value(methodContext, "\r\n        Enter measurement range maximum value:\r\n        ", btn_idx, btn_idx, (UInt32)0, "meas_range_maximum", ref meas_range_maximum);
+              ret_code = edit_local_value(methodContext, "\r\n        Enter measurement range maximum value:\r\n        ", display_item_ids, display_item_ids, (UInt32)0, "meas_range_maximum", ref meas_range_maximum);
               if (ret_code != 0)
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -463,7 +463,7 @@ namespace DeviceDriver.DDMethods
                   {
                     method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                   }
-                  ret_code = display_message(methodContext, "All data has been sent to the device.", btn_idx, btn_s, (UInt32)0);
+                  ret_code = display_message(methodContext, "All data has been sent to the device.", display_item_ids, display_member_ids, (UInt32)0);
                   break;
                 }
                 case 2 :
@@ -481,7 +481,7 @@ namespace DeviceDriver.DDMethods
                 // there after the user's "Yes".
                 if (to_OOS == (byte)1)
                 {
-                  ret_code = select_from_menu(methodContext, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", btn_idx, btn_s, (UInt32)0, "Yes;No", ref block_mode);
+                  ret_code = select_from_menu(methodContext, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", display_item_ids, display_member_ids, (UInt32)0, "Yes;No", ref block_mode);
                   if (ret_code != 0)
                   {
                     method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -490,7 +490,7 @@ namespace DeviceDriver.DDMethods
                   {
                     case 1 :
                     {
-                      ret_code = display_message(methodContext, "\r\n        Reading actual mode....\r\n        ", btn_idx, btn_s, (UInt32)0);
+                      ret_code = display_message(methodContext, "\r\n        Reading actual mode....\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                       if (ret_code != 0)
                       {
                         method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -525,7 +525,7 @@ namespace DeviceDriver.DDMethods
                         {
                           method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         }
-                        ret_code = display_message(methodContext, "\r\n        Sending auto mode to device...\r\n        ", btn_idx, btn_s, (UInt32)0);
+                        ret_code = display_message(methodContext, "\r\n        Sending auto mode to device...\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                         if (ret_code != 0)
                         {
                           method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -555,7 +555,7 @@ namespace DeviceDriver.DDMethods
                           }
                           /* Extracting relevant bits! */
                           act_block_mode = (UInt32)(act_block_mode & 0xff);
-                          ret_code = delayfor(methodContext, 1, "Checking device...\r\n        ", btn_idx, btn_s, (UInt32)0);
+                          ret_code = delayfor(methodContext, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                           if (ret_code != 0)
                           {
                             method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -564,7 +564,7 @@ namespace DeviceDriver.DDMethods
                         while (act_block_mode != 8 && counter < 15);
                         if (counter == 15)
                         {
-                          ret_code = get_acknowledgement(methodContext, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", btn_idx, btn_s, (UInt32)0);
+                          ret_code = get_acknowledgement(methodContext, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", display_item_ids, display_member_ids, (UInt32)0);
                           if (ret_code != 0)
                           {
                             method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -575,7 +575,7 @@ namespace DeviceDriver.DDMethods
                         }
                         else
                         {
-                          ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block is set to auto mode.\r\n        ", btn_idx, btn_s, (UInt32)0);
+                          ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block is set to auto mode.\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                           if (ret_code != 0)
                           {
                             method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -584,7 +584,7 @@ namespace DeviceDriver.DDMethods
                       }
                       else
                       {
-                        ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block was already in auto mode.\r\n        ", btn_idx, btn_s, (UInt32)0);
+                        ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block was already in auto mode.\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                       }
                       break;
                     }
@@ -600,7 +600,7 @@ namespace DeviceDriver.DDMethods
                 }
                 // The success message is shown even when the block did not return to auto mode in
                 // the branch above.
-                ret_code = get_acknowledgement(methodContext, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", btn_idx, btn_s, (UInt32)0);
+                ret_code = get_acknowledgement(methodContext, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                 if (ret_code != 0)
                 {
                   method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -612,7 +612,7 @@ namespace DeviceDriver.DDMethods
               // abort stays set in this branch, so the final cleanup block runs after this
               // message.
               abort = (byte)1;
-              ret_code = get_acknowledgement(methodContext, "------------------------------------------------------------\r\n         Wizard cancelled by user.\r\n        ------------------------------------------------------------\r\n        ", btn_idx, btn_s, (UInt32)0);
+              ret_code = get_acknowledgement(methodContext, "------------------------------------------------------------\r\n         Wizard cancelled by user.\r\n        ------------------------------------------------------------\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
               if (ret_code != 0)
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -630,7 +630,7 @@ namespace DeviceDriver.DDMethods
             {
               method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
             }
-            ret_code = get_acknowledgement(methodContext, "------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", btn_idx, btn_s, (UInt32)0);
+            ret_code = get_acknowledgement(methodContext, "------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
             if (ret_code != 0)
             {
               method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -639,7 +639,7 @@ namespace DeviceDriver.DDMethods
             // to auto mode. An abort here leaves the block in OOS.
             if (to_OOS == (byte)1)
             {
-              ret_code = select_from_menu(methodContext, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", btn_idx, btn_s, (UInt32)0, "Yes;No", ref block_mode);
+              ret_code = select_from_menu(methodContext, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", display_item_ids, display_member_ids, (UInt32)0, "Yes;No", ref block_mode);
               if (ret_code != 0)
               {
                 method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -648,7 +648,7 @@ namespace DeviceDriver.DDMethods
               {
                 case 1 :
                 {
-                  ret_code = display_message(methodContext, "\r\n        Reading actual mode....\r\n        ", btn_idx, btn_s, (UInt32)0);
+                  ret_code = display_message(methodContext, "\r\n        Reading actual mode....\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                   if (ret_code != 0)
                   {
                     method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -681,7 +681,7 @@ namespace DeviceDriver.DDMethods
                     {
                       method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     }
-                    ret_code = display_message(methodContext, "\r\n        Sending auto mode to device...\r\n        ", btn_idx, btn_s, (UInt32)0);
+                    ret_code = display_message(methodContext, "\r\n        Sending auto mode to device...\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                     if (ret_code != 0)
                     {
                       method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -711,7 +711,7 @@ namespace DeviceDriver.DDMethods
                       }
                       /* Extracting relevant bits! */
                       act_block_mode = (UInt32)(act_block_mode & 0xff);
-                      ret_code = delayfor(methodContext, 1, "Checking device...\r\n        ", btn_idx, btn_s, (UInt32)0);
+                      ret_code = delayfor(methodContext, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                       if (ret_code != 0)
                       {
                         method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -720,7 +720,7 @@ namespace DeviceDriver.DDMethods
                     while (act_block_mode != 8 && counter < 15);
                     if (counter == 15)
                     {
-                      ret_code = get_acknowledgement(methodContext, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", btn_idx, btn_s, (UInt32)0);
+                      ret_code = get_acknowledgement(methodContext, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", display_item_ids, display_member_ids, (UInt32)0);
                       if (ret_code != 0)
                       {
                         method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -729,7 +729,7 @@ namespace DeviceDriver.DDMethods
                     }
                     else
                     {
-                      ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block is set to auto mode.\r\n        ", btn_idx, btn_s, (UInt32)0);
+                      ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block is set to auto mode.\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                       if (ret_code != 0)
                       {
                         method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -738,7 +738,7 @@ namespace DeviceDriver.DDMethods
                   }
                   else
                   {
-                    ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block was already in auto mode.\r\n        ", btn_idx, btn_s, (UInt32)0);
+                    ret_code = get_acknowledgement(methodContext, "Completed:\r\n        Block was already in auto mode.\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                   }
                   break;
                 }

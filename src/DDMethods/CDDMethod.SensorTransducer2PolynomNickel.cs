@@ -9,7 +9,7 @@ namespace DeviceDriver.DDMethods
 		/// <summary>
 		/// Guided setup for a polynomial nickel RTD. It runs in order: put the resource block out
 		/// of service, check the sensor type, write the unit, take R0, A, B and C and the measuring
-		/// range, write them on confirmation, then optionally return the block to auto. iSet2OOS is
+		/// range, write them on confirmation, then optionally return the block to auto. abort_wizard is
 		/// the cancel flag, not a mode: any nonzero value skips the later steps and ends in the
 		/// discard path.
 		/// </summary>
@@ -26,20 +26,20 @@ namespace DeviceDriver.DDMethods
 			int iErrorStatus = 0;
 			// Nonzero means the wizard was cancelled or failed. It routes execution to
 			// discard_on_exit and the "aborted" message at the end.
-			byte	iSet2OOS=0;
+			byte	abort_wizard=0;
 			short iCntCheck;
 			// Set to 1 once the user has agreed to take the block out of service. Only then is the
 			// user later offered a return to auto mode.
 			byte	iset2auto=0;
 			ushort sensor_type = 0;
 			ushort units_index = 0;
-			float mrr_mininum;
+			float mrr_minimum;
 			float mrr_maximum;
 			float mrr_value;
-			float sensortrim_0 = 0.0f;
-			float sensortrim_A = 0.0f;
-			float sensortrim_B = 0.0f;
-			float sensortrim_C = 0.0f;
+			float coefficient_R0 = 0.0f;
+			float coefficient_A = 0.0f;
+			float coefficient_B = 0.0f;
+			float coefficient_C = 0.0f;
 			// Single-element arrays handed to the dialog calls as start-text and help-topic ids.
 			// Both stay 0 throughout.
 			uint[] iStartText = new uint[1];
@@ -58,9 +58,9 @@ namespace DeviceDriver.DDMethods
 				iStartText [0] = 0;
 				iHelpTopic [0] = 0;
 				iset2auto = 0;
-				iSet2OOS = 0;
+				abort_wizard = 0;
 				mrr_value = 0.0f;
-				mrr_mininum = 0.0f;
+				mrr_minimum = 0.0f;
 				mrr_maximum = 0.0f;
 				#endregion
 				//------------------------------ Method introduction---------------------------
@@ -182,7 +182,7 @@ namespace DeviceDriver.DDMethods
 									{
 										method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									}
-									iSet2OOS = 1;
+									abort_wizard = 1;
 								}
 								else
 								{
@@ -204,12 +204,12 @@ namespace DeviceDriver.DDMethods
 						// Choice 2 ("No") cancels. Any other value falls through and the wizard
 						// continues without changing the mode.
 						case 2:
-							iSet2OOS = 1;
+							abort_wizard = 1;
 							break;
 					}
 				}
 				//-------------------------------Check sensor type------------------------
-				if (iSet2OOS == 0)
+				if (abort_wizard == 0)
 				{
 					attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK*/ 728);
 					memberIndex0[0] = 0;
@@ -238,13 +238,13 @@ namespace DeviceDriver.DDMethods
 								iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (uint)sensor_type);
 								break;
 							case 2:
-								iSet2OOS = 1;
+								abort_wizard = 1;
 								break;
 						}
 					}
 				}
 				//----------------------------------Sel. Unit -------------------------------
-				if (iSet2OOS == 0)
+				if (abort_wizard == 0)
 				{
 					// Choices 1 to 4 map to the temperature unit codes below, and choice 5 is
 					// "Abort wizard".
@@ -269,12 +269,12 @@ namespace DeviceDriver.DDMethods
 							break;
 						// On abort, units_index is still 0 and the unit writes, the send and the
 						// coefficient entry below are skipped; so are the range and write steps,
-						// through the iSet2OOS check further down.
+						// through the abort_wizard check further down.
 						default:
-							iSet2OOS = 1;
+							abort_wizard = 1;
 							break;
 					}
-					if (iSet2OOS == 0)
+					if (abort_wizard == 0)
 					{
 						attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.PRIMARY_VALUE_UNIT*/ 228);
 						memberIndex0[0] = __ddc__member_id(eUsedMemberIds.UNITS_INDEX);
@@ -304,12 +304,12 @@ namespace DeviceDriver.DDMethods
 						// Repeats until R0 is within 40.00 to 1050.00 Ohm inclusive. For example,
 						// 39.9 prompts again and 40.0 is accepted. The initial 0.0 is outside the
 						// range, so the prompt always appears at least once.
-						iErrorStatus = edit_local_value(DDMethodCtx, "\r\n        Enter polynomial nickel coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        ", iStartText, iStartText, 0, "poly_nickel_R0", ref sensortrim_0);
+						iErrorStatus = edit_local_value(DDMethodCtx, "\r\n        Enter polynomial nickel coefficient R0 (Min: 40.00 Ohm, Max: 1050.00 Ohm):\r\n        ", iStartText, iStartText, 0, "poly_nickel_R0", ref coefficient_R0);
 						if (iErrorStatus != 0)
 						{
 							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						}
-						if (sensortrim_0 < 40.0f || sensortrim_0 > 1050.0f)
+						if (coefficient_R0 < 40.0f || coefficient_R0 > 1050.0f)
 						{
 							iErrorStatus = get_acknowledgement(DDMethodCtx, "\r\n        Error:\r\n        Input out of valid range (Min: 40.00, Max: 1050.00 Ohm). Try again!\r\n        ", iStartText, iHelpTopic, 0);
 							if (iErrorStatus != 0)
@@ -317,9 +317,9 @@ namespace DeviceDriver.DDMethods
 								method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
 						}
-					} while (sensortrim_0 < 40.0f || sensortrim_0 > 1050.0f);
+					} while (coefficient_R0 < 40.0f || coefficient_R0 > 1050.0f);
 					//------------Edit A------------
-					iErrorStatus = edit_local_value(DDMethodCtx, "\r\n        Enter coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        ", iStartText, iStartText, 0, "poly_nickel_A", ref sensortrim_A);
+					iErrorStatus = edit_local_value(DDMethodCtx, "\r\n        Enter coefficient A:\r\n        (To enter the coefficients you can use the scientific notation e.g. '-5.775E-07'.)\r\n        ", iStartText, iStartText, 0, "poly_nickel_A", ref coefficient_A);
 					if (iErrorStatus != 0)
 					{
 						method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -327,14 +327,14 @@ namespace DeviceDriver.DDMethods
 					do
 					{
 						//------------Edit B------------
-						iErrorStatus = edit_local_value(DDMethodCtx, "\r\n        Enter coefficient B:\r\n         (do not enter zero):\r\n        ", iStartText, iStartText, 0, "poly_nickel_B", ref sensortrim_B);
+						iErrorStatus = edit_local_value(DDMethodCtx, "\r\n        Enter coefficient B:\r\n         (do not enter zero):\r\n        ", iStartText, iStartText, 0, "poly_nickel_B", ref coefficient_B);
 						if (iErrorStatus != 0)
 						{
 							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						}
 						// B must be nonzero. An exact float comparison is used, so a tiny value
 						// such as 1E-30 passes.
-						if (sensortrim_B == 0)
+						if (coefficient_B == 0)
 						{
 							iErrorStatus = get_acknowledgement(DDMethodCtx, "\r\n        Error:\r\n        Input invalid! Try again!\r\n        ", iStartText, iHelpTopic, 0);
 							if (iErrorStatus != 0)
@@ -342,20 +342,20 @@ namespace DeviceDriver.DDMethods
 								method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
 						}
-					} while (sensortrim_B == 0);
+					} while (coefficient_B == 0);
 					//------------Edit C------------
-					iErrorStatus = edit_local_value(DDMethodCtx, "\r\n        Enter coefficient C:\r\n        ", iStartText, iStartText, 0, "poly_nickel_C", ref sensortrim_C);
+					iErrorStatus = edit_local_value(DDMethodCtx, "\r\n        Enter coefficient C:\r\n        ", iStartText, iStartText, 0, "poly_nickel_C", ref coefficient_C);
 					if (iErrorStatus != 0)
 					{
 						method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 					}
 					}
-					// Reached with iSet2OOS nonzero only when the unit menu was aborted. That case
+					// Reached with abort_wizard nonzero only when the unit menu was aborted. That case
 					// takes the else branch below.
-					if (iSet2OOS == 0)
+					if (abort_wizard == 0)
 					{
 						//----------Edit Measurement Range minimum---
-						iErrorStatus = edit_local_value(DDMethodCtx, "\r\n        Enter measurement range minimum value:\r\n        ", iStartText, iStartText, 0, "meas_range_minimum", ref mrr_mininum);
+						iErrorStatus = edit_local_value(DDMethodCtx, "\r\n        Enter measurement range minimum value:\r\n        ", iStartText, iStartText, 0, "meas_range_minimum", ref mrr_minimum);
 						if (iErrorStatus != 0)
 						{
 							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -366,7 +366,7 @@ namespace DeviceDriver.DDMethods
 						{
 							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						}
-						iErrorStatus = select_from_menu(DDMethodCtx, "\r\n        You have entered following data:\r\n        \r\n        Resistance R0:                     " + __ddc__ToString(sensortrim_0, "") + "\r\n        Coefficient A:                     " + __ddc__ToString(sensortrim_A, "") + "\r\n        Coefficient B:                     " + __ddc__ToString(sensortrim_B, "") + "\r\n        Coefficient C:                     " + __ddc__ToString(sensortrim_C, "") + "\r\n        Measurement range maximum value:   " + __ddc__ToString(mrr_maximum, "") + "\r\n        Measurement range minimum value:   " + __ddc__ToString(mrr_mininum, "") + "\r\n        Do you want to write this data to the device?\r\n        ", attribIndex0, memberIndex0, 0, "Yes;No", ref block_mode);
+						iErrorStatus = select_from_menu(DDMethodCtx, "\r\n        You have entered following data:\r\n        \r\n        Resistance R0:                     " + __ddc__ToString(coefficient_R0, "") + "\r\n        Coefficient A:                     " + __ddc__ToString(coefficient_A, "") + "\r\n        Coefficient B:                     " + __ddc__ToString(coefficient_B, "") + "\r\n        Coefficient C:                     " + __ddc__ToString(coefficient_C, "") + "\r\n        Measurement range maximum value:   " + __ddc__ToString(mrr_maximum, "") + "\r\n        Measurement range minimum value:   " + __ddc__ToString(mrr_minimum, "") + "\r\n        Do you want to write this data to the device?\r\n        ", attribIndex0, memberIndex0, 0, "Yes;No", ref block_mode);
 						if (iErrorStatus != 0)
 						{
 							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -378,28 +378,28 @@ namespace DeviceDriver.DDMethods
 								// in the send_all_values call after the last put.
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.POLY_NICKEL_R0*/ 757);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)sensortrim_0);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)coefficient_R0);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								}
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.POLY_NICKEL_A*/ 754);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)sensortrim_A);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)coefficient_A);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								}
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.POLY_NICKEL_B*/ 755);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)sensortrim_B);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)coefficient_B);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								}
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.POLY_NICKEL_C*/ 756);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)sensortrim_C);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)coefficient_C);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -413,7 +413,7 @@ namespace DeviceDriver.DDMethods
 								}
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.TB_MEASUREMENT_RANGE_MIN*/ 759);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)mrr_mininum);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)mrr_minimum);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -428,10 +428,10 @@ namespace DeviceDriver.DDMethods
 							// Declining the write cancels. The staged coefficients are then
 							// dropped by discard_on_exit further down.
 							case 2:
-								iSet2OOS = 1;
+								abort_wizard = 1;
 								break;
 						}
-						if (iSet2OOS == 0)
+						if (abort_wizard == 0)
 						{
 							if (iset2auto != 0)
 							{
@@ -520,7 +520,7 @@ namespace DeviceDriver.DDMethods
 												// A timeout here also sends execution to the discard
 												// path, even though the coefficients were already
 												// sent.
-												iSet2OOS = 1;
+												abort_wizard = 1;
 											}
 											else
 											{
@@ -552,7 +552,7 @@ namespace DeviceDriver.DDMethods
 					{
 						// Keeps the cancel flag set so the discard path below runs and the
 						// return to auto mode is offered.
-						iSet2OOS = 1;
+						abort_wizard = 1;
 						iErrorStatus = get_acknowledgement(DDMethodCtx, "------------------------------------------------------------\r\n         Wizard cancelled by user.\r\n        ------------------------------------------------------------\r\n        ", iStartText, iHelpTopic, 0);
 						if (iErrorStatus != 0)
 						{
@@ -562,7 +562,7 @@ namespace DeviceDriver.DDMethods
 				}
 				// Reached on any cancel: a declined OOS switch, a declined sensor type, an aborted
 				// unit, a declined write, or a mode-change timeout.
-				if (iSet2OOS != 0)
+				if (abort_wizard != 0)
 				{
 					//---------------------------Revert to original data
 					discard_on_exit(DDMethodCtx);
@@ -662,7 +662,7 @@ namespace DeviceDriver.DDMethods
 										{
 											method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-										iSet2OOS = 1;
+										abort_wizard = 1;
 									}
 									else
 									{
@@ -679,7 +679,7 @@ namespace DeviceDriver.DDMethods
 								}
 								break;
 							case 2:
-								iSet2OOS = 1;
+								abort_wizard = 1;
 								break;
 						}
 					}

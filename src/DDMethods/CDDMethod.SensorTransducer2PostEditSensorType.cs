@@ -24,7 +24,7 @@ namespace DeviceDriver.DDMethods
 				int lServRet = 0;
 				uint lSensorType = 0u;
 				uint lOldSensorType = 0u;
-				uint lTempSensorType = 0u;
+				uint lNewSensorType = 0u;
 				uint lOldUnitType = 0u;
 				uint lEu100Upper = 0u;
 				uint lEu100Lower = 0u;
@@ -125,7 +125,7 @@ namespace DeviceDriver.DDMethods
 				// The old type comes from item 638. The new type is read again from 728, which the
 				// first switch never writes, so it equals lSensorType.
 				lServRet = get_unsigned_value(producerContext, __ddc__item_id(638), 0u, ref lOldSensorType);
-				lServRet = get_unsigned_value(producerContext, __ddc__item_id(728), 0u, ref lTempSensorType);
+				lServRet = get_unsigned_value(producerContext, __ddc__item_id(728), 0u, ref lNewSensorType);
 				#endregion
 
 				// The reset is considered only when a stored range value is nonzero; with zero
@@ -133,7 +133,7 @@ namespace DeviceDriver.DDMethods
 				if ((lEu100Upper > 0) || (lEu100Lower > 0))
 				{
 					bool lOldIsTemperatureSensor = IsPostEditTemperatureSensor(lOldSensorType);
-					bool lNewIsTemperatureSensor = IsPostEditTemperatureSensor(lTempSensorType);
+					bool lNewIsTemperatureSensor = IsPostEditTemperatureSensor(lNewSensorType);
 					bool lResetRange = false;
 
 					// Switching between two types of the temperature set keeps the range, and
@@ -143,15 +143,15 @@ namespace DeviceDriver.DDMethods
 					{
 						lResetRange = !lNewIsTemperatureSensor;
 					}
-					else if ((lOldSensorType == 103) && (lTempSensorType != 103))
+					else if ((lOldSensorType == 103) && (lNewSensorType != 103))
 					{
 						lResetRange = true;
 					}
-					else if (((lOldSensorType == 104) || (lOldSensorType == 65528)) && (lTempSensorType != 104) && (lTempSensorType != 65528))
+					else if (((lOldSensorType == 104) || (lOldSensorType == 65528)) && (lNewSensorType != 104) && (lNewSensorType != 65528))
 					{
 						lResetRange = true;
 					}
-					else if ((lOldSensorType == 127) || (lTempSensorType == 127))
+					else if ((lOldSensorType == 127) || (lNewSensorType == 127))
 					{
 						lResetRange = true;
 					}
@@ -347,7 +347,7 @@ namespace DeviceDriver.DDMethods
 					if (lStatusWarnLow == 1 || lStatusWarnLow == 2) put_unsigned_value(producerContext, __ddc__item_id(846), 0u, 0u);
 					#endregion
 				}
-				if (lTempSensorType == 127)
+				if (lNewSensorType == 127)
 				{
 					#region Local Setter functions for Variables.
 					if (lStatusConfHigh == 8 || lStatusConfHigh == 16) put_unsigned_value(producerContext, __ddc__item_id(811), 0u, 0u);

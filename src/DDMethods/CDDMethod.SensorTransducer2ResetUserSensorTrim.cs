@@ -20,11 +20,11 @@ namespace DeviceDriver.DDMethods
         //DDS variables
         byte number_selected = 0;
         int returnCode = 0;
-        byte pointTroubleshoot_flag = 0;
+        byte abort_flag = 0;
         short count_attempt = 0;
-        byte mode = 0;
-        uint[] options = new uint[1];
-        uint[] hvalue = new uint[1];
+        byte was_auto = 0;
+        uint[] display_item_ids = new uint[1];
+        uint[] display_member_ids = new uint[1];
         uint[] item_id = new uint[1];
         uint[] member_id = new uint[1];
         uint ActualMode = 0;
@@ -34,10 +34,10 @@ namespace DeviceDriver.DDMethods
         uint SensorActionCommand = 0;
         uint upload = 0;
         uint selection = 0;
-        options[0] = 0;
-        hvalue[0] = 0;
-        mode = 0;
-        pointTroubleshoot_flag = 0;
+        display_item_ids[0] = 0;
+        display_member_ids[0] = 0;
+        was_auto = 0;
+        abort_flag = 0;
         //DDS Method code
         //check mode
         item_id[0] = __ddc__item_id(222u);
@@ -58,7 +58,7 @@ namespace DeviceDriver.DDMethods
         {
           // select_from_menu returns the 1-based index of the chosen option in "Yes;No": 1 means
           // Yes and 2 means No.
-          returnCode = select_from_menu(ctx, "During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ", options, hvalue, 0, "Yes;No", ref number_selected);
+          returnCode = select_from_menu(ctx, "During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ", display_item_ids, display_member_ids, 0, "Yes;No", ref number_selected);
           if (returnCode != 0)
             method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
           switch (number_selected)
@@ -66,7 +66,7 @@ namespace DeviceDriver.DDMethods
             //Yes
             case 1: 
             {
-              returnCode = display_message(ctx, "\r\n        Reading actual mode....\r\n        ", options, hvalue, 0);
+              returnCode = display_message(ctx, "\r\n        Reading actual mode....\r\n        ", display_item_ids, display_member_ids, 0);
               if (returnCode != 0)
                 method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
               item_id[0] = __ddc__item_id(222u);
@@ -91,7 +91,7 @@ namespace DeviceDriver.DDMethods
                 returnCode = put_unsigned_value(ctx, item_id[0], member_id[0], 128);
                 if (returnCode != 0)
                   method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                returnCode = display_message(ctx, "Sending OOS mode to device...\r\n        ", options, hvalue, 0);
+                returnCode = display_message(ctx, "Sending OOS mode to device...\r\n        ", display_item_ids, display_member_ids, 0);
                 if (returnCode != 0)
                   method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                 returnCode = send_value(ctx, item_id[0], member_id[0]);
@@ -115,7 +115,7 @@ namespace DeviceDriver.DDMethods
                     method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                   // Only the low byte of the mode is compared against 128 and 8.
                   ActualMode &= 0x000000FF;
-                  returnCode = delayfor(ctx, 1, "Checking device...\r\n        ", options, hvalue, 0);
+                  returnCode = delayfor(ctx, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, 0);
                   if (returnCode != 0)
                     method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                 }
@@ -124,26 +124,26 @@ namespace DeviceDriver.DDMethods
                 // routes control to the abort path.
                 if (count_attempt == 15)
                 {
-                  returnCode = get_acknowledgement(ctx, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", options, hvalue, 0);
+                  returnCode = get_acknowledgement(ctx, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", display_item_ids, display_member_ids, 0);
                   if (returnCode != 0)
                     method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                  pointTroubleshoot_flag = 1;
+                  abort_flag = 1;
                 }
                 else
                 {
-                  returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block is set to out of service mode.\r\n        ", options, hvalue, 0);
+                  returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block is set to out of service mode.\r\n        ", display_item_ids, display_member_ids, 0);
                   if (returnCode != 0)
                     method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                 }
               }
               else
               {
-                returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block was already in out of service mode.\r\n        ", options, hvalue, 0);
+                returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block was already in out of service mode.\r\n        ", display_item_ids, display_member_ids, 0);
               }
-              // mode is set only after the operator agreed to go out of service. A block that was
+              // was_auto is set only after the operator agreed to go out of service. A block that was
               // already Out of Service at the first check never reaches this menu, so for that
               // block no return to auto mode is offered later.
-              mode = 1;
+              was_auto = 1;
               break;
             }
             //No
@@ -151,16 +151,16 @@ namespace DeviceDriver.DDMethods
             {
              // Declining Out of Service skips the trim and goes straight to the abort message. Any
              // other selection leaves both flags at 0, so the trim prompt follows.
-             pointTroubleshoot_flag = 1;
+             abort_flag = 1;
               break;
             }
           }
         }
-        if (pointTroubleshoot_flag == 0)
+        if (abort_flag == 0)
         {
           // Only an answer of 2 (No) skips the trim. Case 1 and the default share one body, so
           // every other selection restores the factory trim.
-          returnCode = select_from_menu(ctx, "This method will restore the factory trim settings.\r\n        ", options, hvalue, 0, "Yes;No", ref number_selected);
+          returnCode = select_from_menu(ctx, "This method will restore the factory trim settings.\r\n        ", display_item_ids, display_member_ids, 0, "Yes;No", ref number_selected);
           if (returnCode != 0)
             method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
           switch (number_selected)
@@ -182,12 +182,12 @@ namespace DeviceDriver.DDMethods
                 method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
               // This waits 10 seconds after the trim command before any mode change is offered,
               // giving the device time to finish the restore.
-              returnCode = delayfor(ctx, 10, "\r\n        Restoring factory trim. Wait...\r\n        \r\n        ", options, hvalue, 0);
+              returnCode = delayfor(ctx, 10, "\r\n        Restoring factory trim. Wait...\r\n        \r\n        ", display_item_ids, display_member_ids, 0);
               if (returnCode != 0)
                 method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-              if (mode != 0)
+              if (was_auto != 0)
               {
-                returnCode = select_from_menu(ctx, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", options, hvalue, 0, "Yes;No", ref number_selected);
+                returnCode = select_from_menu(ctx, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", display_item_ids, display_member_ids, 0, "Yes;No", ref number_selected);
                 if (returnCode != 0)
                   method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                 switch (number_selected)
@@ -195,7 +195,7 @@ namespace DeviceDriver.DDMethods
                   //Yes
                   case 1:
                   {
-                    returnCode = display_message(ctx, "\r\n        Reading actual mode....\r\n        ", options, hvalue, 0);
+                    returnCode = display_message(ctx, "\r\n        Reading actual mode....\r\n        ", display_item_ids, display_member_ids, 0);
                     if (returnCode != 0)
                       method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     item_id[0] = __ddc__item_id(222u);
@@ -218,7 +218,7 @@ namespace DeviceDriver.DDMethods
                       returnCode = put_unsigned_value(ctx, item_id[0], member_id[0], 8);
                       if (returnCode != 0)
                         method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                      returnCode = display_message(ctx, "\r\n        Sending auto mode to device...\r\n        ", options, hvalue, 0);
+                      returnCode = display_message(ctx, "\r\n        Sending auto mode to device...\r\n        ", display_item_ids, display_member_ids, 0);
                       if (returnCode != 0)
                         method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                       returnCode = send_value(ctx, item_id[0], member_id[0]);
@@ -237,49 +237,49 @@ namespace DeviceDriver.DDMethods
                         if (returnCode != 0)
                           method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         ActualMode &= 0x000000FF;
-                        returnCode = delayfor(ctx, 1, "Checking device...\r\n        ", options, hvalue, 0);
+                        returnCode = delayfor(ctx, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, 0);
                         if (returnCode != 0)
                           method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                       }
                       while (!((ActualMode == 8) || (count_attempt >= 15)));
                       if (count_attempt == 15)
                       {
-                        returnCode = get_acknowledgement(ctx, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", options, hvalue, 0);
+                        returnCode = get_acknowledgement(ctx, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", display_item_ids, display_member_ids, 0);
                         if (returnCode != 0)
                           method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                        pointTroubleshoot_flag = 1;
+                        abort_flag = 1;
                       }
                       else
                       {
-                        returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block is set to auto mode.\r\n        ", options, hvalue, 0);
+                        returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block is set to auto mode.\r\n        ", display_item_ids, display_member_ids, 0);
                         if (returnCode != 0)
                           method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                       }
                     }
                     else
                     {
-                      returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block was already in auto mode.\r\n        ", options, hvalue, 0);
+                      returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block was already in auto mode.\r\n        ", display_item_ids, display_member_ids, 0);
                     }
                     break;
                   }
                   //No
                   case 2:
                   {
-                    pointTroubleshoot_flag = 1;
+                    abort_flag = 1;
                     break;
                   }
                 }
               }
-              if (pointTroubleshoot_flag == 0)
+              if (abort_flag == 0)
               {
-                returnCode = get_acknowledgement(ctx, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", options, hvalue, 0);
+                returnCode = get_acknowledgement(ctx, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", display_item_ids, display_member_ids, 0);
                 if (returnCode != 0)
                   method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
               }
               else
               {
-                pointTroubleshoot_flag = 0;
-                returnCode = get_acknowledgement(ctx, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", options, hvalue, 0);
+                abort_flag = 0;
+                returnCode = get_acknowledgement(ctx, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", display_item_ids, display_member_ids, 0);
                 if (returnCode != 0)
                   method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
               }
@@ -288,27 +288,27 @@ namespace DeviceDriver.DDMethods
             //No
             case 2:
             {
-              pointTroubleshoot_flag = 1;
+              abort_flag = 1;
               break;
             }
           }
         }
         // The abort path runs only when the trim was never sent, either because the operator
         // declined or because the block would not leave auto mode.
-        if (pointTroubleshoot_flag != 0)
+        if (abort_flag != 0)
         {
           // Uncommitted edits are discarded before the abort message is shown.
           discard_on_exit(ctx);
           if (returnCode != 0)
             method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-          returnCode = get_acknowledgement(ctx, "------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", options, hvalue, 0);
+          returnCode = get_acknowledgement(ctx, "------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", display_item_ids, display_member_ids, 0);
           if (returnCode != 0)
             method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
           // Even after an abort, a block that this method put Out of Service is offered a return
           // to auto mode.
-          if (mode != 0)
+          if (was_auto != 0)
           {
-            returnCode = select_from_menu(ctx, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", options, hvalue, 0, "Yes;No", ref number_selected);
+            returnCode = select_from_menu(ctx, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", display_item_ids, display_member_ids, 0, "Yes;No", ref number_selected);
             if (returnCode != 0)
               method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
             switch (number_selected)
@@ -316,7 +316,7 @@ namespace DeviceDriver.DDMethods
               //Yes
               case 1:
               {
-                returnCode = display_message(ctx, "\r\n        Reading actual mode....\r\n        ", options, hvalue, 0);
+                returnCode = display_message(ctx, "\r\n        Reading actual mode....\r\n        ", display_item_ids, display_member_ids, 0);
                 if (returnCode != 0)
                   method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                 item_id[0] = __ddc__item_id(222u);
@@ -337,7 +337,7 @@ namespace DeviceDriver.DDMethods
                   returnCode = put_unsigned_value(ctx, item_id[0], member_id[0], 8);
                   if (returnCode != 0)
                     method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                  returnCode = display_message(ctx, "\r\n        Sending auto mode to device...\r\n        ", options, hvalue, 0);
+                  returnCode = display_message(ctx, "\r\n        Sending auto mode to device...\r\n        ", display_item_ids, display_member_ids, 0);
                   if (returnCode != 0)
                     method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                   returnCode = send_value(ctx, item_id[0], member_id[0]);
@@ -356,35 +356,35 @@ namespace DeviceDriver.DDMethods
                     if (returnCode != 0)
                       method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     ActualMode &= 0x000000FF;
-                    returnCode = delayfor(ctx, 1, "Checking device...\r\n        ", options, hvalue, 0);
+                    returnCode = delayfor(ctx, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, 0);
                     if (returnCode != 0)
                       method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                   }
                   while (!((ActualMode == 8) || (count_attempt >= 15)));
                   if (count_attempt == 15)
                   {
-                    returnCode = get_acknowledgement(ctx, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", options, hvalue, 0);
+                    returnCode = get_acknowledgement(ctx, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", display_item_ids, display_member_ids, 0);
                     if (returnCode != 0)
                       method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
-                    pointTroubleshoot_flag = 1;
+                    abort_flag = 1;
                   }
                   else
                   {
-                    returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block is set to auto mode.\r\n        ", options, hvalue, 0);
+                    returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block is set to auto mode.\r\n        ", display_item_ids, display_member_ids, 0);
                     if (returnCode != 0)
                       method_abort(ctx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                   }
                 }
                 else
                 {
-                  returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block was already in auto mode.\r\n        ", options, hvalue, 0);
+                  returnCode = get_acknowledgement(ctx, "Completed:\r\n        Block was already in auto mode.\r\n        ", display_item_ids, display_member_ids, 0);
                 }
                 break;
               }
               //No
               case 2:
               {
-                pointTroubleshoot_flag = 1;
+                abort_flag = 1;
                 break;
               }
             }

@@ -28,7 +28,7 @@ namespace DeviceDriver.DDMethods
             // ends the wizard. Every nonzero builtin return code leads to method_abort with the
             // same message.
             CProducerConsumer me2 = me;
-            CDDMethodContext method2 = new CDDMethodContext(me2, attr, OnOffl, "SENSOR_TRANSDUCER_2.0.METHOD.METHOD_CALC_2WIRE_COMP");
+            CDDMethodContext context = new CDDMethodContext(me2, attr, OnOffl, "SENSOR_TRANSDUCER_2.0.METHOD.METHOD_CALC_2WIRE_COMP");
             try
             {
                 try
@@ -39,10 +39,10 @@ namespace DeviceDriver.DDMethods
                     short loop = 0;
                     byte oosmodesetto = 0;
                     uint selection = 0;
-                    uint[] s0 = new uint[1] { 0u };
-                    uint[] s1 = new uint[1] { 0u };
-                    uint[] ie = new uint[1];
-                    uint[] me_param = new uint[1];
+                    uint[] display_item_ids = new uint[1] { 0u };
+                    uint[] display_member_ids = new uint[1] { 0u };
+                    uint[] item_ids = new uint[1];
+                    uint[] member_ids = new uint[1];
                     uint error_string_index = 0u;
                     uint param3 = 0u;
                     uint[] ie2 = new uint[2];
@@ -61,77 +61,77 @@ namespace DeviceDriver.DDMethods
                     float cable_diameter_metric = 0f;
                     float cable_diameter_nautic = 0f;
                     float cable_radius_nautic = 0f;
-                    float temp = 0f;
+                    float cable_radius_metric = 0f;
                     float wire_resistance = 0f;
                     float cable_area = 0f;
                     float cable_input = 0f;
-                    float method_calc = 0f;
-                    float method_temp = 0f;
+                    float area_over_pi = 0f;
+                    float radius_estimate = 0f;
                     float result = 0f;
-                    s0[0] = 0u;
-                    s1[0] = 0u;
+                    display_item_ids[0] = 0u;
+                    display_member_ids[0] = 0u;
                     oosmodesetto = 0;
                     buildin_abort = 0;
                     unit_metric = 0;
                     material = 0;
-                    rtn_code = get_acknowledgement(method2, "Welcome to the wire resistance calculation wizard. This wizard helps you to rate the resistance of sensor wiring if you are using a two wire connection.\r\n        ", s0, s1, 0);
+                    rtn_code = get_acknowledgement(context, "Welcome to the wire resistance calculation wizard. This wizard helps you to rate the resistance of sensor wiring if you are using a two wire connection.\r\n        ", display_item_ids, display_member_ids, 0);
                     if (rtn_code != 0)
                     {
-                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     }
-                    ie[0] = __ddc__item_id(222);
-                    me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                    rtn_code = read_value(method2, ie[0], me_param[0]);
+                    item_ids[0] = __ddc__item_id(222);
+                    member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                    rtn_code = read_value(context, item_ids[0], member_ids[0]);
                     if (rtn_code != 0)
                     {
-                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     }
-                    rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref actual);
+                    rtn_code = get_unsigned_value(context, item_ids[0], member_ids[0], ref actual);
                     if (rtn_code != 0)
                     {
-                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     }
                     actual &= 255;
                     if (rtn_code != 0)
                     {
-                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     }
                     // 128 is the value this code writes as the out-of-service target and polls
                     // for. If the block already reports it, the prompt is skipped and oosmodesetto
                     // stays 0.
                     if (actual != 128)
                     {
-                        rtn_code = select_from_menu(method2, "During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ", s0, s1, 0, "Yes;No", ref actual);
+                        rtn_code = select_from_menu(context, "During the wizard execution the block should be in out of service mode.\r\n         Would you like to set the block to out of service mode (OOS)?\r\n         Otherwise the wizard execution will be cancelled.\r\n        ", display_item_ids, display_member_ids, 0, "Yes;No", ref actual);
                         if (rtn_code != 0)
                         {
-                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         }
                         // actual is reused. After select_from_menu it holds the 1-based position
                         // of the chosen entry ("Yes" = 1, "No" = 2), no longer the mode byte.
                         switch (actual)
                         {
                             case 1:
-                                rtn_code = display_message(method2, "\r\n        Reading actual mode....\r\n        ", s0, s1, 0);
+                                rtn_code = display_message(context, "\r\n        Reading actual mode....\r\n        ", display_item_ids, display_member_ids, 0);
                                 if (rtn_code != 0)
                                 {
-                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 }
-                                ie[0] = __ddc__item_id(222);
-                                me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                rtn_code = read_value(method2, ie[0], me_param[0]);
+                                item_ids[0] = __ddc__item_id(222);
+                                member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                rtn_code = read_value(context, item_ids[0], member_ids[0]);
                                 if (rtn_code != 0)
                                 {
-                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 }
-                                rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref actual);
+                                rtn_code = get_unsigned_value(context, item_ids[0], member_ids[0], ref actual);
                                 if (rtn_code != 0)
                                 {
-                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 }
                                 actual &= 255;
                                 if (rtn_code != 0)
                                 {
-                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 }
                                 if (actual != 128)
                                 {
@@ -139,50 +139,50 @@ namespace DeviceDriver.DDMethods
                                     // polled. put_unsigned_value sets the value locally and
                                     // send_value then transmits that item/member to the device, so
                                     // their order matters.
-                                    ie[0] = __ddc__item_id(222);
-                                    me_param[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-                                    rtn_code = put_unsigned_value(method2, ie[0], me_param[0], 128u);
+                                    item_ids[0] = __ddc__item_id(222);
+                                    member_ids[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+                                    rtn_code = put_unsigned_value(context, item_ids[0], member_ids[0], 128u);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
-                                    rtn_code = display_message(method2, "Sending OOS mode to device...\r\n        ", s0, s1, 0);
+                                    rtn_code = display_message(context, "Sending OOS mode to device...\r\n        ", display_item_ids, display_member_ids, 0);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
-                                    rtn_code = send_value(method2, ie[0], me_param[0]);
+                                    rtn_code = send_value(context, item_ids[0], member_ids[0]);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
                                     loop = 0;
                                     do
                                     {
                                         loop++;
-                                        ie[0] = __ddc__item_id(222);
-                                        me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                        item_ids[0] = __ddc__item_id(222);
+                                        member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
                                         // read_value refreshes the cached ACTUAL from the device
                                         // before get_unsigned_value reads it. Without it the loop
                                         // would keep comparing the same cached value and could
                                         // never see the mode change that send_value asked for.
-                                        rtn_code = read_value(method2, ie[0], me_param[0]);
+                                        rtn_code = read_value(context, item_ids[0], member_ids[0]);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
-                                        rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref mode_act);
+                                        rtn_code = get_unsigned_value(context, item_ids[0], member_ids[0], ref mode_act);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
                                         // Only the low 8 bits of the read value are compared
                                         // against 128.
                                         mode_act &= 255;
-                                        rtn_code = delayfor(method2, 1, "Checking device...\r\n        ", s0, s1, 0);
+                                        rtn_code = delayfor(context, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, 0);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
                                     } while (mode_act != 128 && loop < 15);
                                     // loop reaching 15 is treated as the timeout. The do-while
@@ -192,25 +192,25 @@ namespace DeviceDriver.DDMethods
                                     // path runs.
                                     if (loop == 15)
                                     {
-                                        rtn_code = get_acknowledgement(method2, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", s0, s1, 0);
+                                        rtn_code = get_acknowledgement(context, "Error:\r\n        Block does not change to out of service mode.\r\n        Routine will abort....", display_item_ids, display_member_ids, 0);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
                                         buildin_abort = 1;
                                     }
                                     else
                                     {
-                                        rtn_code = get_acknowledgement(method2, "Completed:\r\n        Block is set to out of service mode.\r\n        ", s0, s1, 0);
+                                        rtn_code = get_acknowledgement(context, "Completed:\r\n        Block is set to out of service mode.\r\n        ", display_item_ids, display_member_ids, 0);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    rtn_code = get_acknowledgement(method2, "Completed:\r\n        Block was already in out of service mode.\r\n        ", s0, s1, 0);
+                                    rtn_code = get_acknowledgement(context, "Completed:\r\n        Block was already in out of service mode.\r\n        ", display_item_ids, display_member_ids, 0);
                                 }
                                 // Set whenever the user chose Yes, even when the block was already
                                 // out of service or the switch timed out. In the timeout case
@@ -231,10 +231,10 @@ namespace DeviceDriver.DDMethods
                         // Both unit systems end in the same metric formula. Choice 1 works in mm^2
                         // and m, and choice 2 converts in^2, in and ft to metric before the
                         // resistance is computed.
-                        rtn_code = select_from_menu(method2, "\r\n        Select the unit system you want to use:\r\n        ", s0, s1, 0, "European (mm^2 , m);US and UK (in^2 , ft);Abort wizard\r\n        ", ref actual);
+                        rtn_code = select_from_menu(context, "\r\n        Select the unit system you want to use:\r\n        ", display_item_ids, display_member_ids, 0, "European (mm^2 , m);US and UK (in^2 , ft);Abort wizard\r\n        ", ref actual);
                         if (rtn_code != 0)
                         {
-                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         }
                         // A selection outside 1..3 leaves unit_metric at 0 without setting the
                         // abort flag, so neither calculation branch runs.
@@ -256,10 +256,10 @@ namespace DeviceDriver.DDMethods
                         // Choices 1 and 2 use built-in resistivities, choice 3 asks for a
                         // resistivity and choice 4 for a conductivity. All of them use the
                         // (Ohm*mm^2)/m basis, so the area must be in mm^2 and the length in m.
-                        rtn_code = select_from_menu(method2, "Select wire material or kind of material constant:\r\n        ", s0, s1, 0, "Copper @ 20°C (68°F);Silver @ 20°C (68°F);Material resistivity value;Material conductivity value;Abort wizard\r\n        ", ref actual);
+                        rtn_code = select_from_menu(context, "Select wire material or kind of material constant:\r\n        ", display_item_ids, display_member_ids, 0, "Copper @ 20°C (68°F);Silver @ 20°C (68°F);Material resistivity value;Material conductivity value;Abort wizard\r\n        ", ref actual);
                         if (rtn_code != 0)
                         {
-                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         }
                         switch (actual)
                         {
@@ -282,10 +282,10 @@ namespace DeviceDriver.DDMethods
                     }
                     if (unit_metric == 1 && buildin_abort == 0)
                     {
-                        rtn_code = select_from_menu(method2, "How do you want to input your cable dimension?\r\n        ", s0, s1, 0, "by AWG;by profile;by diameter;Abort wizard\r\n        ", ref actual);
+                        rtn_code = select_from_menu(context, "How do you want to input your cable dimension?\r\n        ", display_item_ids, display_member_ids, 0, "by AWG;by profile;by diameter;Abort wizard\r\n        ", ref actual);
                         if (rtn_code != 0)
                         {
-                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         }
                         switch (actual)
                         {
@@ -306,29 +306,29 @@ namespace DeviceDriver.DDMethods
                         // profile, 3 = diameter.
                         if (cable_input == 2f && buildin_abort == 0)
                         {
-                            rtn_code = edit_local_value(method2, "\r\n        Enter the profile of the wires in [mm^2]:\r\n        ", s0, s0, 0, "cable_area_metric", ref cable_area_metric);
+                            rtn_code = edit_local_value(context, "\r\n        Enter the profile of the wires in [mm^2]:\r\n        ", display_item_ids, display_item_ids, 0, "cable_area_metric", ref cable_area_metric);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             // Negative entries are rejected along with zero, because the area is a
                             // divisor in the resistance formulas.
                             if (cable_area_metric <= 0f)
                             {
-                                rtn_code = get_acknowledgement(method2, "\r\n        You entered zero as cable profile value. Calculation can not be done. Method will abort!\r\n        ", s0, s1, 0);
+                                rtn_code = get_acknowledgement(context, "\r\n        You entered zero as cable profile value. Calculation can not be done. Method will abort!\r\n        ", display_item_ids, display_member_ids, 0);
                                 if (rtn_code != 0)
                                 {
-                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 }
                                 buildin_abort = 1;
                             }
                         }
                         else if (cable_input == 1f && buildin_abort == 0)
                         {
-                            rtn_code = select_from_menu(method2, "\r\n        Select your cabel size from the AWT Table:\r\n        ", s0, s1, 0, "20 AWG (26 x 0.160 , 0.523mm^2);22 AWG (19 x 0.160 , 0.382mm^2);24 AWG (10 x 0.160 , 0.201mm^2);26 AWG (19 x 0.102 , 0.155mm^2);28 AWG ( 7 x 0.127 , 0.087mm^2);30 AWG ( 7 x 0.102 , 0.057mm^2)", ref actual);
+                            rtn_code = select_from_menu(context, "\r\n        Select your cabel size from the AWT Table:\r\n        ", display_item_ids, display_member_ids, 0, "20 AWG (26 x 0.160 , 0.523mm^2);22 AWG (19 x 0.160 , 0.382mm^2);24 AWG (10 x 0.160 , 0.201mm^2);26 AWG (19 x 0.102 , 0.155mm^2);28 AWG ( 7 x 0.127 , 0.087mm^2);30 AWG ( 7 x 0.102 , 0.057mm^2)", ref actual);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             // The areas match the mm^2 figures in the menu text. A position
                             // outside 1..6 leaves cable_area_metric at 0.
@@ -356,19 +356,19 @@ namespace DeviceDriver.DDMethods
                         }
                         else if (cable_input == 3f && buildin_abort == 0)
                         {
-                            rtn_code = edit_local_value(method2, "\r\n        Enter the diameter of the wires in [mm]:\r\n        ", s0, s0, 0, "cable_diameter_metric", ref cable_diameter_metric);
+                            rtn_code = edit_local_value(context, "\r\n        Enter the diameter of the wires in [mm]:\r\n        ", display_item_ids, display_item_ids, 0, "cable_diameter_metric", ref cable_diameter_metric);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             // Zero and negative diameters both end the wizard before the division
                             // by area.
                             if (cable_diameter_metric <= 0f)
                             {
-                                rtn_code = get_acknowledgement(method2, "\r\n        You entered zero as cable diameter value. Calculation can not be done. Method will abort!\r\n        ", s0, s1, 0);
+                                rtn_code = get_acknowledgement(context, "\r\n        You entered zero as cable diameter value. Calculation can not be done. Method will abort!\r\n        ", display_item_ids, display_member_ids, 0);
                                 if (rtn_code != 0)
                                 {
-                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 }
                                 buildin_abort = 1;
                             }
@@ -383,10 +383,10 @@ namespace DeviceDriver.DDMethods
                         }
                         if (buildin_abort == 0)
                         {
-                            rtn_code = edit_local_value(method2, "\r\n        Enter the cable length in [m] (one way):\r\n        ", s0, s0, 0, "cable_length_metric", ref cable_length_metric);
+                            rtn_code = edit_local_value(context, "\r\n        Enter the cable length in [m] (one way):\r\n        ", display_item_ids, display_item_ids, 0, "cable_length_metric", ref cable_length_metric);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                         }
                         if (material == 1 && buildin_abort == 0)
@@ -403,28 +403,28 @@ namespace DeviceDriver.DDMethods
                         }
                         else if (material == 3 && buildin_abort == 0)
                         {
-                            rtn_code = edit_local_value(method2, "\r\n        Enter the resitivity value for your cable material in the unit [(Ohm*mm^2)/m]\r\n        ", s0, s0, 0, "resistivity", ref material_resistivity);
+                            rtn_code = edit_local_value(context, "\r\n        Enter the resitivity value for your cable material in the unit [(Ohm*mm^2)/m]\r\n        ", display_item_ids, display_item_ids, 0, "resistivity", ref material_resistivity);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             wire_resistance = cable_length_metric * material_resistivity / cable_area_metric;
                         }
                         else if (material == 4 && buildin_abort == 0)
                         {
-                            rtn_code = edit_local_value(method2, "\r\n        Enter the conductivity value for your cable material in the unit [m/(Ohm*mm^2)]\r\n        ", s0, s0, 0, "conductivity", ref conductivity);
+                            rtn_code = edit_local_value(context, "\r\n        Enter the conductivity value for your cable material in the unit [m/(Ohm*mm^2)]\r\n        ", display_item_ids, display_item_ids, 0, "conductivity", ref conductivity);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             // Guards the division below, since conductivity appears in the
                             // denominator.
                             if (conductivity == 0f)
                             {
-                                rtn_code = get_acknowledgement(method2, "\r\n        You entered zero as conductivity value. Calculation can not be done. Method will abort!\r\n        ", s0, s1, 0);
+                                rtn_code = get_acknowledgement(context, "\r\n        You entered zero as conductivity value. Calculation can not be done. Method will abort!\r\n        ", display_item_ids, display_member_ids, 0);
                                 if (rtn_code != 0)
                                 {
-                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 }
                                 buildin_abort = 1;
                             }
@@ -438,10 +438,10 @@ namespace DeviceDriver.DDMethods
                     }
                     else if (unit_metric == 2 && buildin_abort == 0)
                     {
-                        rtn_code = select_from_menu(method2, "How do you want to input your cable dimension?\r\n        ", s0, s1, 0, "by AWG;by profile;by diameter;Abort wizard\r\n        ", ref actual);
+                        rtn_code = select_from_menu(context, "How do you want to input your cable dimension?\r\n        ", display_item_ids, display_member_ids, 0, "by AWG;by profile;by diameter;Abort wizard\r\n        ", ref actual);
                         if (rtn_code != 0)
                         {
-                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         }
                         switch (actual)
                         {
@@ -460,48 +460,48 @@ namespace DeviceDriver.DDMethods
                         }
                         if (cable_input == 2f && buildin_abort == 0)
                         {
-                            rtn_code = edit_local_value(method2, "\r\n        Enter the profile of the wires in [in^2]:\r\n        ", s0, s0, 0, "cable_area_nautic", ref cable_area_nautic);
+                            rtn_code = edit_local_value(context, "\r\n        Enter the profile of the wires in [in^2]:\r\n        ", display_item_ids, display_item_ids, 0, "cable_area_nautic", ref cable_area_nautic);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             // Zero and negative areas are rejected before the square root, which
                             // would not converge to a real radius for them.
                             if (cable_area_nautic <= 0f)
                             {
-                                rtn_code = get_acknowledgement(method2, "\r\n        You entered zero as cable profile value. Calculation can not be done. Method will abort!\r\n        ", s0, s1, 0);
+                                rtn_code = get_acknowledgement(context, "\r\n        You entered zero as cable profile value. Calculation can not be done. Method will abort!\r\n        ", display_item_ids, display_member_ids, 0);
                                 if (rtn_code != 0)
                                 {
-                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 }
                                 buildin_abort = 1;
                             }
                             else
                             {
                                 // The area is given in in^2, but the later metric conversion needs
-                                // a radius, so r = sqrt(A / pi). method_calc holds A / pi.
-                                method_calc = cable_area_nautic / 3.1415f;
-                                method_temp = 2f;
+                                // a radius, so r = sqrt(A / pi). area_over_pi holds A / pi.
+                                area_over_pi = cable_area_nautic / 3.1415f;
+                                radius_estimate = 2f;
                                 loop = 0;
                                 while (loop <= 20)
                                 {
-                                    // Newton (Heron) step for sqrt(method_calc), starting from 2
+                                    // Newton (Heron) step for sqrt(area_over_pi), starting from 2
                                     // and run 21 times (loop 0..20). That is far more than float
                                     // precision needs for realistic wire sizes. Example: A = 0.001
-                                    // in^2 gives method_calc ≈ 0.000318 and converges to r ≈
+                                    // in^2 gives area_over_pi ≈ 0.000318 and converges to r ≈
                                     // 0.01784 in.
-                                    method_temp = 0.5f * (method_calc / method_temp + method_temp);
+                                    radius_estimate = 0.5f * (area_over_pi / radius_estimate + radius_estimate);
                                     loop++;
                                 }
-                                cable_radius_nautic = method_temp;
+                                cable_radius_nautic = radius_estimate;
                             }
                         }
                         else if (cable_input == 1f && buildin_abort == 0)
                         {
-                            rtn_code = select_from_menu(method2, "\r\n        Select your cabel size from the AWT Table:\r\n        ", s0, s1, 0, "20 AWG (26 x 0.160 , 0.523mm^2);22 AWG (19 x 0.160 , 0.382mm^2);24 AWG (10 x 0.160 , 0.201mm^2);26 AWG (19 x 0.102 , 0.155mm^2);28 AWG ( 7 x 0.127 , 0.087mm^2);30 AWG ( 7 x 0.102 , 0.057mm^2)", ref actual);
+                            rtn_code = select_from_menu(context, "\r\n        Select your cabel size from the AWT Table:\r\n        ", display_item_ids, display_member_ids, 0, "20 AWG (26 x 0.160 , 0.523mm^2);22 AWG (19 x 0.160 , 0.382mm^2);24 AWG (10 x 0.160 , 0.201mm^2);26 AWG (19 x 0.102 , 0.155mm^2);28 AWG ( 7 x 0.127 , 0.087mm^2);30 AWG ( 7 x 0.102 , 0.057mm^2)", ref actual);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             switch (actual)
                             {
@@ -527,17 +527,17 @@ namespace DeviceDriver.DDMethods
                         }
                         else if (cable_input == 3f && buildin_abort == 0)
                         {
-                            rtn_code = edit_local_value(method2, "\r\n        Enter the diameter of the wires in [in]:\r\n        ", s0, s0, 0, "cable_diameter_nautic", ref cable_diameter_nautic);
+                            rtn_code = edit_local_value(context, "\r\n        Enter the diameter of the wires in [in]:\r\n        ", display_item_ids, display_item_ids, 0, "cable_diameter_nautic", ref cable_diameter_nautic);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             if (cable_diameter_nautic <= 0f)
                             {
-                                rtn_code = get_acknowledgement(method2, "\r\n        You entered zero as cable diameter value. Calculation can not be done. Method will abort!\r\n        ", s0, s1, 0);
+                                rtn_code = get_acknowledgement(context, "\r\n        You entered zero as cable diameter value. Calculation can not be done. Method will abort!\r\n        ", display_item_ids, display_member_ids, 0);
                                 if (rtn_code != 0)
                                 {
-                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 }
                                 buildin_abort = 1;
                             }
@@ -551,15 +551,15 @@ namespace DeviceDriver.DDMethods
                         // gives 0.4532 mm and an area of about 0.645 mm^2.
                         if (cable_input != 1f)
                         {
-                            temp = cable_radius_nautic * 25.4f;
-                            cable_area_metric = temp * temp * 3.1415f;
+                            cable_radius_metric = cable_radius_nautic * 25.4f;
+                            cable_area_metric = cable_radius_metric * cable_radius_metric * 3.1415f;
                         }
                         if (buildin_abort == 0)
                         {
-                            rtn_code = edit_local_value(method2, "\r\n        Enter the cable length in [ft] (one way):\r\n        ", s0, s0, 0, "cable_length_nautic", ref cable_length_nautic);
+                            rtn_code = edit_local_value(context, "\r\n        Enter the cable length in [ft] (one way):\r\n        ", display_item_ids, display_item_ids, 0, "cable_length_nautic", ref cable_length_nautic);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             // The length is entered in feet and converted at 0.3048 m per foot, so
                             // the metric resistivity formulas apply unchanged. Example: 100 ft =
@@ -578,26 +578,26 @@ namespace DeviceDriver.DDMethods
                         }
                         else if (material == 3 && buildin_abort == 0)
                         {
-                            rtn_code = edit_local_value(method2, "\r\n        Enter the resitivity value for your cable material in the unit [(Ohm*mm^2)/m]\r\n        ", s0, s0, 0, "resistivity", ref material_resistivity);
+                            rtn_code = edit_local_value(context, "\r\n        Enter the resitivity value for your cable material in the unit [(Ohm*mm^2)/m]\r\n        ", display_item_ids, display_item_ids, 0, "resistivity", ref material_resistivity);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             wire_resistance = cable_length_metric * material_resistivity / cable_area_metric;
                         }
                         else if (material == 4 && buildin_abort == 0)
                         {
-                            rtn_code = edit_local_value(method2, "\r\n        Enter the conductivity value for your cable material in the unit [m/(Ohm*mm^2)]\r\n        ", s0, s0, 0, "conductivity", ref conductivity);
+                            rtn_code = edit_local_value(context, "\r\n        Enter the conductivity value for your cable material in the unit [m/(Ohm*mm^2)]\r\n        ", display_item_ids, display_item_ids, 0, "conductivity", ref conductivity);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             if (conductivity == 0f)
                             {
-                                rtn_code = get_acknowledgement(method2, "\r\n        You entered zero as conductivity value. Calculation can not be done. Method will abort!\r\n        ", s0, s1, 0);
+                                rtn_code = get_acknowledgement(context, "\r\n        You entered zero as conductivity value. Calculation can not be done. Method will abort!\r\n        ", display_item_ids, display_member_ids, 0);
                                 if (rtn_code != 0)
                                 {
-                                    method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                    method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                 }
                                 buildin_abort = 1;
                             }
@@ -617,15 +617,15 @@ namespace DeviceDriver.DDMethods
                         wire_resistance += 0.0005f;
                         // The loop value is shown before the 30 Ohm check, so the user sees the
                         // uncapped figure even when 30 is what gets offered for writing.
-                        rtn_code = get_acknowledgement(method2, "\r\n        The wire resistance is " + __ddc__ToString(wire_resistance, "") + " Ohm (for the loop).\r\n        ", s0, s1, 0);
+                        rtn_code = get_acknowledgement(context, "\r\n        The wire resistance is " + __ddc__ToString(wire_resistance, "") + " Ohm (for the loop).\r\n        ", display_item_ids, display_member_ids, 0);
                         // 30 Ohm is the largest compensation this method offers to write. At or
                         // below it the calculated value may be sent as it is.
                         if (wire_resistance <= 30f)
                         {
-                            rtn_code = select_from_menu(method2, "\r\n        Do you like to send this value to the device as two wire compensation value?\r\n        ", s0, s1, 0, "Yes;No\r\n        ", ref actual);
+                            rtn_code = select_from_menu(context, "\r\n        Do you like to send this value to the device as two wire compensation value?\r\n        ", display_item_ids, display_member_ids, 0, "Yes;No\r\n        ", ref actual);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             switch (actual)
                             {
@@ -633,17 +633,17 @@ namespace DeviceDriver.DDMethods
                                     // Member 0 of item 735 receives the loop resistance.
                                     // send_all_values then transmits every pending local change,
                                     // not just this one.
-                                    ie[0] = __ddc__item_id(735);
-                                    me_param[0] = 0u;
-                                    rtn_code = put_float_value(method2, ie[0], me_param[0], wire_resistance);
+                                    item_ids[0] = __ddc__item_id(735);
+                                    member_ids[0] = 0u;
+                                    rtn_code = put_float_value(context, item_ids[0], member_ids[0], wire_resistance);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
-                                    rtn_code = send_all_values(method2);
+                                    rtn_code = send_all_values(context);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
                                     break;
                                 case 2:
@@ -652,10 +652,10 @@ namespace DeviceDriver.DDMethods
                         }
                         else
                         {
-                            rtn_code = select_from_menu(method2, "\r\n        The calculated wire resistance is more than 30 Ohm. We recomment to use a 4-wire connection. Do you like to download the maximum compensation value (30 Ohm) to the device?.", s0, s1, 0, "Yes;No\r\n        ", ref actual);
+                            rtn_code = select_from_menu(context, "\r\n        The calculated wire resistance is more than 30 Ohm. We recomment to use a 4-wire connection. Do you like to download the maximum compensation value (30 Ohm) to the device?.", display_item_ids, display_member_ids, 0, "Yes;No\r\n        ", ref actual);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             // Clamped before the menu result is read, so wire_resistance is 30
                             // whether or not the user agrees to send it. Only choice 1 writes it
@@ -664,17 +664,17 @@ namespace DeviceDriver.DDMethods
                             switch (actual)
                             {
                                 case 1:
-                                    ie[0] = __ddc__item_id(735);
-                                    me_param[0] = 0u;
-                                    rtn_code = put_float_value(method2, ie[0], me_param[0], wire_resistance);
+                                    item_ids[0] = __ddc__item_id(735);
+                                    member_ids[0] = 0u;
+                                    rtn_code = put_float_value(context, item_ids[0], member_ids[0], wire_resistance);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
-                                    rtn_code = send_all_values(method2);
+                                    rtn_code = send_all_values(context);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
                                     break;
                                 case 2:
@@ -686,81 +686,81 @@ namespace DeviceDriver.DDMethods
                         // out of service before the wizard started.
                         if (oosmodesetto != 0)
                         {
-                            rtn_code = select_from_menu(method2, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", s0, s1, 0, "Yes;No", ref actual);
+                            rtn_code = select_from_menu(context, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", display_item_ids, display_member_ids, 0, "Yes;No", ref actual);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             switch (actual)
                             {
                                 case 1:
-                                    rtn_code = display_message(method2, "\r\n        Reading actual mode....\r\n        ", s0, s1, 0);
+                                    rtn_code = display_message(context, "\r\n        Reading actual mode....\r\n        ", display_item_ids, display_member_ids, 0);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
-                                    ie[0] = __ddc__item_id(222);
-                                    me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                    rtn_code = read_value(method2, ie[0], me_param[0]);
+                                    item_ids[0] = __ddc__item_id(222);
+                                    member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                    rtn_code = read_value(context, item_ids[0], member_ids[0]);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
-                                    rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref actual);
+                                    rtn_code = get_unsigned_value(context, item_ids[0], member_ids[0], ref actual);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
                                     actual &= 255;
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
                                     // 8 is the value this code writes as the auto target and polls
                                     // for. If it is already reported, nothing is sent.
                                     if (actual != 8)
                                     {
-                                        ie[0] = __ddc__item_id(222);
-                                        me_param[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-                                        rtn_code = put_unsigned_value(method2, ie[0], me_param[0], 8u);
+                                        item_ids[0] = __ddc__item_id(222);
+                                        member_ids[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+                                        rtn_code = put_unsigned_value(context, item_ids[0], member_ids[0], 8u);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
-                                        rtn_code = display_message(method2, "\r\n        Sending auto mode to device...\r\n        ", s0, s1, 0);
+                                        rtn_code = display_message(context, "\r\n        Sending auto mode to device...\r\n        ", display_item_ids, display_member_ids, 0);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
                                         // TARGET is staged first and sent afterwards, then ACTUAL
                                         // is polled with a fresh read_value on each pass, matching
                                         // the out-of-service sequence.
-                                        rtn_code = send_value(method2, ie[0], me_param[0]);
+                                        rtn_code = send_value(context, item_ids[0], member_ids[0]);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
                                         loop = 0;
                                         do
                                         {
                                             loop++;
-                                            ie[0] = __ddc__item_id(222);
-                                            me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                            rtn_code = read_value(method2, ie[0], me_param[0]);
+                                            item_ids[0] = __ddc__item_id(222);
+                                            member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                            rtn_code = read_value(context, item_ids[0], member_ids[0]);
                                             if (rtn_code != 0)
                                             {
-                                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             }
-                                            rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref mode_act);
+                                            rtn_code = get_unsigned_value(context, item_ids[0], member_ids[0], ref mode_act);
                                             if (rtn_code != 0)
                                             {
-                                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             }
                                             mode_act &= 255;
-                                            rtn_code = delayfor(method2, 1, "Checking device...\r\n        ", s0, s1, 0);
+                                            rtn_code = delayfor(context, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, 0);
                                             if (rtn_code != 0)
                                             {
-                                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             }
                                         } while (mode_act != 8 && loop < 15);
                                         // Same timeout rule as the out-of-service poll: 15 reads
@@ -768,25 +768,25 @@ namespace DeviceDriver.DDMethods
                                         // only changes the closing message below.
                                         if (loop == 15)
                                         {
-                                            rtn_code = get_acknowledgement(method2, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", s0, s1, 0);
+                                            rtn_code = get_acknowledgement(context, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", display_item_ids, display_member_ids, 0);
                                             if (rtn_code != 0)
                                             {
-                                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             }
                                             buildin_abort = 1;
                                         }
                                         else
                                         {
-                                            rtn_code = get_acknowledgement(method2, "Completed:\r\n        Block is set to auto mode.\r\n        ", s0, s1, 0);
+                                            rtn_code = get_acknowledgement(context, "Completed:\r\n        Block is set to auto mode.\r\n        ", display_item_ids, display_member_ids, 0);
                                             if (rtn_code != 0)
                                             {
-                                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             }
                                         }
                                     }
                                     else
                                     {
-                                        rtn_code = get_acknowledgement(method2, "Completed:\r\n        Block was already in auto mode.\r\n        ", s0, s1, 0);
+                                        rtn_code = get_acknowledgement(context, "Completed:\r\n        Block was already in auto mode.\r\n        ", display_item_ids, display_member_ids, 0);
                                     }
                                     break;
                                 case 2:
@@ -800,10 +800,10 @@ namespace DeviceDriver.DDMethods
                         {
                             // Only reached when every step up to and including the optional auto
                             // restore finished without setting the flag.
-                            rtn_code = get_acknowledgement(method2, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", s0, s1, 0);
+                            rtn_code = get_acknowledgement(context, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", display_item_ids, display_member_ids, 0);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                         }
                         else
@@ -814,10 +814,10 @@ namespace DeviceDriver.DDMethods
                             // after a compensation value may have been sent. After this point the
                             // flag only selects which closing message appears.
                             buildin_abort = 0;
-                            rtn_code = get_acknowledgement(method2, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", s0, s1, 0);
+                            rtn_code = get_acknowledgement(context, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", display_item_ids, display_member_ids, 0);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                         }
                     }
@@ -827,93 +827,93 @@ namespace DeviceDriver.DDMethods
                     // logic as the normal path.
                     if (buildin_abort != 0)
                     {
-                        discard_on_exit(method2);
+                        discard_on_exit(context);
                         if (rtn_code != 0)
                         {
-                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         }
-                        rtn_code = get_acknowledgement(method2, "------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", s0, s1, 0);
+                        rtn_code = get_acknowledgement(context, "------------------------------------------------------------\r\n         Method aborted! No data within the device was modified.\r\n        ------------------------------------------------------------\r\n        ", display_item_ids, display_member_ids, 0);
                         if (rtn_code != 0)
                         {
-                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                         }
                         // Uses the same oosmodesetto rule as the normal path, so an abort after a
                         // successful or timed-out switch to out of service can still return the
                         // block to auto.
                         if (oosmodesetto != 0)
                         {
-                            rtn_code = select_from_menu(method2, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", s0, s1, 0, "Yes;No", ref actual);
+                            rtn_code = select_from_menu(context, "Before the wizard execution the block was in auto mode. Would you like to set the block back to auto mode?\r\n        ", display_item_ids, display_member_ids, 0, "Yes;No", ref actual);
                             if (rtn_code != 0)
                             {
-                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                             }
                             switch (actual)
                             {
                                 case 1:
-                                    rtn_code = display_message(method2, "\r\n        Reading actual mode....\r\n        ", s0, s1, 0);
+                                    rtn_code = display_message(context, "\r\n        Reading actual mode....\r\n        ", display_item_ids, display_member_ids, 0);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
-                                    ie[0] = __ddc__item_id(222);
-                                    me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                    rtn_code = read_value(method2, ie[0], me_param[0]);
+                                    item_ids[0] = __ddc__item_id(222);
+                                    member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                    rtn_code = read_value(context, item_ids[0], member_ids[0]);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
-                                    rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref actual);
+                                    rtn_code = get_unsigned_value(context, item_ids[0], member_ids[0], ref actual);
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
                                     actual &= 255;
                                     if (rtn_code != 0)
                                     {
-                                        method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                        method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                     }
                                     // The block is not set to auto when it already reports 8, so a
                                     // block already in auto is never rewritten.
                                     if (actual != 8)
                                     {
-                                        ie[0] = __ddc__item_id(222);
-                                        me_param[0] = __ddc__member_id(eUsedMemberIds.TARGET);
-                                        rtn_code = put_unsigned_value(method2, ie[0], me_param[0], 8u);
+                                        item_ids[0] = __ddc__item_id(222);
+                                        member_ids[0] = __ddc__member_id(eUsedMemberIds.TARGET);
+                                        rtn_code = put_unsigned_value(context, item_ids[0], member_ids[0], 8u);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
-                                        rtn_code = display_message(method2, "\r\n        Sending auto mode to device...\r\n        ", s0, s1, 0);
+                                        rtn_code = display_message(context, "\r\n        Sending auto mode to device...\r\n        ", display_item_ids, display_member_ids, 0);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
-                                        rtn_code = send_value(method2, ie[0], me_param[0]);
+                                        rtn_code = send_value(context, item_ids[0], member_ids[0]);
                                         if (rtn_code != 0)
                                         {
-                                            method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                            method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                         }
                                         loop = 0;
                                         do
                                         {
                                             loop++;
-                                            ie[0] = __ddc__item_id(222);
-                                            me_param[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
-                                            rtn_code = read_value(method2, ie[0], me_param[0]);
+                                            item_ids[0] = __ddc__item_id(222);
+                                            member_ids[0] = __ddc__member_id(eUsedMemberIds.ACTUAL);
+                                            rtn_code = read_value(context, item_ids[0], member_ids[0]);
                                             if (rtn_code != 0)
                                             {
-                                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             }
-                                            rtn_code = get_unsigned_value(method2, ie[0], me_param[0], ref mode_act);
+                                            rtn_code = get_unsigned_value(context, item_ids[0], member_ids[0], ref mode_act);
                                             if (rtn_code != 0)
                                             {
-                                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             }
                                             mode_act &= 255;
-                                            rtn_code = delayfor(method2, 1, "Checking device...\r\n        ", s0, s1, 0);
+                                            rtn_code = delayfor(context, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, 0);
                                             if (rtn_code != 0)
                                             {
-                                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             }
                                         } while (mode_act != 8 && loop < 15);
                                         // Same 15-read timeout as the other mode polls. Here the
@@ -921,25 +921,25 @@ namespace DeviceDriver.DDMethods
                                         // step.
                                         if (loop == 15)
                                         {
-                                            rtn_code = get_acknowledgement(method2, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", s0, s1, 0);
+                                            rtn_code = get_acknowledgement(context, "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", display_item_ids, display_member_ids, 0);
                                             if (rtn_code != 0)
                                             {
-                                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             }
                                             buildin_abort = 1;
                                         }
                                         else
                                         {
-                                            rtn_code = get_acknowledgement(method2, "Completed:\r\n        Block is set to auto mode.\r\n        ", s0, s1, 0);
+                                            rtn_code = get_acknowledgement(context, "Completed:\r\n        Block is set to auto mode.\r\n        ", display_item_ids, display_member_ids, 0);
                                             if (rtn_code != 0)
                                             {
-                                                method_abort(method2, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
+                                                method_abort(context, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                                             }
                                         }
                                     }
                                     else
                                     {
-                                        rtn_code = get_acknowledgement(method2, "Completed:\r\n        Block was already in auto mode.\r\n        ", s0, s1, 0);
+                                        rtn_code = get_acknowledgement(context, "Completed:\r\n        Block was already in auto mode.\r\n        ", display_item_ids, display_member_ids, 0);
                                     }
                                     break;
                                 case 2:
@@ -957,14 +957,14 @@ namespace DeviceDriver.DDMethods
                     // finally and the rethrow below instead of the runtime re-raising the abort at
                     // the end of this catch.
                     Thread.ResetAbort();
-                    method2.m_Aborting = true;
+                    context.m_Aborting = true;
                     me.DeviceInteraction.EmitError("abort DD-Method SENSOR_TRANSDUCER_2.0.METHOD.METHOD_CALC_2WIRE_COMP:  " + thr_abort.Message);
                 }
                 catch (Exception thr)
                 {
                     // Any other exception is reported through EmitError and turned into the
                     // rethrow after finally, instead of propagating with its original type.
-                    method2.m_Aborting = true;
+                    context.m_Aborting = true;
                     me.DeviceInteraction.EmitError("abort DD-Method SENSOR_TRANSDUCER_2.0.METHOD.METHOD_CALC_2WIRE_COMP:  " + thr.Message);
                 }
             }
@@ -972,13 +972,13 @@ namespace DeviceDriver.DDMethods
             {
                 // Runs on the normal path, after any caught exception and after a thread abort, so
                 // the method context is always terminated before returning or throwing.
-                method2.TerminateMethod();
+                context.TerminateMethod();
             }
 
             // m_Aborting is set only by the two catch blocks. The caller learns of a failed or
             // aborted run only through this exception, raised after TerminateMethod has already
             // run.
-            if (method2.m_Aborting)
+            if (context.m_Aborting)
             {
                 throw new Exception("Method Aborted !!!");
             }
