@@ -9,7 +9,7 @@ namespace DeviceDriver.DDMethods
     {
         internal static void DDMethod_attrIdx_sensor_transducer_2_0_METHOD13_method_convert_unit_related_values_offline_cil_method_definition_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
         {
-            CProducerConsumer producerConsumer = (CProducerConsumer)(object) me;
+            CProducerConsumer producerConsumer = me;
             CDDMethodContext context = new CDDMethodContext(producerConsumer, attr, OnOffl, "SENSOR_TRANSDUCER_2.0.METHOD.METHOD_CONVERT_UNIT_RELATED_VALUES_OFFLINE");
             try
             {

@@ -123,7 +123,7 @@ CAttributeComputation me, Types.eAttributeIdx attr, global::Types.eOnOfflineIdx 
 							if (result != 0) {
 								method_abort( context , "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 							}
-							tempActMode = (uint)(tempActMode & 255);
+							tempActMode = (tempActMode & 255);
 							result = delayfor( context , 1, "Checking device...\r\n        ", displayItemIds, displayMemberIds, 0);
 							if (result != 0) {
 								method_abort( context , "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -132,7 +132,7 @@ CAttributeComputation me, Types.eAttributeIdx attr, global::Types.eOnOfflineIdx 
  // Polls up to 15 times with a one-second delay each, about 15 seconds in all. Hitting 15 is
  // treated as failure even if the last read showed mode 8, because the check tests the count, not
  // the mode.
- while (tempActMode != 8 && numberOfTimes < 15); if ((int)numberOfTimes == 15) { 
+ while (tempActMode != 8 && numberOfTimes < 15); if (numberOfTimes == 15) { 
 							result = get_acknowledgement( context , "Error:\r\n        Block does not change to auto mode.\r\n        Routine will abort....", displayItemIds, displayMemberIds, 0);
 							if (result != 0) {
 								method_abort( context , "\r\n        Buildin Error. Try to check write lock.\r\n        ");

@@ -13,7 +13,7 @@ namespace DeviceDriver.DDMethods
   {
     internal static void DDMethod_attrIdx_sensor_transducer_2_0_METHOD7_method_polynom_copper_cil_method_definition_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl)
     {
-      CProducerConsumer me2 = (CProducerConsumer)(object)me;
+      CProducerConsumer me2 = me;
       // The method name string is the key for this context. The same name appears in the error
       // text below.
       CDDMethodContext methodContext = new CDDMethodContext(me2, attr, OnOffl, "SENSOR_TRANSDUCER_2.0.METHOD.METHOD_POLYNOM_COPPER");
@@ -167,7 +167,7 @@ namespace DeviceDriver.DDMethods
                       method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                     }
                     /* Extracting relevant bits! */
-                    act_block_mode = (UInt32)(act_block_mode & 0xff);
+                    act_block_mode = (act_block_mode & 0xff);
                     ret_code = delayfor(methodContext, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                     if (ret_code != 0)
                     {
@@ -554,7 +554,7 @@ namespace DeviceDriver.DDMethods
                             method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                           }
                           /* Extracting relevant bits! */
-                          act_block_mode = (UInt32)(act_block_mode & 0xff);
+                          act_block_mode = (act_block_mode & 0xff);
                           ret_code = delayfor(methodContext, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                           if (ret_code != 0)
                           {
@@ -710,7 +710,7 @@ namespace DeviceDriver.DDMethods
                         method_abort(methodContext, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
                       }
                       /* Extracting relevant bits! */
-                      act_block_mode = (UInt32)(act_block_mode & 0xff);
+                      act_block_mode = (act_block_mode & 0xff);
                       ret_code = delayfor(methodContext, 1, "Checking device...\r\n        ", display_item_ids, display_member_ids, (UInt32)0);
                       if (ret_code != 0)
                       {

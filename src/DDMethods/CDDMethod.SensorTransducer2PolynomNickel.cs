@@ -16,7 +16,7 @@ namespace DeviceDriver.DDMethods
 		internal static void DDMethod_attrIdx_sensor_transducer_2_0_METHOD8_method_polynom_nickel_cil_method_definition_attr( AttributeComputation.CAttributeComputation me, Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
 		{
 			#region Variables declaration
-			AttributeComputation.CProducerConsumer comp = (AttributeComputation.CProducerConsumer) me;
+			AttributeComputation.CProducerConsumer comp = me;
 			CDDMethodContext DDMethodCtx = new CDDMethodContext( comp, attr, OnOffl, "SENSOR_TRANSDUCER_2.0.METHOD.METHOD_POLYNOM_NICKEL");
 			// block_mode holds the mode byte read from the device, but it is also reused to
 			// receive each menu choice. Every switch on it therefore sees the user's 1-based
@@ -166,7 +166,7 @@ namespace DeviceDriver.DDMethods
 									{
 										method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 									}
-									uTemp = (uint)(uTemp & 0xFF);
+									uTemp = (uTemp & 0xFF);
 									iErrorStatus = delayfor(DDMethodCtx, 1, "Checking device...\r\n        ", iStartText, iHelpTopic, 0);
 									if (iErrorStatus != 0)
 									{
@@ -235,7 +235,7 @@ namespace DeviceDriver.DDMethods
 								memberIndex0[0] = 0;
 								// Only staged here. It reaches the device with the send_all_values
 								// call after the unit is chosen.
-								iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (uint)sensor_type);
+								iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], sensor_type);
 								break;
 							case 2:
 								abort_wizard = 1;
@@ -280,14 +280,14 @@ namespace DeviceDriver.DDMethods
 						memberIndex0[0] = __ddc__member_id(eUsedMemberIds.UNITS_INDEX);
 						// The same unit code goes to both the primary value unit and the sensor value
 						// unit, so the two always match.
-						iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (uint)units_index);
+						iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], units_index);
 						if (iErrorStatus != 0)
 						{
 							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 						}
 						attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.SENSOR_VALUE_UNIT*/ 722);
 						memberIndex0[0] = 0;
-						iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (uint)units_index);
+						iErrorStatus = put_unsigned_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], units_index);
 						if (iErrorStatus != 0)
 						{
 							method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -378,42 +378,42 @@ namespace DeviceDriver.DDMethods
 								// in the send_all_values call after the last put.
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.POLY_NICKEL_R0*/ 757);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)coefficient_R0);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], coefficient_R0);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								}
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.POLY_NICKEL_A*/ 754);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)coefficient_A);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], coefficient_A);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								}
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.POLY_NICKEL_B*/ 755);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)coefficient_B);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], coefficient_B);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								}
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.POLY_NICKEL_C*/ 756);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)coefficient_C);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], coefficient_C);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								}
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.TB_MEASUREMENT_RANGE_MAX*/ 758);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)mrr_maximum);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], mrr_maximum);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 								}
 								attribIndex0[0] = __ddc__item_id(/*Used ItemId's:  TRANSDUCER_BLOCK.TB_MEASUREMENT_RANGE_MIN*/ 759);
 								memberIndex0[0] = 0;
-								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], (float)mrr_minimum);
+								iErrorStatus = put_float_value(DDMethodCtx, attribIndex0[0], memberIndex0[0], mrr_minimum);
 								if (iErrorStatus != 0)
 								{
 									method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -461,7 +461,7 @@ namespace DeviceDriver.DDMethods
 										{
 											method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-										uTemp1 = (uint)(uTemp1 & 0xFF);
+										uTemp1 = (uTemp1 & 0xFF);
 										if (iErrorStatus != 0)
 										{
 											method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
@@ -503,7 +503,7 @@ namespace DeviceDriver.DDMethods
 												{
 													method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 												}
-												uTemp1 = (uint)(uTemp1 & 0xFF);
+												uTemp1 = (uTemp1 & 0xFF);
 												iErrorStatus = delayfor(DDMethodCtx, 1, "Checking device...\r\n        ", iStartText, iHelpTopic, 0);
 												if (iErrorStatus != 0)
 												{
@@ -648,7 +648,7 @@ namespace DeviceDriver.DDMethods
 										{
 											method_abort(DDMethodCtx, "\r\n        Buildin Error. Try to check write lock.\r\n        ");
 										}
-										uTemp1 = (uint)(uTemp1 & 0xFF);
+										uTemp1 = (uTemp1 & 0xFF);
 										iErrorStatus = delayfor(DDMethodCtx, 1, "Checking device...\r\n        ", iStartText, iHelpTopic, 0);
 										if (iErrorStatus != 0)
 										{

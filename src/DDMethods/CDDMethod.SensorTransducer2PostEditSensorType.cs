@@ -12,7 +12,7 @@ namespace DeviceDriver.DDMethods
 		//***************************************************************************
 		internal static void DDMethod_attrIdx_sensor_transducer_2_0_METHOD14_method_post_edit_sensor_type_cil_method_definition_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
 		{
-			CProducerConsumer pc = (CProducerConsumer)me;
+			CProducerConsumer pc = me;
 			CDDMethodContext producerContext = new CDDMethodContext(
 				pc,
 				attr,

@@ -17,7 +17,7 @@ namespace DeviceDriver.DDMethods
         {
             // The method runs inside a try/catch/finally so that TerminateMethod always runs,
             // whether the wizard completes, the user aborts, or a host call fails.
-            CProducerConsumer apClass = (CProducerConsumer)me;
+            CProducerConsumer apClass = me;
             CDDMethodContext context = new CDDMethodContext(apClass, attr, OnOffl,
                 "SENSOR_TRANSDUCER_2.0." + "METHOD.METHOD_SENSOR_TRANS_QUICK_SETUP");
             try
@@ -143,7 +143,7 @@ namespace DeviceDriver.DDMethods
                                     if (rtn != 0) method_abort(context, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                     rtn = get_unsigned_value(context, usedItems[0], usedMembers[0], ref actual);
                                     if (rtn != 0) method_abort(context, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
-                                    actual = (UInt32) (actual & 255);
+                                    actual = (actual & 255);
                                     rtn = delayfor(context, 1, ("Checking device..." + "\r\n        "), iID, nID, 0);
                                     if (rtn != 0) method_abort(context, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                 }
@@ -1029,7 +1029,7 @@ namespace DeviceDriver.DDMethods
                                             if (rtn != 0) method_abort(context, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                             rtn = get_unsigned_value(context, usedItems[0], usedMembers[0], ref actual);
                                             if (rtn != 0) method_abort(context, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
-                                            actual = (UInt32) (actual & 255);
+                                            actual = (actual & 255);
                                             rtn = delayfor(context, 1, ("Checking device..." + "\r\n        "), iID, nID, 0);
                                             if (rtn != 0) method_abort(context, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                         }
@@ -1119,7 +1119,7 @@ namespace DeviceDriver.DDMethods
                                         if (rtn != 0) method_abort(context, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                         rtn = get_unsigned_value(context, usedItems[0], usedMembers[0], ref actual);
                                         if (rtn != 0) method_abort(context, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
-                                        actual = (UInt32) (actual & 255);
+                                        actual = (actual & 255);
                                         rtn = delayfor(context, 1, ("Checking device..." + "\r\n        "), iID, nID, 0);
                                         if (rtn != 0) method_abort(context, ("\r\n        " + "Buildin Error. Try to check write lock." + "\r\n        "));
                                     }

@@ -19,8 +19,8 @@ namespace DeviceDriver.DDMethods
         internal static void DDMethod_attrIdx_sensor_transducer_2_0_METHOD2_method_set_to_auto_cil_method_definition_attr(
                CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl)
         {
-            CProducerConsumer dev = (CProducerConsumer)me;
-            CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "SENSOR_TRANSDUCER_2.0.METHOD.METHOD_SET_TO_AUTO");
+            CProducerConsumer dev = me;
+            CDDMethodContext context = new CDDMethodContext(me, attr, OnOffl, "SENSOR_TRANSDUCER_2.0.METHOD.METHOD_SET_TO_AUTO");
             try
             {
                 #region standard + var

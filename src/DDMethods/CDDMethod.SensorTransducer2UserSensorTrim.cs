@@ -21,7 +21,7 @@ namespace DeviceDriver.DDMethods {
 		{
 			// The same context is used in every catch and in the finally block, so it is created
 			// before the try.
-			CProducerConsumer   producerConsumer = (CProducerConsumer)me;
+			CProducerConsumer   producerConsumer = me;
 			CDDMethodContext    context = new CDDMethodContext(producerConsumer , attr, OnOffl, "SENSOR_TRANSDUCER_2.0.METHOD.METHOD_USER_SENSOR_TRIM");
 			try
 			{
