@@ -286,8 +286,8 @@ try
 		//
 		ret_code = edit_local_value(CTX, "\r\n        Enter coefficient C:\r\n        ", guide_item_ids, guide_item_ids, 0, "poly_nickel_C", ref poly_nickel_C);
 		if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
-		// Stage is 0 here, because "Abort wizard" in the unit menu jumps straight to the exit
-		// path.
+		// Stage is always 0 here, because "Abort wizard" in the unit menu jumps straight to the
+		// exit path.
 		if (stage == 0)
 		{
 			//
@@ -444,9 +444,6 @@ try
 					default:
 						goto A1002;
 					}
-					// Every answer jumps to A1002, so answering "No" keeps the block's mode and
-					// the success message follows.
-					stage = 1;
 				}
 			A1002:
 				//+-----------------------------------------------------------------------------------------------------------------
@@ -455,13 +452,6 @@ try
 				ret_code = get_acknowledgement(CTX, "------------------------------------------------------------\r\n         Method successfully completed!\r\n        ------------------------------------------------------------\r\n        ", guide_item_ids, action_item_ids, 0);
 				if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 			}
-		}
-		else
-		{
-			// This branch clears stage, so the abort block below does not run after this message.
-			stage = 0;
-			ret_code = get_acknowledgement(CTX, "------------------------------------------------------------\r\n         Method completed with errors!\r\n         Device did not chance to auto mode\r\n        ------------------------------------------------------------\r\n        ", guide_item_ids, action_item_ids, 0);
-			if (ret_code != 0)  method_abort(CTX,"\r\n        Buildin Error. Try to check write lock.\r\n        ");
 		}
 	}
 	//+-----------------------------------------------------------------------------------------------------------------
