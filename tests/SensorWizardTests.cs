@@ -50,6 +50,23 @@ public class SensorWizardTests
         Assert.Empty(driver.Errors);
     }
 
+    // The sensor type post-edit methods give each code its range: 138 is type K (-270 to
+    // 1372 °C), the menu's seventh entry, and 144 type U (-200 to 600 °C), its thirteenth.
+    [Theory]
+    [InlineData(1, "7", 138)]
+    [InlineData(2, "7", 138)]
+    [InlineData(1, "13", 144)]
+    [InlineData(2, "13", 144)]
+    public void QuickSetupDownloadsTheThermocoupleTypeOfTheChosenMenuEntry(int sensor, string entry, int sensorType)
+    {
+        Driver driver = new Driver(Answers("", ToOos, "1", "1", "1", "2", entry, "0", "", "1", BackToAuto, ""));
+
+        driver.Start(Method(sensor, "METHOD3_method_sensor_trans_quick_setup"));
+
+        Assert.Equal(sensorType, driver.InDevice(Block(sensor) + "PARAM21_SENSOR_TYPE"));
+        Assert.Equal(8, driver.InDevice(Block(sensor) + "PARAM5_MODE_BLK2_ACTUAL"));
+    }
+
     [Theory]
     [InlineData("1,1,1,1,2,,1", "(Min: -10 Max: 10 °C)")]
     [InlineData("1,1,2,1,2,,1", "(Min: -18 Max: 18 °F)")]

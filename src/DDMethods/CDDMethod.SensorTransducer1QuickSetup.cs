@@ -778,35 +778,37 @@ namespace DeviceDriver.DDMethods
                     }
                     else if(sensor_connection_DB440 == 2)
                     {
-                        // Thermocouple codes do not follow menu order: entry 7, type K, maps to
+                        // Thermocouple codes do not follow menu order: entry 8, type L, maps to
                         // 143. The switch must track the menu text entry by entry.
                         retcode = select_from_menu(context,"Choose type of thermocouple:\r\n        " ,local_param_index, local_param_member_index, parms_counter, "Thermocouple type A;Thermocouple type B;Thermocouple type C;Thermocouple type D;Thermocouple type E;Thermocouple type J;Thermocouple type K;Thermocouple type L;Thermocouple type N;Thermocouple type R;Thermocouple type S;Thermocouple type T;Thermocouple type U;Abort wizard\r\n        " , ref choice );
                         if(retcode != 0)  method_abort(context,"\r\n        Buildin Error. Try to check write lock.\r\n        " );
                         switch(choice)
                         {
                             case 0x01 :
-                                type_of_thermocouple_DB438 = 134; break;
+                                type_of_thermocouple_DB438 = 65534; break;
                             case 0x02 :
-                                type_of_thermocouple_DB438 = 135; break;
+                                type_of_thermocouple_DB438 = 134; break;
                             case 0x03 :
-                                type_of_thermocouple_DB438 = 65527; break;
+                                type_of_thermocouple_DB438 = 135; break;
                             case 0x04 :
-                                type_of_thermocouple_DB438 = 136; break;
+                                type_of_thermocouple_DB438 = 65527; break;
                             case 0x05 :
-                                type_of_thermocouple_DB438 = 137; break;
+                                type_of_thermocouple_DB438 = 136; break;
                             case 0x06 :
-                                type_of_thermocouple_DB438 = 138; break;
+                                type_of_thermocouple_DB438 = 137; break;
                             case 0x07 :
-                                type_of_thermocouple_DB438 = 143; break;
+                                type_of_thermocouple_DB438 = 138; break;
                             case 0x08 :
-                                type_of_thermocouple_DB438 = 139; break;
+                                type_of_thermocouple_DB438 = 143; break;
                             case 0x09 :
-                                type_of_thermocouple_DB438 = 140; break;
+                                type_of_thermocouple_DB438 = 139; break;
                             case 0x0a :
-                                type_of_thermocouple_DB438 = 141; break;
+                                type_of_thermocouple_DB438 = 140; break;
                             case 0x0b :
-                                type_of_thermocouple_DB438 = 142; break;
+                                type_of_thermocouple_DB438 = 141; break;
                             case 0x0c :
+                                type_of_thermocouple_DB438 = 142; break;
+                            case 0x0d :
                                 type_of_thermocouple_DB438 = 144; break;
                             default:
                                 cancelled = 1;
@@ -815,18 +817,19 @@ namespace DeviceDriver.DDMethods
                     }
 
                     // set index value to SENSOR_TYPE 
-                    // 134 = Thermocouple type A 
-                    // 135 = Thermocouple type B 
-                    // 65527 = Thermocouple type C 
-                    // 136 = Thermocouple type D 
-                    // 137 = Thermocouple type E 
-                    // 138 = Thermocouple type J 
-                    // 143 = Thermocouple type K 
-                    // 139 = Thermocouple type L 
-                    // 140 = Thermocouple type N 
-                    // 141 = Thermocouple type R 
-                    // 142 = Thermocouple type S 
-                    // 144 = Thermocouple type T 
+                    // 65534 = Thermocouple type A 
+                    // 134 = Thermocouple type B 
+                    // 135 = Thermocouple type C 
+                    // 65527 = Thermocouple type D 
+                    // 136 = Thermocouple type E 
+                    // 137 = Thermocouple type J 
+                    // 138 = Thermocouple type K 
+                    // 143 = Thermocouple type L 
+                    // 139 = Thermocouple type N 
+                    // 140 = Thermocouple type R 
+                    // 141 = Thermocouple type S 
+                    // 142 = Thermocouple type T 
+                    // 144 = Thermocouple type U 
                 }
                 else if(measurement_type == 2 && cancelled == 0)
                 {

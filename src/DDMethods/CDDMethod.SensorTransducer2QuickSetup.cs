@@ -713,39 +713,42 @@ namespace DeviceDriver.DDMethods
                         switch (menupos)
                         {
                             case 1:
-                                sensor_selection_code = 134;
+                                sensor_selection_code = 65534;
                                 break;
                             case 2:
-                                sensor_selection_code = 135;
+                                sensor_selection_code = 134;
                                 break;
                             case 3:
-                                sensor_selection_code = 65527;
+                                sensor_selection_code = 135;
                                 break;
                             case 4:
-                                sensor_selection_code = 136;
+                                sensor_selection_code = 65527;
                                 break;
                             case 5:
-                                sensor_selection_code = 137;
+                                sensor_selection_code = 136;
                                 break;
                             case 6:
-                                sensor_selection_code = 138;
+                                sensor_selection_code = 137;
                                 break;
                             case 7:
-                                sensor_selection_code = 143;
+                                sensor_selection_code = 138;
                                 break;
                             case 8:
-                                sensor_selection_code = 139;
+                                sensor_selection_code = 143;
                                 break;
                             case 9:
-                                sensor_selection_code = 140;
+                                sensor_selection_code = 139;
                                 break;
                             case 10:
-                                sensor_selection_code = 141;
+                                sensor_selection_code = 140;
                                 break;
                             case 11:
-                                sensor_selection_code = 142;
+                                sensor_selection_code = 141;
                                 break;
                             case 12:
+                                sensor_selection_code = 142;
+                                break;
+                            case 13:
                                 sensor_selection_code = 144;
                                 break;
                             default:
